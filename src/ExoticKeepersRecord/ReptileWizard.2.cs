@@ -1,0 +1,311 @@
+namespace ExoticKeepersRecord
+{
+    #region Using Directives
+
+    using System;
+    using System.Drawing;
+    using System.Windows.Forms;
+    using CristiPotlog.Controls;
+    using XPExplorerBar;
+
+    #endregion
+
+    /// <summary>
+    /// Summary description for ReptileWizard.
+    /// </summary>
+    public partial class ReptileWizard : System.Windows.Forms.Form
+    {
+        public ReptileWizard(MainForm MainForm)
+        {
+            InitializeComponent();
+            ᙪ = MainForm;
+            ᙫ = new ExoticParse();
+        }
+
+        private void ReptileWizard_Load(object sender, System.EventArgs e)
+        {
+            // Get new species names from rep list and load into combobox
+            for (int x = 0; x < ᙪ.RepList.listReptile.Count; x++)
+            {
+                // Entries are "SubSpecies-ScientificName". Duplicates are skipped so each kept
+                // species appears once.
+                if (!ᙀ.Items.Contains(ᙪ.RepList.Items[x].SubSpecies +
+                    "-" +  ᙪ.RepList.Items[x].ScientificName))
+                {
+                    ᙀ.Items.Add(ᙪ.RepList.Items[x].SubSpecies +
+                            "-" +  ᙪ.RepList.Items[x].ScientificName);
+                }
+            }
+        }
+
+        private void wizard_AfterSwitchPages(object sender, 
+            Wizard.AfterSwitchPagesEventArgs e)
+        {
+            WizardPage x = ᙾ.Pages[e.NewIndex];
+            if (x == ᙒ)
+            {
+                // The checkbox decides the source: unchecked means the tree, checked means the
+                // kept-species combobox.
+                if (!ᙗ.Checked)
+                {// Set title label to TreeView selection
+                    x.Title = xpTreeViewReptile.SelectedNode.Text +
+                        " Details";
+                    ᙩ.Text = xpTreeViewReptile.SelectedNode.Text;
+                }
+                else
+                {// Set title label to combobox selection
+                    x.Title = ᙫ.ParseSubSpeciesName(ᙀ.Text) +
+                        " Details";
+                    ᙩ.Text = ᙫ.ParseScientificName(ᙀ.Text);
+                }
+            }
+        }
+
+        private void wizard_BeforeSwitchPages(object sender, 
+            Wizard.BeforeSwitchPagesEventArgs e)
+        {
+            WizardPage x = ᙾ.Pages[e.OldIndex];
+            TreeNode y = xpTreeViewReptile.SelectedNode;
+            // Checks run only when moving forward, so going back from a page is never blocked.
+            if (x == ᙓ && e.NewIndex > e.OldIndex)
+            {// Stop if no node selected in treeview
+                // or empty combobox
+                if (!ᙗ.Checked)
+                {
+                    // Only leaf species nodes below the root qualify. A group node with children,
+                    // or the root itself, is rejected.
+                    if (y == null || y.Level == 0 || y.Nodes.Count > 0)
+                    {
+                        e.Cancel = true;
+                        MessageBox.Show("Please select a species from the list.");
+                    }
+                }
+                else
+                {
+                    if (ᙀ.Text.Length == 0)
+                    {
+                        e.Cancel = true;
+                        MessageBox.Show("No species selected.");
+                    }
+                }
+            }
+
+            // Leaving the details page forward is the submit point. Declining keeps the user on
+            // the details page.
+            if (x == ᙒ && e.NewIndex > e.OldIndex)
+            {
+                DialogResult result = MessageBox.Show("Are you ready " +
+                    "to submit the new record?", "Almost done...",
+                    MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                if (result == DialogResult.No)
+                {
+                    e.Cancel = true;
+                    return;
+                }
+                else
+                {
+                    // Text is set here, before the final page shows, so it names the scientific
+                    // name as it was entered.
+                    ᙑ.Description = "You have successfully added a new reptile (" +
+                        ᙩ.Text + ")." +
+                        "\nNow you are ready to enter even more useful " +
+                        "information about this animal!" +
+                        "\n\nHit the OK button to continue...";
+                }
+            }
+        }
+
+        private void wizard_Finish(object sender, System.EventArgs e)
+        {
+            string ID = "";
+            string IDstr = ᙫ.CreateIDstr(ᙩ.Text);
+            // Numbering continues from the highest existing number for this prefix. If the highest
+            // is 0007, the next animal gets 0008.
+            int tagval = GetMaxIDValue(IDstr);
+
+            // Get Gender from radio buttons
+            string _gender = string.Empty;
+            // Checks run in order, so if more than one were checked, the last one would win. With
+            // none checked, gender stays empty.
+            if (ᙥ.Checked)
+                _gender = "Male";
+            if (ᙤ.Checked)
+                _gender = "Female";
+            if (ᙣ.Checked)
+                _gender = "Unknown";
+
+            // Parse out SubSpecies
+            if (xpTreeViewReptile.SelectedNode != null)
+            { // If multiple species from tree view, parse out new sub
+                // species from full species name, Else, subspecies is parent node
+                if (ᙗ.Checked)
+                    ID = ᙫ.ParseSubSpeciesName(ᙀ.Text);
+                else
+                {   // Special case for Snake. We don't want the sub-sub species name.
+                    // Reaches three levels up from the selected node, so a tree item needs at
+                    // least three ancestors here or this throws. Snake entries collapse to the
+                    // group name instead of the nearer parent.
+                    if (xpTreeViewReptile.SelectedNode.Parent.Parent.Parent.Text == "Snake")
+                        ID = "Snake";
+                    else // Get sub species from true parent node
+                        ID = xpTreeViewReptile.SelectedNode.Parent.Parent.Text;
+                }
+            }
+
+            // Add records based on numeric updown selection
+            string _IDcode = string.Empty;
+            // A value of zero adds nothing, but the list is still saved below.
+            for (int n = 0; n < ᙚ.Value; n++)
+            {
+                // Pre-increment gives each animal its own number, padded to four digits. Prefix
+                // "ABCDE" with tagval 7 yields "ABCDE-0008".
+                _IDcode = IDstr + "-" + (++tagval).ToString("0000");
+                
+                if (!ᙗ.Checked)
+                {
+                    ᙪ.RepList.AddItem(new ReptileClass
+                        (ᙪ.RepList.Count(),
+                        this.xpTreeViewReptile.Tag.ToString(),
+                        ID,
+                        _IDcode, // IDcode string
+                        ᙩ.Text,
+                        ᙧ.Text,
+                        tbPetName.Text,
+                        txtSize.Text,
+                        cboCaptiveBred.Text,
+                        _gender,
+                        cbPreferredFood.Text,
+                        cbSubstrate.Text,
+                        ᙟ.Text));
+                }
+                else
+                {
+                    ᙪ.RepList.AddItem(new ReptileClass
+                        (ᙪ.RepList.Count(),
+                        "Reptile",
+                        ID,
+                        _IDcode, // IDcode string
+                        ᙩ.Text,
+                        ᙧ.Text,
+                        tbPetName.Text,
+                        txtSize.Text,
+                        cboCaptiveBred.Text,
+                        _gender,
+                        cbPreferredFood.Text,
+                        cbSubstrate.Text,
+                        ᙟ.Text));
+                }
+
+            } // End of for loop
+            ᙪ.SaveReptileList();
+
+            // Update main combo box selection to new new item
+            // Have to do this after .Save
+            if (!ᙗ.Checked)
+                ᙪ.cbReptile.SelectedItem = 
+                    xpTreeViewReptile.SelectedNode.Text;
+            else
+                ᙪ.cbReptile.SelectedItem =
+                    ᙫ.ParseSubSpeciesName(ᙀ.Text);
+            // Called explicitly, presumably because setting SelectedItem alone does not run the
+            // selection logic.
+            ᙪ.cbReptileSelected();
+
+            // Clear Main Display tabs
+            ᙪ.ClearMainDisplay();
+        }
+
+        private void expandAllMenuItem_Click(object sender, System.EventArgs e)
+        {
+            xpTreeViewReptile.ExpandAll();
+        }
+
+        private void collapseAllMenuItem_Click(object sender, System.EventArgs e)
+        {
+            xpTreeViewReptile.CollapseAll();
+            // Keeps the root level open so the tree does not collapse to a single node.
+            xpTreeViewReptile.Nodes[0].Expand();
+        }
+
+        private int GetMaxIDValue(string x)
+        {
+            string IDnum;
+            int maxval = 0;
+            for (int i = 0; i < ᙪ.RepList.listReptile.Count; i++)
+            {
+                // Contains matches anywhere in the ID, so a prefix that is a substring of another
+                // species' prefix also counts toward the maximum.
+                if (ᙪ.RepList.Items[i].ID.Contains(x))
+                {
+                    // Assumes the ID starts with a six-character prefix and the rest is the
+                    // number. An ID that contains the prefix but has non-digits after position six
+                    // makes int.Parse throw.
+                    IDnum = ᙪ.RepList.Items[i].ID.Remove(0, 6);
+
+                    int z = int.Parse(IDnum);
+                    if (maxval < z)
+                        maxval = z;
+                }
+            }
+            return maxval;
+        }
+
+        private void txtSize_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // Restrict input to numbers and 1 period
+            string tmp = txtSize.Text;
+
+            // A second period is rejected. Digits, control keys such as backspace, and the first
+            // period pass through.
+            if (tmp.Contains(".") && e.KeyChar == '.')
+            {
+                e.Handled = true;
+                return;
+            }
+            // Only Digits or control chars
+            if (!char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar) &&
+                e.KeyChar != '.')
+                e.Handled = true;
+        }
+
+        private void xpTreeViewReptile_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+        {  // Right mouse click on Tree View
+            if (e.Button == MouseButtons.Right)
+            {
+                this.xpTreeViewReptile.ContextMenuStrip.Show(xpTreeViewReptile,
+                        new Point(e.X, e.Y));
+            }
+        }
+
+        private void speciesCheckBox_CheckedChanged(object sender, System.EventArgs e)
+        {
+            if (ᙗ.Checked)
+            {
+                xpTreeViewReptile.Enabled = false;
+                ᙀ.Enabled = true;
+            }
+            else
+            {
+                xpTreeViewReptile.Enabled = true;
+                ᙀ.Enabled = false;
+            }
+        }
+
+        private void scientificNameTextBox_Leave(object sender, System.EventArgs e)
+        {
+            // Confirm it was typed
+            string tmp = ᙩ.Text;
+            tmp = tmp.Trim();
+
+            // A valid name needs at least two words and five characters after trimming. Focus is
+            // sent back to the box, but leaving is not prevented.
+            if (tmp.IndexOf(" ") == -1 || tmp.Length < 5)
+            {
+                MessageBox.Show("Invalid scientific name, please re-enter,",
+                    "Input Error",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+                ᙩ.Focus();
+            }
+        }
+    }
+}
