@@ -323,7 +323,7 @@ namespace ExoticKeepersRecord
 	        this.taskItem2.Text = "Reptile";
 	        this.taskItem2.TextAlign = System.Drawing.ContentAlignment.TopLeft;
 	        this.taskItem2.UseVisualStyleBackColor = false;
-	        this.taskItem2.Click += new System.EventHandler(this.ReptileClick);
+	        this.taskItem2.Click += new System.EventHandler(this.NewReptileRecord_Click);
 	        // 
 	        // taskItem1
 	        // 
@@ -338,7 +338,7 @@ namespace ExoticKeepersRecord
 	        this.taskItem1.Text = "Invertebrate";
 	        this.taskItem1.TextAlign = System.Drawing.ContentAlignment.TopLeft;
 	        this.taskItem1.UseVisualStyleBackColor = false;
-	        this.taskItem1.Click += new System.EventHandler(this.InvertebrateClick);
+	        this.taskItem1.Click += new System.EventHandler(this.NewInvertRecord_Click);
 	        // 
 	        // taskItem4
 	        // 
@@ -353,7 +353,7 @@ namespace ExoticKeepersRecord
 	        this.taskItem4.Text = "Amphibian";
 	        this.taskItem4.TextAlign = System.Drawing.ContentAlignment.TopLeft;
 	        this.taskItem4.UseVisualStyleBackColor = false;
-	        this.taskItem4.Click += new System.EventHandler(this.AmphibianClick);
+	        this.taskItem4.Click += new System.EventHandler(this.NewAmphibianRecord_Click);
 	        // 
 	        // expando3
 	        // 
@@ -372,7 +372,7 @@ namespace ExoticKeepersRecord
 	        this.expando3.TabIndex = 1;
 	        this.expando3.Text = "Collection";
 	        this.expando3.TitleImage = ((System.Drawing.Image)(resources.GetObject("expando3.TitleImage")));
-	        this.expando3.StateChanged += new XPExplorerBar.ExpandoEventHandler(this.Expando3StateChanged);
+	        this.expando3.StateChanged += new XPExplorerBar.ExpandoEventHandler(this.expando_StateChanged);
 	        // 
 	        // cbAmphibian
 	        // 
@@ -384,8 +384,8 @@ namespace ExoticKeepersRecord
 	        this.cbAmphibian.Name = "cbAmphibian";
 	        this.cbAmphibian.Size = new System.Drawing.Size(121, 21);
 	        this.cbAmphibian.TabIndex = 0;
-	        this.cbAmphibian.DropDownClosed += new System.EventHandler(this.CbAmphibianDropDownClosed);
-	        this.cbAmphibian.DropDown += new System.EventHandler(this.CbAmphibianDropDown);
+	        this.cbAmphibian.DropDownClosed += new System.EventHandler(this.listBoxAmphibian_SelectedIndexChanged);
+	        this.cbAmphibian.DropDown += new System.EventHandler(this.ListViewInvert_Click);
 	        // 
 	        // cbInvertebrate
 	        // 
@@ -397,8 +397,8 @@ namespace ExoticKeepersRecord
 	        this.cbInvertebrate.Name = "cbInvertebrate";
 	        this.cbInvertebrate.Size = new System.Drawing.Size(121, 21);
 	        this.cbInvertebrate.TabIndex = 1;
-	        this.cbInvertebrate.DropDownClosed += new System.EventHandler(this.CbInvertebrateDropDownClosed);
-	        this.cbInvertebrate.DropDown += new System.EventHandler(this.CbInvertebrateDropDown);
+	        this.cbInvertebrate.DropDownClosed += new System.EventHandler(this.listBoxInvert_SelectedIndexChanged);
+	        this.cbInvertebrate.DropDown += new System.EventHandler(this.ListViewAmphibian_Click);
 	        // 
 	        // cbReptile
 	        // 
@@ -410,8 +410,8 @@ namespace ExoticKeepersRecord
 	        this.cbReptile.Name = "cbReptile";
 	        this.cbReptile.Size = new System.Drawing.Size(121, 21);
 	        this.cbReptile.TabIndex = 2;
-	        this.cbReptile.DropDownClosed += new System.EventHandler(this.CbReptileDropDownClosed);
-	        this.cbReptile.DropDown += new System.EventHandler(this.CbReptileDropDown);
+	        this.cbReptile.DropDownClosed += new System.EventHandler(this.listBoxReptile_SelectedIndexChanged);
+	        this.cbReptile.DropDown += new System.EventHandler(this.ListViewReptile_Click);
 	        // 
 	        // expando2
 	        // 
@@ -444,7 +444,7 @@ namespace ExoticKeepersRecord
 	        this.taskItemGenerateReports.Text = "Generate Reports";
 	        this.taskItemGenerateReports.TextAlign = System.Drawing.ContentAlignment.TopLeft;
 	        this.taskItemGenerateReports.UseVisualStyleBackColor = false;
-	        this.taskItemGenerateReports.Click += new System.EventHandler(this.GenerateReportsClick);
+	        this.taskItemGenerateReports.Click += new System.EventHandler(this.mtdReportClicked);
 	        // 
 	        // taskItemAddEnclosures
 	        // 
@@ -459,7 +459,7 @@ namespace ExoticKeepersRecord
 	        this.taskItemAddEnclosures.Text = "Add Enclosures";
 	        this.taskItemAddEnclosures.TextAlign = System.Drawing.ContentAlignment.TopLeft;
 	        this.taskItemAddEnclosures.UseVisualStyleBackColor = false;
-	        this.taskItemAddEnclosures.Click += new System.EventHandler(this.AddEnclosuresClick);
+	        this.taskItemAddEnclosures.Click += new System.EventHandler(this.mtdAddEnclosuresClicked);
 	        // 
 	        // taskItemAddContacts
 	        // 
@@ -475,7 +475,7 @@ namespace ExoticKeepersRecord
 	        this.taskItemAddContacts.Text = "Add Contacts";
 	        this.taskItemAddContacts.TextAlign = System.Drawing.ContentAlignment.TopLeft;
 	        this.taskItemAddContacts.UseVisualStyleBackColor = false;
-	        this.taskItemAddContacts.Click += new System.EventHandler(this.AddContactsClick);
+	        this.taskItemAddContacts.Click += new System.EventHandler(this.mtdAddContactsClicked);
 	        // 
 	        // tabControl1
 	        // 
@@ -517,7 +517,7 @@ namespace ExoticKeepersRecord
 	        this.btnCompareGrowth.Text = "       Compare Growth";
 	        this.tooltip.SetToolTip(this.btnCompareGrowth, "Compare growth rates for 2 animals of your choice");
 	        this.btnCompareGrowth.UseVisualStyleBackColor = true;
-	        this.btnCompareGrowth.Click += new System.EventHandler(this.BtnCompareGrowthClick);
+	        this.btnCompareGrowth.Click += new System.EventHandler(this.mtdViewComparisonGrowthClicked);
 	        // 
 	        // pictureBox4
 	        // 
@@ -550,7 +550,7 @@ namespace ExoticKeepersRecord
 	        this.btnUpdate.Text = "        &Apply Changes";
 	        this.tooltip.SetToolTip(this.btnUpdate, "Apply changes to animal details (Alt +A)");
 	        this.btnUpdate.UseVisualStyleBackColor = true;
-	        this.btnUpdate.Click += new System.EventHandler(this.BtnUpdateClick);
+	        this.btnUpdate.Click += new System.EventHandler(this.btnUpdate_Click);
 	        // 
 	        // btnDelete
 	        // 
@@ -563,7 +563,7 @@ namespace ExoticKeepersRecord
 	        this.btnDelete.Text = "  Delete";
 	        this.tooltip.SetToolTip(this.btnDelete, "Delete record(s)");
 	        this.btnDelete.UseVisualStyleBackColor = true;
-	        this.btnDelete.Click += new System.EventHandler(this.BtnDeleteClick);
+	        this.btnDelete.Click += new System.EventHandler(this.deleteRecordToolStripMenuItem1_Click);
 	        // 
 	        // listView1
 	        // 
@@ -599,9 +599,9 @@ namespace ExoticKeepersRecord
 	        this.listView1.TabIndex = 4;
 	        this.listView1.UseCompatibleStateImageBehavior = false;
 	        this.listView1.View = System.Windows.Forms.View.Details;
-	        this.listView1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ListView1MouseUp);
-	        this.listView1.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.ListView1ColumnClick);
-	        this.listView1.Click += new System.EventHandler(this.ListView1Click);
+	        this.listView1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.lvAnimal_MouseDown);
+	        this.listView1.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.listView1_ColumnClick);
+	        this.listView1.Click += new System.EventHandler(this.buttonViewEdit_Click);
 	        // 
 	        // columnHeader1
 	        // 
@@ -711,28 +711,28 @@ namespace ExoticKeepersRecord
 	        this.StandardFedToolStripMenuItem.Name = "StandardFedToolStripMenuItem";
 	        this.StandardFedToolStripMenuItem.Size = new System.Drawing.Size(171, 22);
 	        this.StandardFedToolStripMenuItem.Text = "Standard";
-	        this.StandardFedToolStripMenuItem.Click += new System.EventHandler(this.StandardFedToolStripMenuItemClick);
+	        this.StandardFedToolStripMenuItem.Click += new System.EventHandler(this.feedAll_Click);
 	        // 
 	        // FoodAmountToolStripMenuItem
 	        // 
 	        this.FoodAmountToolStripMenuItem.Name = "FoodAmountToolStripMenuItem";
 	        this.FoodAmountToolStripMenuItem.Size = new System.Drawing.Size(171, 22);
 	        this.FoodAmountToolStripMenuItem.Text = "Add Food Amount";
-	        this.FoodAmountToolStripMenuItem.Click += new System.EventHandler(this.FoodAmountToolStripMenuItemClick);
+	        this.FoodAmountToolStripMenuItem.Click += new System.EventHandler(this.btnPreferredFood_Click);
 	        // 
 	        // markAsMaintainedToolStripMenuItem
 	        // 
 	        this.markAsMaintainedToolStripMenuItem.Name = "markAsMaintainedToolStripMenuItem";
 	        this.markAsMaintainedToolStripMenuItem.Size = new System.Drawing.Size(153, 22);
 	        this.markAsMaintainedToolStripMenuItem.Text = "Mark As Maintained";
-	        this.markAsMaintainedToolStripMenuItem.Click += new System.EventHandler(this.MarkAsMaintainedToolStripMenuItemClick);
+	        this.markAsMaintainedToolStripMenuItem.Click += new System.EventHandler(this.miMaintRecord_Click);
 	        // 
 	        // markAsMoltedToolStripMenuItem
 	        // 
 	        this.markAsMoltedToolStripMenuItem.Name = "markAsMoltedToolStripMenuItem";
 	        this.markAsMoltedToolStripMenuItem.Size = new System.Drawing.Size(153, 22);
 	        this.markAsMoltedToolStripMenuItem.Text = "Mark As Molted";
-	        this.markAsMoltedToolStripMenuItem.Click += new System.EventHandler(this.MarkAsMoltedToolStripMenuItemClick);
+	        this.markAsMoltedToolStripMenuItem.Click += new System.EventHandler(this.miInsertMolt_Click);
 	        // 
 	        // addNewSizeToolStripMenuItem
 	        // 
@@ -748,28 +748,28 @@ namespace ExoticKeepersRecord
 	        this.addNewSizeToolStripMenuItem1.Name = "addNewSizeToolStripMenuItem1";
 	        this.addNewSizeToolStripMenuItem1.Size = new System.Drawing.Size(198, 22);
 	        this.addNewSizeToolStripMenuItem1.Text = "Add New Size";
-	        this.addNewSizeToolStripMenuItem1.Click += new System.EventHandler(this.AddNewSizeToolStripMenuItemClick);
+	        this.addNewSizeToolStripMenuItem1.Click += new System.EventHandler(this.mtdNewSizeSelectedItem);
 	        // 
 	        // removeLastSizeEntryToolStripMenuItem
 	        // 
 	        this.removeLastSizeEntryToolStripMenuItem.Name = "removeLastSizeEntryToolStripMenuItem";
 	        this.removeLastSizeEntryToolStripMenuItem.Size = new System.Drawing.Size(198, 22);
 	        this.removeLastSizeEntryToolStripMenuItem.Text = "Remove Last Size Entry";
-	        this.removeLastSizeEntryToolStripMenuItem.Click += new System.EventHandler(this.RemoveLastSizeEntryToolStripMenuItemClick);
+	        this.removeLastSizeEntryToolStripMenuItem.Click += new System.EventHandler(this.mtdRevertSizeSelectedItem);
 	        // 
 	        // deleteAnimalToolStripMenuItem
 	        // 
 	        this.deleteAnimalToolStripMenuItem.Name = "deleteAnimalToolStripMenuItem";
 	        this.deleteAnimalToolStripMenuItem.Size = new System.Drawing.Size(153, 22);
 	        this.deleteAnimalToolStripMenuItem.Text = "Delete Animal";
-	        this.deleteAnimalToolStripMenuItem.Click += new System.EventHandler(this.DeleteAnimalToolStripMenuItemClick);
+	        this.deleteAnimalToolStripMenuItem.Click += new System.EventHandler(this.deleteRecordToolStripMenuItem1_Click);
 	        // 
 	        // viewReportToolStripMenuItem
 	        // 
 	        this.viewReportToolStripMenuItem.Name = "viewReportToolStripMenuItem";
 	        this.viewReportToolStripMenuItem.Size = new System.Drawing.Size(153, 22);
 	        this.viewReportToolStripMenuItem.Text = "View Report";
-	        this.viewReportToolStripMenuItem.Click += new System.EventHandler(this.ViewReportToolStripMenuItemClick);
+	        this.viewReportToolStripMenuItem.Click += new System.EventHandler(this.mtdReportGenClicked);
 	        // 
 	        // imageList2
 	        // 
@@ -840,7 +840,7 @@ namespace ExoticKeepersRecord
 	        this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 	        this.pictureBox1.TabIndex = 4;
 	        this.pictureBox1.TabStop = false;
-	        this.pictureBox1.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.PictureBox1MouseDoubleClick);
+	        this.pictureBox1.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.mtdAnimalImageSelected);
 	        // 
 	        // contextMenuStrip2
 	        // 
@@ -848,14 +848,14 @@ namespace ExoticKeepersRecord
 	            this.clearImageToolStripMenuItem});
 	        this.contextMenuStrip2.Name = "contextMenuStrip2";
 	        this.contextMenuStrip2.Size = new System.Drawing.Size(144, 26);
-	        this.contextMenuStrip2.Opening += new System.ComponentModel.CancelEventHandler(this.ContextMenuStrip2Opening);
+	        this.contextMenuStrip2.Opening += new System.ComponentModel.CancelEventHandler(this.mtdRemoveAnimalPicture);
 	        // 
 	        // clearImageToolStripMenuItem
 	        // 
 	        this.clearImageToolStripMenuItem.Name = "clearImageToolStripMenuItem";
 	        this.clearImageToolStripMenuItem.Size = new System.Drawing.Size(143, 22);
 	        this.clearImageToolStripMenuItem.Text = "Clear Image";
-	        this.clearImageToolStripMenuItem.Click += new System.EventHandler(this.ClearImageToolStripMenuItemClick);
+	        this.clearImageToolStripMenuItem.Click += new System.EventHandler(this.mtdRemoveImage);
 	        // 
 	        // btnPersonalInjury
 	        // 
@@ -866,7 +866,7 @@ namespace ExoticKeepersRecord
 	        this.btnPersonalInjury.Text = "Personal Injury";
 	        this.tooltip.SetToolTip(this.btnPersonalInjury, "View and add your personal injuries");
 	        this.btnPersonalInjury.UseVisualStyleBackColor = true;
-	        this.btnPersonalInjury.Click += new System.EventHandler(this.BtnPersonalInjuryClick);
+	        this.btnPersonalInjury.Click += new System.EventHandler(this.btnViewPersonal_Click);
 	        // 
 	        // btnHistory
 	        // 
@@ -877,7 +877,7 @@ namespace ExoticKeepersRecord
 	        this.btnHistory.Text = "History";
 	        this.tooltip.SetToolTip(this.btnHistory, "View feeding, maintenence and molt history");
 	        this.btnHistory.UseVisualStyleBackColor = true;
-	        this.btnHistory.Click += new System.EventHandler(this.BtnHistoryClick);
+	        this.btnHistory.Click += new System.EventHandler(this.btnViewHistory_Click);
 	        // 
 	        // btnHealthTreatments
 	        // 
@@ -888,7 +888,7 @@ namespace ExoticKeepersRecord
 	        this.btnHealthTreatments.Text = "Health Treatments";
 	        this.tooltip.SetToolTip(this.btnHealthTreatments, "View health treatments");
 	        this.btnHealthTreatments.UseVisualStyleBackColor = true;
-	        this.btnHealthTreatments.Click += new System.EventHandler(this.BtnHealthTreatmentsClick);
+	        this.btnHealthTreatments.Click += new System.EventHandler(this.btnViewMedRecord_Click);
 	        // 
 	        // btnBreedingData
 	        // 
@@ -899,7 +899,7 @@ namespace ExoticKeepersRecord
 	        this.btnBreedingData.Text = "Breeding Data";
 	        this.tooltip.SetToolTip(this.btnBreedingData, "View and add breeding data");
 	        this.btnBreedingData.UseVisualStyleBackColor = true;
-	        this.btnBreedingData.Click += new System.EventHandler(this.BtnBreedingDataClick);
+	        this.btnBreedingData.Click += new System.EventHandler(this.btnViewBreedingRecord_Click);
 	        // 
 	        // groupBox10
 	        // 
@@ -1020,7 +1020,7 @@ namespace ExoticKeepersRecord
 	        this.btnAddAnimalPictures.TabIndex = 7;
 	        this.tooltip.SetToolTip(this.btnAddAnimalPictures, "Add Picture");
 	        this.btnAddAnimalPictures.UseVisualStyleBackColor = true;
-	        this.btnAddAnimalPictures.Click += new System.EventHandler(this.BtnAddAnimalPicturesClick);
+	        this.btnAddAnimalPictures.Click += new System.EventHandler(this.btnChangePicture_Click);
 	        // 
 	        // groupBox8
 	        // 
@@ -1221,7 +1221,7 @@ namespace ExoticKeepersRecord
 	        this.pictureBox2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 	        this.pictureBox2.TabIndex = 15;
 	        this.pictureBox2.TabStop = false;
-	        this.pictureBox2.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.PictureBox2MouseDoubleClick);
+	        this.pictureBox2.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.mtdEnclosureImageSelected);
 	        // 
 	        // contextMenuStrip3
 	        // 
@@ -1229,14 +1229,14 @@ namespace ExoticKeepersRecord
 	            this.clearImageToolStripMenuItem1});
 	        this.contextMenuStrip3.Name = "contextMenuStrip3";
 	        this.contextMenuStrip3.Size = new System.Drawing.Size(144, 26);
-	        this.contextMenuStrip3.Opening += new System.ComponentModel.CancelEventHandler(this.ContextMenuStrip3Opening);
+	        this.contextMenuStrip3.Opening += new System.ComponentModel.CancelEventHandler(this.mtdRemoveEnclosurePicture);
 	        // 
 	        // clearImageToolStripMenuItem1
 	        // 
 	        this.clearImageToolStripMenuItem1.Name = "clearImageToolStripMenuItem1";
 	        this.clearImageToolStripMenuItem1.Size = new System.Drawing.Size(143, 22);
 	        this.clearImageToolStripMenuItem1.Text = "Clear Image";
-	        this.clearImageToolStripMenuItem1.Click += new System.EventHandler(this.ClearImageToolStripMenuItem1Click);
+	        this.clearImageToolStripMenuItem1.Click += new System.EventHandler(this.mtdRemoveEnclosurePicture);
 	        // 
 	        // btnAddEnclosurePictures
 	        // 
@@ -1247,7 +1247,7 @@ namespace ExoticKeepersRecord
 	        this.btnAddEnclosurePictures.TabIndex = 2;
 	        this.tooltip.SetToolTip(this.btnAddEnclosurePictures, "Add Picture");
 	        this.btnAddEnclosurePictures.UseVisualStyleBackColor = true;
-	        this.btnAddEnclosurePictures.Click += new System.EventHandler(this.BtnAddEnclosurePicturesClick);
+	        this.btnAddEnclosurePictures.Click += new System.EventHandler(this.button18_Click);
 	        // 
 	        // label21
 	        // 
@@ -1431,7 +1431,7 @@ namespace ExoticKeepersRecord
 	        this.btnInsertEnclosure.TabIndex = 2;
 	        this.btnInsertEnclosure.Text = "     Insert Enclosure";
 	        this.btnInsertEnclosure.UseVisualStyleBackColor = true;
-	        this.btnInsertEnclosure.Click += new System.EventHandler(this.BtnInsertEnclosureClick);
+	        this.btnInsertEnclosure.Click += new System.EventHandler(this.btnGetEnclosures_Click);
 	        // 
 	        // tbEnclosure
 	        // 
@@ -1490,7 +1490,7 @@ namespace ExoticKeepersRecord
 	        this.btnGrowthChart.TabIndex = 1;
 	        this.btnGrowthChart.Text = "Growth &Chart";
 	        this.btnGrowthChart.UseVisualStyleBackColor = true;
-	        this.btnGrowthChart.Click += new System.EventHandler(this.BtnGrowthChartClick);
+	        this.btnGrowthChart.Click += new System.EventHandler(this.mtdViewGrowthSelectedItem);
 	        // 
 	        // groupBox31
 	        // 
@@ -1520,7 +1520,7 @@ namespace ExoticKeepersRecord
 	        this.btnAddTreatment.TabIndex = 1;
 	        this.btnAddTreatment.Text = "Add Treatment Data";
 	        this.btnAddTreatment.UseVisualStyleBackColor = true;
-	        this.btnAddTreatment.Click += new System.EventHandler(this.BtnAddTreatmentClick);
+	        this.btnAddTreatment.Click += new System.EventHandler(this.btnAddMedRecord_Click);
 	        // 
 	        // groupBox30
 	        // 
@@ -1632,7 +1632,7 @@ namespace ExoticKeepersRecord
 	        this.checkBoxSold.TabIndex = 14;
 	        this.checkBoxSold.Text = "Sold";
 	        this.checkBoxSold.UseVisualStyleBackColor = true;
-	        this.checkBoxSold.CheckedChanged += new System.EventHandler(this.CheckBoxSoldCheckedChanged);
+	        this.checkBoxSold.CheckedChanged += new System.EventHandler(this.chkForSale_CheckedChanged);
 	        // 
 	        // btnPurchaseSendEmail
 	        // 
@@ -1644,7 +1644,7 @@ namespace ExoticKeepersRecord
 	        this.btnPurchaseSendEmail.TabIndex = 6;
 	        this.tooltip.SetToolTip(this.btnPurchaseSendEmail, "Email");
 	        this.btnPurchaseSendEmail.UseVisualStyleBackColor = true;
-	        this.btnPurchaseSendEmail.Click += new System.EventHandler(this.BtnPurchaseSendEmailClick);
+	        this.btnPurchaseSendEmail.Click += new System.EventHandler(this.mtdPurchaseEmailSelected);
 	        // 
 	        // btnVisitPurchaseWebsite
 	        // 
@@ -1656,7 +1656,7 @@ namespace ExoticKeepersRecord
 	        this.btnVisitPurchaseWebsite.TabIndex = 5;
 	        this.tooltip.SetToolTip(this.btnVisitPurchaseWebsite, "Visit Website");
 	        this.btnVisitPurchaseWebsite.UseVisualStyleBackColor = true;
-	        this.btnVisitPurchaseWebsite.Click += new System.EventHandler(this.BtnVisitPurchaseWebsiteClick);
+	        this.btnVisitPurchaseWebsite.Click += new System.EventHandler(this.mtdPurchaseSiteSelected);
 	        // 
 	        // tbPurchaseEmail
 	        // 
@@ -1664,7 +1664,7 @@ namespace ExoticKeepersRecord
 	        this.tbPurchaseEmail.Name = "tbPurchaseEmail";
 	        this.tbPurchaseEmail.Size = new System.Drawing.Size(166, 20);
 	        this.tbPurchaseEmail.TabIndex = 18;
-	        this.tbPurchaseEmail.Leave += new System.EventHandler(this.TbPurchaseEmailLeave);
+	        this.tbPurchaseEmail.Leave += new System.EventHandler(this.mtdPurchaseEmailValidation);
 	        // 
 	        // tbPurchaseWebAddress
 	        // 
@@ -1672,7 +1672,7 @@ namespace ExoticKeepersRecord
 	        this.tbPurchaseWebAddress.Name = "tbPurchaseWebAddress";
 	        this.tbPurchaseWebAddress.Size = new System.Drawing.Size(166, 20);
 	        this.tbPurchaseWebAddress.TabIndex = 16;
-	        this.tbPurchaseWebAddress.Leave += new System.EventHandler(this.TbPurchaseWebAddressLeave);
+	        this.tbPurchaseWebAddress.Leave += new System.EventHandler(this.mtdPurchaseWebValidation);
 	        // 
 	        // tbPurchaseDate
 	        // 
@@ -1691,7 +1691,7 @@ namespace ExoticKeepersRecord
 	        this.btnPurchaseContact.TabIndex = 2;
 	        this.tooltip.SetToolTip(this.btnPurchaseContact, "Insert Contact");
 	        this.btnPurchaseContact.UseVisualStyleBackColor = true;
-	        this.btnPurchaseContact.Click += new System.EventHandler(this.BtnPurchaseContactClick);
+	        this.btnPurchaseContact.Click += new System.EventHandler(this.btnGetContacts_Click);
 	        // 
 	        // label6
 	        // 
@@ -1735,7 +1735,7 @@ namespace ExoticKeepersRecord
 	        this.tbPricePaid.Name = "tbPricePaid";
 	        this.tbPricePaid.Size = new System.Drawing.Size(100, 20);
 	        this.tbPricePaid.TabIndex = 13;
-	        this.tbPricePaid.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TbPricePaidKeyPress);
+	        this.tbPricePaid.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.mtdWeightKeyPress);
 	        // 
 	        // label3
 	        // 
@@ -1833,7 +1833,7 @@ namespace ExoticKeepersRecord
 	        this.btnSaleSendEmail.TabIndex = 6;
 	        this.tooltip.SetToolTip(this.btnSaleSendEmail, "Email");
 	        this.btnSaleSendEmail.UseVisualStyleBackColor = true;
-	        this.btnSaleSendEmail.Click += new System.EventHandler(this.BtnSaleSendEmailClick);
+	        this.btnSaleSendEmail.Click += new System.EventHandler(this.mtdSaleEmailSelected);
 	        // 
 	        // btnVisitSaleWebsite
 	        // 
@@ -1845,7 +1845,7 @@ namespace ExoticKeepersRecord
 	        this.btnVisitSaleWebsite.TabIndex = 5;
 	        this.tooltip.SetToolTip(this.btnVisitSaleWebsite, "Visit Website");
 	        this.btnVisitSaleWebsite.UseVisualStyleBackColor = true;
-	        this.btnVisitSaleWebsite.Click += new System.EventHandler(this.BtnVisitSaleWebsiteClick);
+	        this.btnVisitSaleWebsite.Click += new System.EventHandler(this.mtdSaleSiteSelected);
 	        // 
 	        // tbSaleDate
 	        // 
@@ -1864,7 +1864,7 @@ namespace ExoticKeepersRecord
 	        this.btnSaleContact.TabIndex = 2;
 	        this.tooltip.SetToolTip(this.btnSaleContact, "Insert Contact");
 	        this.btnSaleContact.UseVisualStyleBackColor = true;
-	        this.btnSaleContact.Click += new System.EventHandler(this.BtnSaleContactClick);
+	        this.btnSaleContact.Click += new System.EventHandler(this.btnGetSaleContacts_Click);
 	        // 
 	        // label16
 	        // 
@@ -1917,7 +1917,7 @@ namespace ExoticKeepersRecord
 	        this.tbSalePrice.Name = "tbSalePrice";
 	        this.tbSalePrice.Size = new System.Drawing.Size(100, 20);
 	        this.tbSalePrice.TabIndex = 13;
-	        this.tbSalePrice.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TbSalePriceKeyPress);
+	        this.tbSalePrice.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.mtdCurSizeKeyPress);
 	        // 
 	        // label12
 	        // 
@@ -1943,7 +1943,7 @@ namespace ExoticKeepersRecord
 	        this.tbSaleEmail.Name = "tbSaleEmail";
 	        this.tbSaleEmail.Size = new System.Drawing.Size(166, 20);
 	        this.tbSaleEmail.TabIndex = 17;
-	        this.tbSaleEmail.Leave += new System.EventHandler(this.TbSaleEmailLeave);
+	        this.tbSaleEmail.Leave += new System.EventHandler(this.mtdSaleEmailValidation);
 	        // 
 	        // tbSalePhone
 	        // 
@@ -1973,7 +1973,7 @@ namespace ExoticKeepersRecord
 	        this.tbSaleWebsite.Name = "tbSaleWebsite";
 	        this.tbSaleWebsite.Size = new System.Drawing.Size(166, 20);
 	        this.tbSaleWebsite.TabIndex = 15;
-	        this.tbSaleWebsite.Leave += new System.EventHandler(this.TbSaleWebsiteLeave);
+	        this.tbSaleWebsite.Leave += new System.EventHandler(this.mtdSaleWebValidation);
 	        // 
 	        // menuStrip1
 	        // 
@@ -2011,14 +2011,14 @@ namespace ExoticKeepersRecord
 	        this.backupRecordsToolStripMenuItem.Name = "backupRecordsToolStripMenuItem";
 	        this.backupRecordsToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
 	        this.backupRecordsToolStripMenuItem.Text = "Backup Records";
-	        this.backupRecordsToolStripMenuItem.Click += new System.EventHandler(this.BackupRecordsToolStripMenuItemClick);
+	        this.backupRecordsToolStripMenuItem.Click += new System.EventHandler(this.tsbtnExportRecords_Click);
 	        // 
 	        // restoreBackupToolStripMenuItem
 	        // 
 	        this.restoreBackupToolStripMenuItem.Name = "restoreBackupToolStripMenuItem";
 	        this.restoreBackupToolStripMenuItem.Size = new System.Drawing.Size(161, 22);
 	        this.restoreBackupToolStripMenuItem.Text = "Restore Backup";
-	        this.restoreBackupToolStripMenuItem.Click += new System.EventHandler(this.RestoreBackupToolStripMenuItemClick);
+	        this.restoreBackupToolStripMenuItem.Click += new System.EventHandler(this.tsbtnImportRecords_Click);
 	        // 
 	        // exitToolStripMenuItem
 	        // 
@@ -2026,7 +2026,7 @@ namespace ExoticKeepersRecord
 	        this.exitToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.E | System.Windows.Forms.Keys.Control)));
 	        this.exitToolStripMenuItem.Size = new System.Drawing.Size(141, 22);
 	        this.exitToolStripMenuItem.Text = "Exit";
-	        this.exitToolStripMenuItem.Click += new System.EventHandler(this.ExitToolStripMenuItemClick);
+	        this.exitToolStripMenuItem.Click += new System.EventHandler(this.mtdExitIsClicked);
 	        // 
 	        // optionsToolStripMenuItem
 	        // 
@@ -2068,7 +2068,7 @@ namespace ExoticKeepersRecord
 	        this.iDToolStripMenuItem1.Name = "iDToolStripMenuItem1";
 	        this.iDToolStripMenuItem1.Size = new System.Drawing.Size(160, 22);
 	        this.iDToolStripMenuItem1.Text = "ID";
-	        this.iDToolStripMenuItem1.Click += new System.EventHandler(this.IDToolStripMenuItem1Click);
+	        this.iDToolStripMenuItem1.Click += new System.EventHandler(this.ClearSCIName_CheckedChanged);
 	        // 
 	        // scientificNameToolStripMenuItem1
 	        // 
@@ -2078,7 +2078,7 @@ namespace ExoticKeepersRecord
 	        this.scientificNameToolStripMenuItem1.Name = "scientificNameToolStripMenuItem1";
 	        this.scientificNameToolStripMenuItem1.Size = new System.Drawing.Size(160, 22);
 	        this.scientificNameToolStripMenuItem1.Text = "Scientific Name";
-	        this.scientificNameToolStripMenuItem1.Click += new System.EventHandler(this.ScientificNameToolStripMenuItem1Click);
+	        this.scientificNameToolStripMenuItem1.Click += new System.EventHandler(this.ClearCommonName_CheckedChanged);
 	        // 
 	        // commonNameToolStripMenuItem
 	        // 
@@ -2088,7 +2088,7 @@ namespace ExoticKeepersRecord
 	        this.commonNameToolStripMenuItem.Name = "commonNameToolStripMenuItem";
 	        this.commonNameToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.commonNameToolStripMenuItem.Text = "Common Name";
-	        this.commonNameToolStripMenuItem.Click += new System.EventHandler(this.CommonNameToolStripMenuItemClick);
+	        this.commonNameToolStripMenuItem.Click += new System.EventHandler(this.ClearClass_CheckedChanged);
 	        // 
 	        // genderToolStripMenuItem
 	        // 
@@ -2098,7 +2098,7 @@ namespace ExoticKeepersRecord
 	        this.genderToolStripMenuItem.Name = "genderToolStripMenuItem";
 	        this.genderToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.genderToolStripMenuItem.Text = "Gender";
-	        this.genderToolStripMenuItem.Click += new System.EventHandler(this.GenderToolStripMenuItemClick);
+	        this.genderToolStripMenuItem.Click += new System.EventHandler(this.ClearAge_CheckedChanged);
 	        // 
 	        // petNameToolStripMenuItem
 	        // 
@@ -2108,7 +2108,7 @@ namespace ExoticKeepersRecord
 	        this.petNameToolStripMenuItem.Name = "petNameToolStripMenuItem";
 	        this.petNameToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.petNameToolStripMenuItem.Text = "Pet Name";
-	        this.petNameToolStripMenuItem.Click += new System.EventHandler(this.PetNameToolStripMenuItemClick);
+	        this.petNameToolStripMenuItem.Click += new System.EventHandler(this.ClearGender_CheckedChanged);
 	        // 
 	        // captiveBredToolStripMenuItem
 	        // 
@@ -2118,7 +2118,7 @@ namespace ExoticKeepersRecord
 	        this.captiveBredToolStripMenuItem.Name = "captiveBredToolStripMenuItem";
 	        this.captiveBredToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.captiveBredToolStripMenuItem.Text = "Captive Bred";
-	        this.captiveBredToolStripMenuItem.Click += new System.EventHandler(this.CaptiveBredToolStripMenuItemClick);
+	        this.captiveBredToolStripMenuItem.Click += new System.EventHandler(this.ClearSize_CheckedChanged);
 	        // 
 	        // sizeToolStripMenuItem
 	        // 
@@ -2128,7 +2128,7 @@ namespace ExoticKeepersRecord
 	        this.sizeToolStripMenuItem.Name = "sizeToolStripMenuItem";
 	        this.sizeToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.sizeToolStripMenuItem.Text = "Size";
-	        this.sizeToolStripMenuItem.Click += new System.EventHandler(this.SizeToolStripMenuItemClick);
+	        this.sizeToolStripMenuItem.Click += new System.EventHandler(this.ClearLifeStage_CheckedChanged);
 	        // 
 	        // lifeStageToolStripMenuItem
 	        // 
@@ -2138,7 +2138,7 @@ namespace ExoticKeepersRecord
 	        this.lifeStageToolStripMenuItem.Name = "lifeStageToolStripMenuItem";
 	        this.lifeStageToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.lifeStageToolStripMenuItem.Text = "Life Stage";
-	        this.lifeStageToolStripMenuItem.Click += new System.EventHandler(this.LifeStageToolStripMenuItemClick);
+	        this.lifeStageToolStripMenuItem.Click += new System.EventHandler(this.ClearLastFed_CheckedChanged);
 	        // 
 	        // pToolStripMenuItem
 	        // 
@@ -2148,7 +2148,7 @@ namespace ExoticKeepersRecord
 	        this.pToolStripMenuItem.Name = "pToolStripMenuItem";
 	        this.pToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.pToolStripMenuItem.Text = "Preferred Food";
-	        this.pToolStripMenuItem.Click += new System.EventHandler(this.PToolStripMenuItemClick);
+	        this.pToolStripMenuItem.Click += new System.EventHandler(this.ClearBreed_CheckedChanged);
 	        // 
 	        // lastFedToolStripMenuItem
 	        // 
@@ -2158,7 +2158,7 @@ namespace ExoticKeepersRecord
 	        this.lastFedToolStripMenuItem.Name = "lastFedToolStripMenuItem";
 	        this.lastFedToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.lastFedToolStripMenuItem.Text = "Last Fed";
-	        this.lastFedToolStripMenuItem.Click += new System.EventHandler(this.LastFedToolStripMenuItemClick);
+	        this.lastFedToolStripMenuItem.Click += new System.EventHandler(this.ClearMedication_CheckedChanged);
 	        // 
 	        // lastMaintainedToolStripMenuItem
 	        // 
@@ -2168,7 +2168,7 @@ namespace ExoticKeepersRecord
 	        this.lastMaintainedToolStripMenuItem.Name = "lastMaintainedToolStripMenuItem";
 	        this.lastMaintainedToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.lastMaintainedToolStripMenuItem.Text = "Last Maintained";
-	        this.lastMaintainedToolStripMenuItem.Click += new System.EventHandler(this.LastMaintainedToolStripMenuItemClick);
+	        this.lastMaintainedToolStripMenuItem.Click += new System.EventHandler(this.ClearSubstrate_CheckedChanged);
 	        // 
 	        // lastMoltToolStripMenuItem
 	        // 
@@ -2178,7 +2178,7 @@ namespace ExoticKeepersRecord
 	        this.lastMoltToolStripMenuItem.Name = "lastMoltToolStripMenuItem";
 	        this.lastMoltToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.lastMoltToolStripMenuItem.Text = "Last Molt";
-	        this.lastMoltToolStripMenuItem.Click += new System.EventHandler(this.LastMoltToolStripMenuItemClick);
+	        this.lastMoltToolStripMenuItem.Click += new System.EventHandler(this.ClearPest_CheckedChanged);
 	        // 
 	        // substrateToolStripMenuItem
 	        // 
@@ -2188,7 +2188,7 @@ namespace ExoticKeepersRecord
 	        this.substrateToolStripMenuItem.Name = "substrateToolStripMenuItem";
 	        this.substrateToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.substrateToolStripMenuItem.Text = "Substrate";
-	        this.substrateToolStripMenuItem.Click += new System.EventHandler(this.SubstrateToolStripMenuItemClick);
+	        this.substrateToolStripMenuItem.Click += new System.EventHandler(this.ClearMaint_CheckedChanged);
 	        // 
 	        // temperatureToolStripMenuItem
 	        // 
@@ -2198,7 +2198,7 @@ namespace ExoticKeepersRecord
 	        this.temperatureToolStripMenuItem.Name = "temperatureToolStripMenuItem";
 	        this.temperatureToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.temperatureToolStripMenuItem.Text = "Temperature";
-	        this.temperatureToolStripMenuItem.Click += new System.EventHandler(this.TemperatureToolStripMenuItemClick);
+	        this.temperatureToolStripMenuItem.Click += new System.EventHandler(this.mtdSelectLastMoltItem);
 	        // 
 	        // humidityToolStripMenuItem
 	        // 
@@ -2208,7 +2208,7 @@ namespace ExoticKeepersRecord
 	        this.humidityToolStripMenuItem.Name = "humidityToolStripMenuItem";
 	        this.humidityToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.humidityToolStripMenuItem.Text = "Humidity";
-	        this.humidityToolStripMenuItem.Click += new System.EventHandler(this.HumidityToolStripMenuItemClick);
+	        this.humidityToolStripMenuItem.Click += new System.EventHandler(this.mtdSelectHomeEnviItem);
 	        // 
 	        // temperamentToolStripMenuItem
 	        // 
@@ -2218,7 +2218,7 @@ namespace ExoticKeepersRecord
 	        this.temperamentToolStripMenuItem.Name = "temperamentToolStripMenuItem";
 	        this.temperamentToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.temperamentToolStripMenuItem.Text = "Temperament";
-	        this.temperamentToolStripMenuItem.Click += new System.EventHandler(this.TemperamentToolStripMenuItemClick);
+	        this.temperamentToolStripMenuItem.Click += new System.EventHandler(this.mtdAllNotesSelectedItem);
 	        // 
 	        // displayTemperamentToolStripMenuItem
 	        // 
@@ -2253,14 +2253,14 @@ namespace ExoticKeepersRecord
 	        this.AmphMarkAllFedToolStripMenuItem.Name = "AmphMarkAllFedToolStripMenuItem";
 	        this.AmphMarkAllFedToolStripMenuItem.Size = new System.Drawing.Size(177, 22);
 	        this.AmphMarkAllFedToolStripMenuItem.Text = "Mark All Fed";
-	        this.AmphMarkAllFedToolStripMenuItem.Click += new System.EventHandler(this.AmphMarkAllFedToolStripMenuItemClick);
+	        this.AmphMarkAllFedToolStripMenuItem.Click += new System.EventHandler(this.mtdAllAmphibiansFedClicked);
 	        // 
 	        // AmphMarkAllMaintainedToolStripMenuItem
 	        // 
 	        this.AmphMarkAllMaintainedToolStripMenuItem.Name = "AmphMarkAllMaintainedToolStripMenuItem";
 	        this.AmphMarkAllMaintainedToolStripMenuItem.Size = new System.Drawing.Size(177, 22);
 	        this.AmphMarkAllMaintainedToolStripMenuItem.Text = "Mark All Maintained";
-	        this.AmphMarkAllMaintainedToolStripMenuItem.Click += new System.EventHandler(this.AmphMarkAllMaintainedToolStripMenuItemClick);
+	        this.AmphMarkAllMaintainedToolStripMenuItem.Click += new System.EventHandler(this.mtdAllAmphibiansServicedClicked);
 	        // 
 	        // invertebratesToolStripMenuItem
 	        // 
@@ -2276,14 +2276,14 @@ namespace ExoticKeepersRecord
 	        this.InvMarkAllFedToolStripMenuItem1.Name = "InvMarkAllFedToolStripMenuItem1";
 	        this.InvMarkAllFedToolStripMenuItem1.Size = new System.Drawing.Size(177, 22);
 	        this.InvMarkAllFedToolStripMenuItem1.Text = "Mark All Fed";
-	        this.InvMarkAllFedToolStripMenuItem1.Click += new System.EventHandler(this.InvMarkAllFedToolStripMenuItem1Click);
+	        this.InvMarkAllFedToolStripMenuItem1.Click += new System.EventHandler(this.mtdAllInvertsFedClicked);
 	        // 
 	        // InvMarkAllMaintainedToolStripMenuItem1
 	        // 
 	        this.InvMarkAllMaintainedToolStripMenuItem1.Name = "InvMarkAllMaintainedToolStripMenuItem1";
 	        this.InvMarkAllMaintainedToolStripMenuItem1.Size = new System.Drawing.Size(177, 22);
 	        this.InvMarkAllMaintainedToolStripMenuItem1.Text = "Mark All Maintained";
-	        this.InvMarkAllMaintainedToolStripMenuItem1.Click += new System.EventHandler(this.InvMarkAllMaintainedToolStripMenuItem1Click);
+	        this.InvMarkAllMaintainedToolStripMenuItem1.Click += new System.EventHandler(this.mtdAllInvertsServicedClicked);
 	        // 
 	        // reptilesToolStripMenuItem
 	        // 
@@ -2299,14 +2299,14 @@ namespace ExoticKeepersRecord
 	        this.RepMarkAllFedToolStripMenuItem2.Name = "RepMarkAllFedToolStripMenuItem2";
 	        this.RepMarkAllFedToolStripMenuItem2.Size = new System.Drawing.Size(177, 22);
 	        this.RepMarkAllFedToolStripMenuItem2.Text = "Mark All Fed";
-	        this.RepMarkAllFedToolStripMenuItem2.Click += new System.EventHandler(this.RepMarkAllFedToolStripMenuItem2Click);
+	        this.RepMarkAllFedToolStripMenuItem2.Click += new System.EventHandler(this.mtdAllReptilesFedClicked);
 	        // 
 	        // RepMarkAllMaintainedToolStripMenuItem2
 	        // 
 	        this.RepMarkAllMaintainedToolStripMenuItem2.Name = "RepMarkAllMaintainedToolStripMenuItem2";
 	        this.RepMarkAllMaintainedToolStripMenuItem2.Size = new System.Drawing.Size(177, 22);
 	        this.RepMarkAllMaintainedToolStripMenuItem2.Text = "Mark All Maintained";
-	        this.RepMarkAllMaintainedToolStripMenuItem2.Click += new System.EventHandler(this.RepMarkAllMaintainedToolStripMenuItem2Click);
+	        this.RepMarkAllMaintainedToolStripMenuItem2.Click += new System.EventHandler(this.mtdAllReptilesServicedClicked);
 	        // 
 	        // helpToolStripMenuItem
 	        // 
@@ -2321,7 +2321,7 @@ namespace ExoticKeepersRecord
 	        this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
 	        this.aboutToolStripMenuItem.Size = new System.Drawing.Size(114, 22);
 	        this.aboutToolStripMenuItem.Text = "About";
-	        this.aboutToolStripMenuItem.Click += new System.EventHandler(this.AboutToolStripMenuItemClick);
+	        this.aboutToolStripMenuItem.Click += new System.EventHandler(this.mtdHelpClicked);
 	        // 
 	        // MainForm
 	        // 
@@ -2340,7 +2340,7 @@ namespace ExoticKeepersRecord
 	        this.Name = "MainForm";
 	        this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 	        this.Text = "Exotic Keeper\'s Record";
-	        this.Load += new System.EventHandler(this.MainFormLoad);
+	        this.Load += new System.EventHandler(this.MainForm_Load);
 	        this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainFormFormClosing);
 	        ((System.ComponentModel.ISupportInitialize)(this.taskPane1)).EndInit();
 	        this.taskPane1.ResumeLayout(false);

@@ -33,7 +33,7 @@ namespace ExoticKeepersRecord
 			// The saved list view format is restored before any rows are added.
 			GetFormatSettings();
 			RestoreMenuSettings();
-			this.ᠦ.Text = "";
+			this.label22.Text = "";
 			cbAmphibian.SelectedItem = "Amphibians";
 			cbInvertebrate.SelectedItem = "Invertebrates";
 			cbReptile.SelectedItem = "Reptiles";
@@ -45,16 +45,16 @@ namespace ExoticKeepersRecord
 			listView1_ColumnClick(eas);
 			// The record-specific controls stay disabled until a row is opened with
 			// buttonViewEdit_Click.
-			ធ.Enabled = false;
-			ឣ.Visible = false;
-			bd.Enabled = false;
-			ផ.Enabled = false;
-			cm.Enabled = false;
+			tabControl2.Enabled = false;
+			pictureBox1.Visible = false;
+			btnUpdate.Enabled = false;
+			tabPagePurchaseSell.Enabled = false;
+			contextMenuStrip1.Enabled = false;
 			// The currency labels follow the current thread's culture, for example "£" under
 			// en-GB.
 			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-			ᡥ.Text = culture.NumberFormat.CurrencySymbol;
-			ᡦ.Text = culture.NumberFormat.CurrencySymbol;
+			labelCurrencypur.Text = culture.NumberFormat.CurrencySymbol;
+			labelCurrencysale.Text = culture.NumberFormat.CurrencySymbol;
 		}
 
 		private void SetupRecordLists()
@@ -82,23 +82,23 @@ namespace ExoticKeepersRecord
 				m = (MenuSettings)formatter.Deserialize(stream);
 				stream.Close();
 				
-				ᡋ.Checked = m.menuIDChecked;
-				ᡘ.Checked = m.menuSciNameChecked;
-				ᡍ.Checked = m.menuComNameChecked;
-				ᡎ.Checked = m.menuGenderChecked;
-				ᡏ.Checked = m.menuPetNameChecked;
-				ck.Checked = m.menuCapBredChecked;
-				ᡑ.Checked = m.menuSizeChecked;
-				ᡒ.Checked = m.menuLifeStageChecked;
-				ᡓ.Checked = m.menuPrefFoodChecked;
-				ᡔ.Checked = m.menuLastFedChecked;
-				ᡕ.Checked = m.menuLastMaintChecked;
-				ᢊ.Checked = m.menuLastMolted;
-				ᡖ.Checked = m.menuSubstrateChecked;
-				ᡗ.Checked = m.menuTemperatureChecked;
-				ᡀ.Checked = m.menuHumidityChecked;
-				ᡳ.Checked = m.menuTemperamentChecked;
-				ᡨ.Checked = m.menudisplayTemperament;
+				iDToolStripMenuItem1.Checked = m.menuIDChecked;
+				scientificNameToolStripMenuItem1.Checked = m.menuSciNameChecked;
+				commonNameToolStripMenuItem.Checked = m.menuComNameChecked;
+				genderToolStripMenuItem.Checked = m.menuGenderChecked;
+				petNameToolStripMenuItem.Checked = m.menuPetNameChecked;
+				captiveBredToolStripMenuItem.Checked = m.menuCapBredChecked;
+				sizeToolStripMenuItem.Checked = m.menuSizeChecked;
+				lifeStageToolStripMenuItem.Checked = m.menuLifeStageChecked;
+				pToolStripMenuItem.Checked = m.menuPrefFoodChecked;
+				lastFedToolStripMenuItem.Checked = m.menuLastFedChecked;
+				lastMaintainedToolStripMenuItem.Checked = m.menuLastMaintChecked;
+				lastMoltToolStripMenuItem.Checked = m.menuLastMolted;
+				substrateToolStripMenuItem.Checked = m.menuSubstrateChecked;
+				temperatureToolStripMenuItem.Checked = m.menuTemperatureChecked;
+				humidityToolStripMenuItem.Checked = m.menuHumidityChecked;
+				temperamentToolStripMenuItem.Checked = m.menuTemperamentChecked;
+				displayTemperamentToolStripMenuItem.Checked = m.menudisplayTemperament;
 			}
 			catch{}
 		}
@@ -117,7 +117,7 @@ namespace ExoticKeepersRecord
 				Stream stream = new FileStream("ListViewSettings.config",FileMode.Open,FileAccess.Read,FileShare.Read);
 				c = (ListViewSettings)formatter.Deserialize(stream);
 				stream.Close(); 
-				c.RestoreFormat(ប);
+				c.RestoreFormat(listView1);
 			}
 			catch{}
 		}	
@@ -237,7 +237,7 @@ namespace ExoticKeepersRecord
 		/// </summary>
 		public void cbAmphibianSelected()
 		{
-			ប.Items.Clear();
+			listView1.Items.Clear();
 			switch(cbAmphibian.SelectedItem.ToString())
 			{
 				case "Amphibians":
@@ -265,7 +265,7 @@ namespace ExoticKeepersRecord
 
 		public void cbInvertSelected()
 		{
-			ប.Items.Clear();
+			listView1.Items.Clear();
 			switch(cbInvertebrate.SelectedItem.ToString())
 			{
 				case "Invertebrates":
@@ -308,7 +308,7 @@ namespace ExoticKeepersRecord
 
 		public void cbReptileSelected()
 		{
-			ប.Items.Clear();
+			listView1.Items.Clear();
 			switch(cbReptile.SelectedItem.ToString())
 			{
 				case "Reptiles":
@@ -371,7 +371,7 @@ namespace ExoticKeepersRecord
 			{
 				records = 0;
 				// BeginUpdate/EndUpdate stop the list view from redrawing after each added row.
-				ប.BeginUpdate();
+				listView1.BeginUpdate();
 				for ( cntB = 0; cntB < AmphList.Count(); cntB++)
 				{
 					if (AmphList.Items[cntB].SubSpecies == item || item == "Amphibians")
@@ -428,21 +428,21 @@ namespace ExoticKeepersRecord
 						// must be unique within a group for deletion to hit only this record.
 						l.Tag = AmphList.Items[cntB].tag;
 						l.Name = "Amphibian";
-						ប.Items.Add(l);
-						ប.Name = "Amphibian";
+						listView1.Items.Add(l);
+						listView1.Name = "Amphibian";
 						records = records + 1;
 					}
 				}
 				// The header shows the filter and the number of rows listed. For example, "Frog
 				// (3)" means three frog records were listed.
-				this.g.Text = item + " (" + records + ")";
-				ប.EndUpdate();
+				this.tabPage1.Text = item + " (" + records + ")";
+				listView1.EndUpdate();
 				return;
 			}
 			if (type == "Invertebrate")
 			{
 				cntA = 0;
-				ប.BeginUpdate();
+				listView1.BeginUpdate();
 				for(cntC = 0; cntC < InvList.Count(); cntC++)
 				{
 					if (InvList.Items[cntC].SubSpecies == item || item == "Invertebrates")
@@ -493,19 +493,19 @@ namespace ExoticKeepersRecord
 						l.SubItems.Add(InvList.Items[cntC].TemperamentLabel);
 						l.Tag = InvList.Items[cntC].tag;
 						l.Name = "Invertebrate";
-						ប.Items.Add(l);
-						ប.Name = "Invertebrate";
+						listView1.Items.Add(l);
+						listView1.Name = "Invertebrate";
 						cntA = cntA + 1;
 					}
 				}
-				this.g.Text = item + " (" + cntA + ")";
-				ប.EndUpdate();
+				this.tabPage1.Text = item + " (" + cntA + ")";
+				listView1.EndUpdate();
 				return;
 			}
 			if (type == "Reptile")
 			{
 				cntA = 0;
-				ប.BeginUpdate();
+				listView1.BeginUpdate();
 				for(cntC = 0; cntC < RepList.Count(); cntC++)
 				{
 					if (RepList.Items[cntC].SubSpecies == item || item == "Reptiles")
@@ -556,13 +556,13 @@ namespace ExoticKeepersRecord
 						l.SubItems.Add(RepList.Items[cntC].TemperamentLabel);
 						l.Tag = RepList.Items[cntC].tag;
 						l.Name = "Reptile";
-						ប.Items.Add(l);
-						ប.Name = "Reptile";
+						listView1.Items.Add(l);
+						listView1.Name = "Reptile";
 						cntA = cntA + 1;
 					}
 				}
-				this.g.Text = item + " (" + cntA + ")";
-				ប.EndUpdate();
+				this.tabPage1.Text = item + " (" + cntA + ")";
+				listView1.EndUpdate();
 				return;		
 			}
 		}
@@ -799,7 +799,7 @@ namespace ExoticKeepersRecord
 
 		private void DeleteRecord()
 		{
-			if (ប.SelectedItems.Count == 0)
+			if (listView1.SelectedItems.Count == 0)
 				return;
 
 			DialogResult result;
@@ -814,7 +814,7 @@ namespace ExoticKeepersRecord
 				bool amphibianDeleted = false;
 				bool reptileDeleted = false;
 				
-				ListView.SelectedListViewItemCollection selectedItems = ប.SelectedItems;
+				ListView.SelectedListViewItemCollection selectedItems = listView1.SelectedItems;
 				foreach (ListViewItem item in selectedItems)
 				{	
 					ListViewItem li = item;
@@ -837,7 +837,7 @@ namespace ExoticKeepersRecord
 									SaveAmphibianList();
 									UpdateListbox("Amphibian");
 									ClearMainDisplay();
-									ធ.Enabled = false;
+									tabControl2.Enabled = false;
 									// This returns the filter to the whole group, so the combo
 									// never keeps a subspecies that was just removed as its
 									// selection.
@@ -858,7 +858,7 @@ namespace ExoticKeepersRecord
 								SaveInvertList();
 								UpdateListbox("Invertebrate");
 								ClearMainDisplay();
-								ធ.Enabled = false;
+								tabControl2.Enabled = false;
 								cbInvertebrate.SelectedItem = "Invertebrates";
 								invertDeleted = true;
 							}
@@ -876,7 +876,7 @@ namespace ExoticKeepersRecord
 								SaveReptileList();
 								UpdateListbox("Reptile");
 								ClearMainDisplay();
-								ធ.Enabled = false;
+								tabControl2.Enabled = false;
 								cbReptile.SelectedItem = "Reptiles";
 								reptileDeleted = true;
 							}
@@ -912,25 +912,25 @@ namespace ExoticKeepersRecord
 		/// </summary>
 		private void buttonViewEdit_Click(object sender, System.EventArgs e)
 		{
-			if (ប.SelectedItems.Count > 0)
+			if (listView1.SelectedItems.Count > 0)
 			{
-				ប.BeginUpdate();
-				foreach (ListViewItem l in ប.Items)
+				listView1.BeginUpdate();
+				foreach (ListViewItem l in listView1.Items)
 				{
 					l.ForeColor = System.Drawing.Color.Black;
 				}
-				ប.EndUpdate();
+				listView1.EndUpdate();
 
-				ListViewItem item = ប.SelectedItems[0];
+				ListViewItem item = listView1.SelectedItems[0];
 
-				ប.SelectedItems[0].ForeColor = System.Drawing.Color.Blue;
+				listView1.SelectedItems[0].ForeColor = System.Drawing.Color.Blue;
 
 				DisplayAnimalInformation(item);
-				ធ.Enabled = true;
-				ឣ.Visible = true;
-				bd.Enabled = true;
-				ផ.Enabled = true;	
-				cm.Enabled = true;
+				tabControl2.Enabled = true;
+				pictureBox1.Visible = true;
+				btnUpdate.Enabled = true;
+				tabPagePurchaseSell.Enabled = true;	
+				contextMenuStrip1.Enabled = true;
 			}
 		}
 

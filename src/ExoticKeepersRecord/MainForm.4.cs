@@ -14,9 +14,9 @@ namespace ExoticKeepersRecord
 	{
 		private void miMaintRecord_Click(object sender, System.EventArgs e)
 		{
-			if (lvAnimal.SelectedItems.Count > 0)
+			if (listView1.SelectedItems.Count > 0)
 			{
-				ListViewItem lvItem = lvAnimal.Items[AnimalIndex];
+				ListViewItem lvItem = listView1.Items[AnimalIndex];
 				
 				// Name holds the animal class. The three checks are separate ifs, but only one can
 				// match a given item.
@@ -80,9 +80,9 @@ namespace ExoticKeepersRecord
 
 		private void miInsertMolt_Click(object sender, System.EventArgs e)
 		{
-			if (lvAnimal.SelectedItems.Count > 0)
+			if (listView1.SelectedItems.Count > 0)
 			{
-				ListViewItem lvItem = lvAnimal.Items[AnimalIndex];
+				ListViewItem lvItem = listView1.Items[AnimalIndex];
 				
 				if (lvItem.Name == "Amphibian")
 				{
@@ -135,7 +135,7 @@ namespace ExoticKeepersRecord
 
 		private void btnGetContacts_Click(object sender, EventArgs e)
 		{
-			if (lvAnimal.SelectedItems.Count > 0)
+			if (listView1.SelectedItems.Count > 0)
 			{
 				DisplayContacts dispCon = new DisplayContacts(ConList);
 				if (dispCon.ShowDialog() == DialogResult.OK)
@@ -146,12 +146,12 @@ namespace ExoticKeepersRecord
 						return;
 						
 					// Sub-item order is name, web address, email, address, phone. The sale picker
-					// maps the same order onto textBox21, 26, 27, 22 and 23.
-					txtPurchaseFrom.Text        = dispCon.lvItem.SubItems[0].Text;
-					txtPurchaseWebAddress.Text  = dispCon.lvItem.SubItems[1].Text;
-					txtPurchaseEmail.Text       = dispCon.lvItem.SubItems[2].Text;
-					txtPurchaseAddress.Text     = dispCon.lvItem.SubItems[3].Text;
-					txtPurchasePhoneNum.Text    = dispCon.lvItem.SubItems[4].Text;
+					// maps the same order onto tbSaleName, 26, 27, 22 and 23.
+					tbPurchasedFrom.Text        = dispCon.lvItem.SubItems[0].Text;
+					tbPurchaseWebAddress.Text  = dispCon.lvItem.SubItems[1].Text;
+					tbPurchaseEmail.Text       = dispCon.lvItem.SubItems[2].Text;
+					tbAddress.Text     = dispCon.lvItem.SubItems[3].Text;
+					tbPhoneNumber.Text    = dispCon.lvItem.SubItems[4].Text;
 				}
 			}
 		}
@@ -160,13 +160,13 @@ namespace ExoticKeepersRecord
 		{
 			// Every branch below reads AnimalIndex, so a selection must exist before any of them
 			// runs.
-			if (lvAnimal.SelectedItems.Count == 0)
+			if (listView1.SelectedItems.Count == 0)
 			{
 				MessageBox.Show("No Record Selected");
 				return;
 			}
 				
-			ListViewItem lvItem = lvAnimal.Items[AnimalIndex];
+			ListViewItem lvItem = listView1.Items[AnimalIndex];
 			
 			if (lvItem.Name == "Amphibian")
 			{
@@ -174,53 +174,53 @@ namespace ExoticKeepersRecord
 				{
 					if (AmphList.Items[i].tag == (int)lvItem.Tag)
 					{
-						AmphList.Items[i].ScientificName = textBox1.Text;
-						AmphList.Items[i].CommonName = textBox2.Text;
-						AmphList.Items[i].PetName = txtPetName.Text;
-						AmphList.Items[i].CaptiveBred = txtCaptiveBred.Text;
-						AmphList.Items[i].PreferredFood = txtPreferredFood.Text;
-						AmphList.Items[i].LifeStage = txtLifeStage.Text;
-						AmphList.Items[i].Comments = txtComments.Text;
+						AmphList.Items[i].ScientificName = tbScientificName.Text;
+						AmphList.Items[i].CommonName = tbCommonName.Text;
+						AmphList.Items[i].PetName = tbPetName.Text;
+						AmphList.Items[i].CaptiveBred = tbCaptiveBred.Text;
+						AmphList.Items[i].PreferredFood = cbPreferredFood.Text;
+						AmphList.Items[i].LifeStage = tbLifeStage.Text;
+						AmphList.Items[i].Comments = tbComments.Text;
 						
 						// Each radio button's Tag holds the stored gender text. If none is
 						// checked, the previous Gender is kept.
-						if (rbMale.Checked)
+						if (radioButton1.Checked)
 						{
-							AmphList.Items[i].Gender = rbMale.Tag.ToString();
+							AmphList.Items[i].Gender = radioButton1.Tag.ToString();
 						}
-						if (rbFemale.Checked)
+						if (radioButton2.Checked)
 						{
-							AmphList.Items[i].Gender = rbFemale.Tag.ToString();
+							AmphList.Items[i].Gender = radioButton2.Tag.ToString();
 						}
-						if (rbUnknown.Checked)
+						if (radioButton3.Checked)
 						{
-							AmphList.Items[i].Gender = rbUnknown.Tag.ToString();
+							AmphList.Items[i].Gender = radioButton3.Tag.ToString();
 						}
-						AmphList.Items[i].EnclosureType = cbEnclosureType.Text;
+						AmphList.Items[i].EnclosureType = tbEnclosure.Text;
 						AmphList.Items[i].Substrate = cbSubstrate.Text;
-						AmphList.Items[i].PestInfestations = textBox17.Text;
-						AmphList.Items[i].Temperature = TempScroll.Value;
-						AmphList.Items[i].Humidity = HumidityScroll.Value;
-						AmphList.Items[i].Temperament = cbTemperament.Text;
-						AmphList.Items[i].TemperamentLabel = lblTemperament.Text;
-						AmphList.Items[i].PurchaseFrom = txtPurchaseFrom.Text;
-						AmphList.Items[i].PurchaseAddress = txtPurchaseAddress.Text;
-						AmphList.Items[i].PurchasePhoneNum = txtPurchasePhoneNum.Text;
-						AmphList.Items[i].PurchaseDate = dtpPurchaseDate.Text;
-						AmphList.Items[i].PricePaid = txtPricePaid.Text;
-						AmphList.Items[i].PurchaseWebAddress = txtPurchaseWebAddress.Text;
-						AmphList.Items[i].PurchaseEmail = txtPurchaseEmail.Text;
+						AmphList.Items[i].PestInfestations = tbPestInfestations.Text;
+						AmphList.Items[i].Temperature = nudTemperature.Value;
+						AmphList.Items[i].Humidity = nudHumidity.Value;
+						AmphList.Items[i].Temperament = tbTemperament.Text;
+						AmphList.Items[i].TemperamentLabel = cbTemperamentLabel.Text;
+						AmphList.Items[i].PurchaseFrom = tbPurchasedFrom.Text;
+						AmphList.Items[i].PurchaseAddress = tbAddress.Text;
+						AmphList.Items[i].PurchasePhoneNum = tbPhoneNumber.Text;
+						AmphList.Items[i].PurchaseDate = tbPurchaseDate.Text;
+						AmphList.Items[i].PricePaid = tbPricePaid.Text;
+						AmphList.Items[i].PurchaseWebAddress = tbPurchaseWebAddress.Text;
+						AmphList.Items[i].PurchaseEmail = tbPurchaseEmail.Text;
 				
 						// Sale fields are saved even when the box is unchecked. Unchecking has
 						// already emptied those boxes, so the sale details are stored as empty.
-						AmphList.Items[i].SaleStatus = chkForSale.Checked;
-						AmphList.Items[i].SaleName = textBox21.Text;
-						AmphList.Items[i].SaleAddress = textBox22.Text;
-						AmphList.Items[i].SalePhone = textBox23.Text;
-						AmphList.Items[i].SaleDate = dtpSaleDate.Text;
-						AmphList.Items[i].SalePrice = textBox25.Text;
-						AmphList.Items[i].SaleWebsite = textBox26.Text;
-						AmphList.Items[i].SaleEmail = textBox27.Text;
+						AmphList.Items[i].SaleStatus = checkBoxSold.Checked;
+						AmphList.Items[i].SaleName = tbSaleName.Text;
+						AmphList.Items[i].SaleAddress = tbSaleAddress.Text;
+						AmphList.Items[i].SalePhone = tbSalePhone.Text;
+						AmphList.Items[i].SaleDate = tbSaleDate.Text;
+						AmphList.Items[i].SalePrice = tbSalePrice.Text;
+						AmphList.Items[i].SaleWebsite = tbSaleWebsite.Text;
+						AmphList.Items[i].SaleEmail = tbSaleEmail.Text;
 					}
 				}
 				DisplayMaintenenceList(lvItem);
@@ -231,9 +231,9 @@ namespace ExoticKeepersRecord
 				cbAmphibianSelected();
 				// Blue marks a row that was just changed. ClearFoundColor resets every row to
 				// black.
-				lvAnimal.Items[AnimalIndex].ForeColor = System.Drawing.Color.Blue;
-				lvAnimal.Items[AnimalIndex].Selected = true;
-				lvAnimal.Select();
+				listView1.Items[AnimalIndex].ForeColor = System.Drawing.Color.Blue;
+				listView1.Items[AnimalIndex].Selected = true;
+				listView1.Select();
 			}
 			
 			if (lvItem.Name == "Invertebrate")
@@ -242,58 +242,58 @@ namespace ExoticKeepersRecord
 				{
 					if (InvList.Items[i].tag == (int)lvItem.Tag)
 					{
-						InvList.Items[i].ScientificName = textBox1.Text;
-						InvList.Items[i].CommonName = textBox2.Text;
-						InvList.Items[i].PetName = txtPetName.Text;
-						InvList.Items[i].CaptiveBred = txtCaptiveBred.Text;
-						InvList.Items[i].PreferredFood = txtPreferredFood.Text;
-						InvList.Items[i].LifeStage = txtLifeStage.Text;
-						InvList.Items[i].Comments = txtComments.Text;
+						InvList.Items[i].ScientificName = tbScientificName.Text;
+						InvList.Items[i].CommonName = tbCommonName.Text;
+						InvList.Items[i].PetName = tbPetName.Text;
+						InvList.Items[i].CaptiveBred = tbCaptiveBred.Text;
+						InvList.Items[i].PreferredFood = cbPreferredFood.Text;
+						InvList.Items[i].LifeStage = tbLifeStage.Text;
+						InvList.Items[i].Comments = tbComments.Text;
 						
-						if (rbMale.Checked)
+						if (radioButton1.Checked)
 						{
-							InvList.Items[i].Gender = rbMale.Tag.ToString();
+							InvList.Items[i].Gender = radioButton1.Tag.ToString();
 						}
-						if (rbFemale.Checked)
+						if (radioButton2.Checked)
 						{
-							InvList.Items[i].Gender = rbFemale.Tag.ToString();
+							InvList.Items[i].Gender = radioButton2.Tag.ToString();
 						}
-						if (rbUnknown.Checked)
+						if (radioButton3.Checked)
 						{
-							InvList.Items[i].Gender = rbUnknown.Tag.ToString();
+							InvList.Items[i].Gender = radioButton3.Tag.ToString();
 						}
-						InvList.Items[i].EnclosureType = cbEnclosureType.Text;
+						InvList.Items[i].EnclosureType = tbEnclosure.Text;
 						InvList.Items[i].Substrate = cbSubstrate.Text;
-						InvList.Items[i].PestInfestations = textBox17.Text;
-						InvList.Items[i].Temperature = TempScroll.Value;
-						InvList.Items[i].Humidity = HumidityScroll.Value;
-						InvList.Items[i].Temperament = cbTemperament.Text;
-						InvList.Items[i].TemperamentLabel = lblTemperament.Text;
-						InvList.Items[i].PurchaseFrom = txtPurchaseFrom.Text;
-						InvList.Items[i].PurchaseAddress = txtPurchaseAddress.Text;
-						InvList.Items[i].PurchasePhoneNum = txtPurchasePhoneNum.Text;
-						InvList.Items[i].PurchaseDate = dtpPurchaseDate.Text;
-						InvList.Items[i].PricePaid = txtPricePaid.Text;
-						InvList.Items[i].PurchaseWebAddress = txtPurchaseWebAddress.Text;
-						InvList.Items[i].PurchaseEmail = txtPurchaseEmail.Text;
+						InvList.Items[i].PestInfestations = tbPestInfestations.Text;
+						InvList.Items[i].Temperature = nudTemperature.Value;
+						InvList.Items[i].Humidity = nudHumidity.Value;
+						InvList.Items[i].Temperament = tbTemperament.Text;
+						InvList.Items[i].TemperamentLabel = cbTemperamentLabel.Text;
+						InvList.Items[i].PurchaseFrom = tbPurchasedFrom.Text;
+						InvList.Items[i].PurchaseAddress = tbAddress.Text;
+						InvList.Items[i].PurchasePhoneNum = tbPhoneNumber.Text;
+						InvList.Items[i].PurchaseDate = tbPurchaseDate.Text;
+						InvList.Items[i].PricePaid = tbPricePaid.Text;
+						InvList.Items[i].PurchaseWebAddress = tbPurchaseWebAddress.Text;
+						InvList.Items[i].PurchaseEmail = tbPurchaseEmail.Text;
 				
-						InvList.Items[i].SaleStatus = chkForSale.Checked;
-						InvList.Items[i].SaleName = textBox21.Text;
-						InvList.Items[i].SaleAddress = textBox22.Text;
-						InvList.Items[i].SalePhone = textBox23.Text;
-						InvList.Items[i].SaleDate = dtpSaleDate.Text;
-						InvList.Items[i].SalePrice = textBox25.Text;
-						InvList.Items[i].SaleWebsite = textBox26.Text;
-						InvList.Items[i].SaleEmail = textBox27.Text;
+						InvList.Items[i].SaleStatus = checkBoxSold.Checked;
+						InvList.Items[i].SaleName = tbSaleName.Text;
+						InvList.Items[i].SaleAddress = tbSaleAddress.Text;
+						InvList.Items[i].SalePhone = tbSalePhone.Text;
+						InvList.Items[i].SaleDate = tbSaleDate.Text;
+						InvList.Items[i].SalePrice = tbSalePrice.Text;
+						InvList.Items[i].SaleWebsite = tbSaleWebsite.Text;
+						InvList.Items[i].SaleEmail = tbSaleEmail.Text;
 					}
 				}
 				DisplayMaintenenceList(lvItem);
 				DisplayUpdatedMessage();
 				
 				cbInvertSelected();
-				lvAnimal.Items[AnimalIndex].ForeColor = System.Drawing.Color.Blue;
-				lvAnimal.Items[AnimalIndex].Selected = true;
-				lvAnimal.Select();
+				listView1.Items[AnimalIndex].ForeColor = System.Drawing.Color.Blue;
+				listView1.Items[AnimalIndex].Selected = true;
+				listView1.Select();
 			}
 			
 			if (lvItem.Name == "Reptile")
@@ -302,58 +302,58 @@ namespace ExoticKeepersRecord
 				{
 					if (RepList.Items[i].tag == (int)lvItem.Tag)
 					{
-						RepList.Items[i].ScientificName = textBox1.Text;
-						RepList.Items[i].CommonName = textBox2.Text;
-						RepList.Items[i].PetName = txtPetName.Text;
-						RepList.Items[i].CaptiveBred = txtCaptiveBred.Text;
-						RepList.Items[i].PreferredFood = txtPreferredFood.Text;
-						RepList.Items[i].LifeStage = txtLifeStage.Text;
-						RepList.Items[i].Comments = txtComments.Text;
+						RepList.Items[i].ScientificName = tbScientificName.Text;
+						RepList.Items[i].CommonName = tbCommonName.Text;
+						RepList.Items[i].PetName = tbPetName.Text;
+						RepList.Items[i].CaptiveBred = tbCaptiveBred.Text;
+						RepList.Items[i].PreferredFood = cbPreferredFood.Text;
+						RepList.Items[i].LifeStage = tbLifeStage.Text;
+						RepList.Items[i].Comments = tbComments.Text;
 						
-						if (rbMale.Checked)
+						if (radioButton1.Checked)
 						{
-							RepList.Items[i].Gender = rbMale.Tag.ToString();
+							RepList.Items[i].Gender = radioButton1.Tag.ToString();
 						}
-						if (rbFemale.Checked)
+						if (radioButton2.Checked)
 						{
-							RepList.Items[i].Gender = rbFemale.Tag.ToString();
+							RepList.Items[i].Gender = radioButton2.Tag.ToString();
 						}
-						if (rbUnknown.Checked)
+						if (radioButton3.Checked)
 						{
-							RepList.Items[i].Gender = rbUnknown.Tag.ToString();
+							RepList.Items[i].Gender = radioButton3.Tag.ToString();
 						}
-						RepList.Items[i].EnclosureType = cbEnclosureType.Text;
+						RepList.Items[i].EnclosureType = tbEnclosure.Text;
 						RepList.Items[i].Substrate = cbSubstrate.Text;
-						RepList.Items[i].PestInfestations = textBox17.Text;
-						RepList.Items[i].Temperature = TempScroll.Value;
-						RepList.Items[i].Humidity = HumidityScroll.Value;
-						RepList.Items[i].Temperament = cbTemperament.Text;
-						RepList.Items[i].TemperamentLabel = lblTemperament.Text;
-						RepList.Items[i].PurchaseFrom = txtPurchaseFrom.Text;
-						RepList.Items[i].PurchaseAddress = txtPurchaseAddress.Text;
-						RepList.Items[i].PurchasePhoneNum = txtPurchasePhoneNum.Text;
-						RepList.Items[i].PurchaseDate = dtpPurchaseDate.Text;
-						RepList.Items[i].PricePaid = txtPricePaid.Text;
-						RepList.Items[i].PurchaseWebAddress = txtPurchaseWebAddress.Text;
-						RepList.Items[i].PurchaseEmail = txtPurchaseEmail.Text;
+						RepList.Items[i].PestInfestations = tbPestInfestations.Text;
+						RepList.Items[i].Temperature = nudTemperature.Value;
+						RepList.Items[i].Humidity = nudHumidity.Value;
+						RepList.Items[i].Temperament = tbTemperament.Text;
+						RepList.Items[i].TemperamentLabel = cbTemperamentLabel.Text;
+						RepList.Items[i].PurchaseFrom = tbPurchasedFrom.Text;
+						RepList.Items[i].PurchaseAddress = tbAddress.Text;
+						RepList.Items[i].PurchasePhoneNum = tbPhoneNumber.Text;
+						RepList.Items[i].PurchaseDate = tbPurchaseDate.Text;
+						RepList.Items[i].PricePaid = tbPricePaid.Text;
+						RepList.Items[i].PurchaseWebAddress = tbPurchaseWebAddress.Text;
+						RepList.Items[i].PurchaseEmail = tbPurchaseEmail.Text;
 				
-						RepList.Items[i].SaleStatus = chkForSale.Checked;
-						RepList.Items[i].SaleName = textBox21.Text;
-						RepList.Items[i].SaleAddress = textBox22.Text;
-						RepList.Items[i].SalePhone = textBox23.Text;
-						RepList.Items[i].SaleDate = dtpSaleDate.Text;
-						RepList.Items[i].SalePrice = textBox25.Text;
-						RepList.Items[i].SaleWebsite = textBox26.Text;
-						RepList.Items[i].SaleEmail = textBox27.Text;
+						RepList.Items[i].SaleStatus = checkBoxSold.Checked;
+						RepList.Items[i].SaleName = tbSaleName.Text;
+						RepList.Items[i].SaleAddress = tbSaleAddress.Text;
+						RepList.Items[i].SalePhone = tbSalePhone.Text;
+						RepList.Items[i].SaleDate = tbSaleDate.Text;
+						RepList.Items[i].SalePrice = tbSalePrice.Text;
+						RepList.Items[i].SaleWebsite = tbSaleWebsite.Text;
+						RepList.Items[i].SaleEmail = tbSaleEmail.Text;
 					}
 				}
 				DisplayMaintenenceList(lvItem);
 				DisplayUpdatedMessage();
 				
 				cbReptileSelected();
-				lvAnimal.Items[AnimalIndex].ForeColor = System.Drawing.Color.Blue;
-				lvAnimal.Items[AnimalIndex].Selected = true;
-				lvAnimal.Select();
+				listView1.Items[AnimalIndex].ForeColor = System.Drawing.Color.Blue;
+				listView1.Items[AnimalIndex].Selected = true;
+				listView1.Select();
 			}
 		}
 		
@@ -366,7 +366,7 @@ namespace ExoticKeepersRecord
 		{
 			// Clicking where no item is selected empties the detail panel and clears the row
 			// colours.
-			if(lvAnimal.SelectedItems.Count == 0)
+			if(listView1.SelectedItems.Count == 0)
 			{
 				ClearMainDisplay();
 				ClearFoundColor();
@@ -377,41 +377,41 @@ namespace ExoticKeepersRecord
 		{
 			// BeginUpdate and EndUpdate hold off repainting until every row is recoloured, so the
 			// list is drawn once instead of once per row.
-			lvAnimal.BeginUpdate();
+			listView1.BeginUpdate();
 			
-			foreach (ListViewItem lvRow in lvAnimal.Items)
+			foreach (ListViewItem lvRow in listView1.Items)
 			{
 				lvRow.ForeColor = System.Drawing.Color.Black;
 			}
 			
-			lvAnimal.EndUpdate();
+			listView1.EndUpdate();
 		}
 
 		private void chkForSale_CheckedChanged(object sender, EventArgs e)
 		{
 			// Checking the box only enables the sale group. Unchecking also empties every sale
 			// field.
-			if (chkForSale.Checked)
+			if (checkBoxSold.Checked)
 			{
-				grpSaleDescription.Enabled = true;
+				groupBox20.Enabled = true;
 				return;
 			}
 			
-			grpSaleDescription.Enabled = false;
-			textBox21.Clear();
-			textBox22.Clear();
-			textBox23.Clear();
-			dtpSaleDate.Clear();
-			textBox25.Clear();
-			textBox26.Clear();
-			textBox27.Clear();
+			groupBox20.Enabled = false;
+			tbSaleName.Clear();
+			tbSaleAddress.Clear();
+			tbSalePhone.Clear();
+			tbSaleDate.Clear();
+			tbSalePrice.Clear();
+			tbSaleWebsite.Clear();
+			tbSaleEmail.Clear();
 		}
 
 		private void btnViewHistory_Click(object sender, EventArgs e)
 		{
-			if (lvAnimal.SelectedItems.Count > 0)
+			if (listView1.SelectedItems.Count > 0)
 			{
-				ListViewItem lvItem = lvAnimal.Items[AnimalIndex];
+				ListViewItem lvItem = listView1.Items[AnimalIndex];
 				
 				if (lvItem.Name == "Amphibian")
 				{
@@ -440,7 +440,7 @@ namespace ExoticKeepersRecord
 		{
 			// With more than one row selected, every selected animal is fed. Otherwise only the
 			// current one is, with its preferred food and no amount prompt.
-			if (lvAnimal.SelectedItems.Count > 1)
+			if (listView1.SelectedItems.Count > 1)
 			{
 				FeedMultiple();
 			}
@@ -462,9 +462,9 @@ namespace ExoticKeepersRecord
 		/// </summary>
 		private void FeedSingleAnimal(bool enable)
 		{
-			if (lvAnimal.SelectedItems.Count > 0)
+			if (listView1.SelectedItems.Count > 0)
 			{
-				ListViewItem lvItem = lvAnimal.Items[AnimalIndex];
+				ListViewItem lvItem = listView1.Items[AnimalIndex];
 				
 				if (lvItem.Name == "Amphibian")
 				{
@@ -607,7 +607,7 @@ namespace ExoticKeepersRecord
 
 		private void btnGetEnclosures_Click(object sender, EventArgs e)
 		{
-			if (lvAnimal.SelectedItems.Count > 0)
+			if (listView1.SelectedItems.Count > 0)
 			{
 				// Only the first sub-item of the chosen enclosure, its type text, is copied into
 				// the form.
@@ -617,16 +617,16 @@ namespace ExoticKeepersRecord
 					if (dispEnc.lvItem == null)
 						return;
 						
-					cbEnclosureType.Text = dispEnc.lvItem.SubItems[0].Text;
+					tbEnclosure.Text = dispEnc.lvItem.SubItems[0].Text;
 				}
 			}
 		}
 
 		private void btnViewBreedingRecord_Click(object sender, EventArgs e)
 		{
-			if (lvAnimal.SelectedItems.Count > 0)
+			if (listView1.SelectedItems.Count > 0)
 			{
-				ListViewItem lvItem = lvAnimal.Items[AnimalIndex];
+				ListViewItem lvItem = listView1.Items[AnimalIndex];
 				
 				if (lvItem.Name == "Amphibian")
 				{
@@ -650,9 +650,9 @@ namespace ExoticKeepersRecord
 
 		private void btnViewMedRecord_Click(object sender, EventArgs e)
 		{
-			if (lvAnimal.SelectedItems.Count > 0)
+			if (listView1.SelectedItems.Count > 0)
 			{
-				ListViewItem lvItem = lvAnimal.Items[AnimalIndex];
+				ListViewItem lvItem = listView1.Items[AnimalIndex];
 				
 				if (lvItem.Name == "Amphibian")
 				{
@@ -674,9 +674,9 @@ namespace ExoticKeepersRecord
 
 		private void btnAddMedRecord_Click(object sender, EventArgs e)
 		{
-			if (lvAnimal.SelectedItems.Count > 0)
+			if (listView1.SelectedItems.Count > 0)
 			{
-				ListViewItem lvItem = lvAnimal.Items[AnimalIndex];
+				ListViewItem lvItem = listView1.Items[AnimalIndex];
 				
 				if (lvItem.Name == "Amphibian")
 				{
@@ -700,9 +700,9 @@ namespace ExoticKeepersRecord
 		
 		private void btnViewPersonal_Click(object sender, EventArgs e)
 		{
-			if (lvAnimal.SelectedItems.Count > 0)
+			if (listView1.SelectedItems.Count > 0)
 			{
-				ListViewItem lvItem = lvAnimal.Items[AnimalIndex];
+				ListViewItem lvItem = listView1.Items[AnimalIndex];
 				
 				if (lvItem.Name == "Amphibian")
 				{
@@ -724,7 +724,7 @@ namespace ExoticKeepersRecord
 
 		private void btnGetSaleContacts_Click(object sender, EventArgs e)
 		{
-			if (lvAnimal.SelectedItems.Count > 0)
+			if (listView1.SelectedItems.Count > 0)
 			{
 				DisplayContacts dispCon = new DisplayContacts(ConList);
 				if (dispCon.ShowDialog() == DialogResult.OK)
@@ -732,11 +732,11 @@ namespace ExoticKeepersRecord
 					if (dispCon.lvItem == null)
 						return;
 						
-					textBox21.Text = dispCon.lvItem.SubItems[0].Text;
-					textBox26.Text = dispCon.lvItem.SubItems[1].Text;
-					textBox27.Text = dispCon.lvItem.SubItems[2].Text;
-					textBox22.Text = dispCon.lvItem.SubItems[3].Text;
-					textBox23.Text = dispCon.lvItem.SubItems[4].Text;
+					tbSaleName.Text = dispCon.lvItem.SubItems[0].Text;
+					tbSaleWebsite.Text = dispCon.lvItem.SubItems[1].Text;
+					tbSaleEmail.Text = dispCon.lvItem.SubItems[2].Text;
+					tbSaleAddress.Text = dispCon.lvItem.SubItems[3].Text;
+					tbSalePhone.Text = dispCon.lvItem.SubItems[4].Text;
 				}
 			}
 		}
@@ -755,7 +755,7 @@ namespace ExoticKeepersRecord
 			if(dlgOpen.ShowDialog() == DialogResult.OK)
 			{
 				// AnimalIndex is read only after OK, so cancelling changes nothing.
-				ListViewItem lvItem = lvAnimal.Items[AnimalIndex];
+				ListViewItem lvItem = listView1.Items[AnimalIndex];
 
 				if (lvItem.Name == "Amphibian")
 				{
@@ -773,7 +773,7 @@ namespace ExoticKeepersRecord
 				}
 				
 				// ImageLocation loads the picture from that path for display.
-				picPet.ImageLocation = dlgOpen.FileName;
+				pictureBox1.ImageLocation = dlgOpen.FileName;
 			}
 		}
 
@@ -788,7 +788,7 @@ namespace ExoticKeepersRecord
 			
 			if(dlgOpen.ShowDialog() == DialogResult.OK)
 			{
-				ListViewItem lvItem = lvAnimal.Items[AnimalIndex];
+				ListViewItem lvItem = listView1.Items[AnimalIndex];
 
 				if (lvItem.Name == "Amphibian")
 				{
@@ -805,165 +805,165 @@ namespace ExoticKeepersRecord
 				
 				// The enclosure picture follows the same rules as the animal picture: only its
 				// path is stored.
-				picHab.ImageLocation = dlgOpen.FileName;
+				pictureBox2.ImageLocation = dlgOpen.FileName;
 			}
 		}
 
 		private void ClearSCIName_CheckedChanged(object sender, EventArgs e)
 		{
-			if (ClearSCIName.Checked)
+			if (iDToolStripMenuItem1.Checked)
 			{
 				// A width of 0 hides the column. Checking restores a fixed width, not the width
 				// the user last dragged. The column index must match the list's column order.
-				lvAnimal.Columns[0].Width = 82;
+				listView1.Columns[0].Width = 82;
 			}
 			else
 			{
-				lvAnimal.Columns[0].Width = 0;
+				listView1.Columns[0].Width = 0;
 			}
 		}
 
 		private void ClearCommonName_CheckedChanged(object sender, EventArgs e)
 		{
-			if (ClearCommonName.Checked)
+			if (scientificNameToolStripMenuItem1.Checked)
 			{
-				lvAnimal.Columns[1].Width = 222;
+				listView1.Columns[1].Width = 222;
 			}
 			else
 			{
-				lvAnimal.Columns[1].Width = 0;
+				listView1.Columns[1].Width = 0;
 			}
 		}
 
 		private void ClearClass_CheckedChanged(object sender, EventArgs e)
 		{
-			if (ClearClass.Checked)
+			if (commonNameToolStripMenuItem.Checked)
 			{
-				lvAnimal.Columns[2].Width = 133;
+				listView1.Columns[2].Width = 133;
 			}
 			else
 			{
-				lvAnimal.Columns[2].Width = 0;
+				listView1.Columns[2].Width = 0;
 			}
 		}
 
 		private void ClearAge_CheckedChanged(object sender, EventArgs e)
 		{
-			if (ClearAge.Checked)
+			if (genderToolStripMenuItem.Checked)
 			{
-				lvAnimal.Columns[3].Width = 70;
+				listView1.Columns[3].Width = 70;
 			}
 			else
 			{
-				lvAnimal.Columns[3].Width = 0;
+				listView1.Columns[3].Width = 0;
 			}
 		}
 
 		private void ClearGender_CheckedChanged(object sender, EventArgs e)
 		{
-			if (ClearGender.Checked)
+			if (petNameToolStripMenuItem.Checked)
 			{
-				lvAnimal.Columns[4].Width = 100;
+				listView1.Columns[4].Width = 100;
 			}
 			else
 			{
-				lvAnimal.Columns[4].Width = 0;
+				listView1.Columns[4].Width = 0;
 			}
 		}
 
 		private void ClearSize_CheckedChanged(object sender, EventArgs e)
 		{
-			if (ClearSize.Checked)
+			if (captiveBredToolStripMenuItem.Checked)
 			{
-				lvAnimal.Columns[5].Width = 80;
+				listView1.Columns[5].Width = 80;
 			}
 			else
 			{
-				lvAnimal.Columns[5].Width = 0;
+				listView1.Columns[5].Width = 0;
 			}
 		}
 
 		private void ClearLifeStage_CheckedChanged(object sender, EventArgs e)
 		{
-			if (ClearLifeStage.Checked)
+			if (sizeToolStripMenuItem.Checked)
 			{
-				lvAnimal.Columns[6].Width = 70;
+				listView1.Columns[6].Width = 70;
 			}
 			else
 			{
-				lvAnimal.Columns[6].Width = 0;
+				listView1.Columns[6].Width = 0;
 			}
 		}
 
 		private void ClearLastFed_CheckedChanged(object sender, EventArgs e)
 		{
-			if (ClearLastFed.Checked)
+			if (lifeStageToolStripMenuItem.Checked)
 			{
-				lvAnimal.Columns[7].Width = 100;
+				listView1.Columns[7].Width = 100;
 			}
 			else
 			{
-				lvAnimal.Columns[7].Width = 0;
+				listView1.Columns[7].Width = 0;
 			}
 		}
 
 		private void ClearBreed_CheckedChanged(object sender, EventArgs e)
 		{
-			if (ClearBreed.Checked)
+			if (pToolStripMenuItem.Checked)
 			{
-				lvAnimal.Columns[8].Width = 110;
+				listView1.Columns[8].Width = 110;
 			}
 			else
 			{
-				lvAnimal.Columns[8].Width = 0;
+				listView1.Columns[8].Width = 0;
 			}
 		}
 
 		private void ClearMedication_CheckedChanged(object sender, EventArgs e)
 		{
-			if (ClearMedication.Checked)
+			if (lastFedToolStripMenuItem.Checked)
 			{
-				lvAnimal.Columns[9].Width = 100;
+				listView1.Columns[9].Width = 100;
 			}
 			else
 			{
-				lvAnimal.Columns[9].Width = 0;
+				listView1.Columns[9].Width = 0;
 			}
 		}
 
 		private void ClearSubstrate_CheckedChanged(object sender, EventArgs e)
 		{
-			if (ClearSubstrate.Checked)
+			if (lastMaintainedToolStripMenuItem.Checked)
 			{
-				lvAnimal.Columns[10].Width = 100;
+				listView1.Columns[10].Width = 100;
 			}
 			else
 			{
-				lvAnimal.Columns[10].Width = 0;
+				listView1.Columns[10].Width = 0;
 			}
 		}
 
 		private void ClearPest_CheckedChanged(object sender, EventArgs e)
 		{
-			if (ClearPest.Checked)
+			if (lastMoltToolStripMenuItem.Checked)
 			{
-				lvAnimal.Columns[11].Width = 80;
+				listView1.Columns[11].Width = 80;
 			}
 			else
 			{
-				lvAnimal.Columns[11].Width = 0;
+				listView1.Columns[11].Width = 0;
 			}
 		}
 
 		private void ClearMaint_CheckedChanged(object sender, EventArgs e)
 		{
-			if (ClearMaint.Checked)
+			if (substrateToolStripMenuItem.Checked)
 			{
-				lvAnimal.Columns[12].Width = 80;
+				listView1.Columns[12].Width = 80;
 			}
 			else
 			{
-				lvAnimal.Columns[12].Width = 0;
+				listView1.Columns[12].Width = 0;
 			}
 		}
 	}

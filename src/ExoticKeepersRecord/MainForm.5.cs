@@ -24,13 +24,13 @@ namespace ExoticKeepersRecord
 		{
 			// Width 0 hides column 13 without removing it, so column indexes stay fixed. The
 			// indexes used here assume the column order set elsewhere in the form.
-			if (ᡗ.Checked)
+			if (temperatureToolStripMenuItem.Checked)
 			{
-				ប.Columns[13].Width = 80;
+				listView1.Columns[13].Width = 80;
 			}
 			else
 			{
-				ប.Columns[13].Width = 0;
+				listView1.Columns[13].Width = 0;
 			}
 		}
 
@@ -39,13 +39,13 @@ namespace ExoticKeepersRecord
 		/// </summary>
 		private void mtdSelectHomeEnviItem(object sender, EventArgs e)
 		{
-			if (ᡀ.Checked)
+			if (humidityToolStripMenuItem.Checked)
 			{
-				ប.Columns[14].Width = 80;
+				listView1.Columns[14].Width = 80;
 			}
 			else
 			{
-				ប.Columns[14].Width = 0;
+				listView1.Columns[14].Width = 0;
 			}
 		}
 
@@ -55,13 +55,13 @@ namespace ExoticKeepersRecord
 		private void mtdAllNotesSelectedItem(object sender, EventArgs e)
 		{
 			// The Notes column is shown at 185, wider than the other optional columns at 80.
-			if (ᡳ.Checked)
+			if (temperamentToolStripMenuItem.Checked)
 			{
-				ប.Columns[15].Width = 185;
+				listView1.Columns[15].Width = 185;
 			}
 			else
 			{
-				ប.Columns[15].Width = 0;
+				listView1.Columns[15].Width = 0;
 			}
 		}
 
@@ -79,27 +79,27 @@ namespace ExoticKeepersRecord
 		/// </summary>
 		private void mtdViewGrowthSelectedItem(object sender, EventArgs e)
 		{
-			// Only ᢋ is consulted, not the current selection, so this uses whichever row ᢋ names
-			// when the menu is opened. The record is then taken from the list at position ᢘ.
-			ListViewItem aLVitem = ប.Items[ᢋ];
+			// Only AnimalIndex is consulted, not the current selection, so this uses whichever row AnimalIndex names
+			// when the menu is opened. The record is then taken from the list at position row.
+			ListViewItem aLVitem = listView1.Items[AnimalIndex];
 
 			// Row names are compared as exact, case-sensitive strings. A row with any other name
 			// opens no chart.
 			if (aLVitem.Name == "Amphibian")
 			{
-				ViewGrowthChart amphGrowthForm = new ViewGrowthChart(AmphList.Items[ᢘ].SizeHistory, AmphList.Items[ᢘ].ID, AmphList.Items[ᢘ].ScientificName);
+				ViewGrowthChart amphGrowthForm = new ViewGrowthChart(AmphList.Items[row].SizeHistory, AmphList.Items[row].ID, AmphList.Items[row].ScientificName);
 				amphGrowthForm.ShowDialog();
 			}
 
 			if (aLVitem.Name == "Invertebrate")
 			{
-				ViewGrowthChart invertGrowthForm = new ViewGrowthChart(InvList.Items[ᢘ].SizeHistory, InvList.Items[ᢘ].ID, InvList.Items[ᢘ].ScientificName);
+				ViewGrowthChart invertGrowthForm = new ViewGrowthChart(InvList.Items[row].SizeHistory, InvList.Items[row].ID, InvList.Items[row].ScientificName);
 				invertGrowthForm.ShowDialog();
 			}
 
 			if (aLVitem.Name == "Reptile")
 			{
-				ViewGrowthChart reptGrowthForm = new ViewGrowthChart(RepList.Items[ᢘ].SizeHistory, RepList.Items[ᢘ].ID, RepList.Items[ᢘ].ScientificName);
+				ViewGrowthChart reptGrowthForm = new ViewGrowthChart(RepList.Items[row].SizeHistory, RepList.Items[row].ID, RepList.Items[row].ScientificName);
 				reptGrowthForm.ShowDialog();
 			}
 		}
@@ -109,9 +109,9 @@ namespace ExoticKeepersRecord
 		/// </summary>
 		private void mtdNewSizeSelectedItem(object sender, EventArgs e)
 		{
-			if (ប.SelectedItems.Count > 0)
+			if (listView1.SelectedItems.Count > 0)
 			{
-				ListViewItem aLVitem = ប.Items[ᢋ];
+				ListViewItem aLVitem = listView1.Items[AnimalIndex];
 
 				if (aLVitem == null)
 				{
@@ -124,7 +124,7 @@ namespace ExoticKeepersRecord
 				{
 					if (aLVitem.Name == "Amphibian")
 					{
-						// Records are matched by tag rather than by ᢘ, so the new size goes to the
+						// Records are matched by tag rather than by row, so the new size goes to the
 						// record whose tag equals the row's Tag. The scan does not stop at the
 						// first match, so every record sharing that tag is updated.
 						for (int i=0; i < AmphList.listAmphibian.Count; i++)
@@ -176,9 +176,9 @@ namespace ExoticKeepersRecord
 		/// </summary>
 		private void mtdRevertSizeSelectedItem(object sender, EventArgs e)
 		{
-			if (ប.SelectedItems.Count > 0)
+			if (listView1.SelectedItems.Count > 0)
 			{
-				ListViewItem aLVitem = ប.Items[ᢋ];
+				ListViewItem aLVitem = listView1.Items[AnimalIndex];
 
 				if (aLVitem == null)
 				{
@@ -264,27 +264,27 @@ namespace ExoticKeepersRecord
 		/// </summary>
 		private void mtdPurchaseSiteSelected(object sender, EventArgs e)
 		{
-			if (ប.SelectedItems.Count > 0)
+			if (listView1.SelectedItems.Count > 0)
 			{
-				ListViewItem aLVitem = ប.Items[ᢋ];
+				ListViewItem aLVitem = listView1.Items[AnimalIndex];
 
 				// The address is opened only when it is neither null nor empty. Process.Start
 				// hands it to the shell, so the registered handler decides how it opens.
-				if (aLVitem.Name == "Amphibian" && AmphList.Items[ᢘ].PurchaseWebAddress != null  && AmphList.Items[ᢘ].PurchaseWebAddress != string.Empty)
+				if (aLVitem.Name == "Amphibian" && AmphList.Items[row].PurchaseWebAddress != null  && AmphList.Items[row].PurchaseWebAddress != string.Empty)
 				{
-					string aStrAddress = (string)AmphList.Items[ᢘ].PurchaseWebAddress;
+					string aStrAddress = (string)AmphList.Items[row].PurchaseWebAddress;
 					// A value the shell cannot resolve makes Process.Start throw, and this method
 					// does not catch it.
 					Process.Start(aStrAddress);
 				}
-				if (aLVitem.Name == "Invertebrate" && InvList.Items[ᢘ].PurchaseWebAddress != null  && InvList.Items[ᢘ].PurchaseWebAddress != string.Empty)
+				if (aLVitem.Name == "Invertebrate" && InvList.Items[row].PurchaseWebAddress != null  && InvList.Items[row].PurchaseWebAddress != string.Empty)
 				{
-					string aStrAddress = (string)InvList.Items[ᢘ].PurchaseWebAddress;
+					string aStrAddress = (string)InvList.Items[row].PurchaseWebAddress;
 					Process.Start(aStrAddress);
 				}
-				if (aLVitem.Name == "Reptile" && RepList.Items[ᢘ].PurchaseWebAddress != null  && RepList.Items[ᢘ].PurchaseWebAddress != string.Empty)
+				if (aLVitem.Name == "Reptile" && RepList.Items[row].PurchaseWebAddress != null  && RepList.Items[row].PurchaseWebAddress != string.Empty)
 				{
-					string aStrAddress = (string)RepList.Items[ᢘ].PurchaseWebAddress;
+					string aStrAddress = (string)RepList.Items[row].PurchaseWebAddress;
 					Process.Start(aStrAddress);
 				}
 			}
@@ -293,10 +293,10 @@ namespace ExoticKeepersRecord
 		// Method to perform pre-release tests before the txtWeight TextChanged event is run.
 		private void mtdWeightKeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			ᢍ = ac.Text;
+			pricePaidText = tbPricePaid.Text;
 			// A second decimal point is rejected when the box already holds one. The text is
 			// captured before the key is applied, so a point being typed is not yet counted.
-			if (ᢍ.Contains(".") && e.KeyChar =='.')
+			if (pricePaidText.Contains(".") && e.KeyChar =='.')
 			{
 				e.Handled = true;
 			}
@@ -314,8 +314,8 @@ namespace ExoticKeepersRecord
 		// Method to perform pre-release tests before the txtCurSizeState TextChanged event is run.
 		private void mtdCurSizeKeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			ᢎ = o.Text;
-			if (ᢎ.Contains(".") && e.KeyChar =='.')
+			salePriceText = tbSalePrice.Text;
+			if (salePriceText.Contains(".") && e.KeyChar =='.')
 			{
 				e.Handled = true;
 			}
@@ -343,23 +343,23 @@ namespace ExoticKeepersRecord
 		/// </summary>
 		private void mtdAnimalImageSelected(object sender, MouseEventArgs e)
 		{
-			if (ប.SelectedItems.Count > 0)
+			if (listView1.SelectedItems.Count > 0)
 			{
-				ListViewItem aLVitem = ប.Items[ᢋ];
+				ListViewItem aLVitem = listView1.Items[AnimalIndex];
 
 				// Both paths and URLs go to Process.Start, so the default viewer or browser opens
 				// them.
-				if (aLVitem.Name == "Amphibian" && AmphList.Items[ᢘ].AnimalPicturePath != null  && AmphList.Items[ᢘ].AnimalPicturePath != string.Empty)
+				if (aLVitem.Name == "Amphibian" && AmphList.Items[row].AnimalPicturePath != null  && AmphList.Items[row].AnimalPicturePath != string.Empty)
 				{
-					Process.Start((string)AmphList.Items[ᢘ].AnimalPicturePath);
+					Process.Start((string)AmphList.Items[row].AnimalPicturePath);
 				}
-				if (aLVitem.Name == "Invertebrate" && InvList.Items[ᢘ].AnimalPicturePath != null  && InvList.Items[ᢘ].AnimalPicturePath != string.Empty)
+				if (aLVitem.Name == "Invertebrate" && InvList.Items[row].AnimalPicturePath != null  && InvList.Items[row].AnimalPicturePath != string.Empty)
 				{
-					Process.Start((string)InvList.Items[ᢘ].AnimalPicturePath);
+					Process.Start((string)InvList.Items[row].AnimalPicturePath);
 				}
-				if (aLVitem.Name == "Reptile" && RepList.Items[ᢘ].AnimalPicturePath != null  && RepList.Items[ᢘ].AnimalPicturePath != string.Empty)
+				if (aLVitem.Name == "Reptile" && RepList.Items[row].AnimalPicturePath != null  && RepList.Items[row].AnimalPicturePath != string.Empty)
 				{
-					Process.Start((string)RepList.Items[ᢘ].AnimalPicturePath);
+					Process.Start((string)RepList.Items[row].AnimalPicturePath);
 				}
 			}
 		}
@@ -370,21 +370,21 @@ namespace ExoticKeepersRecord
 		/// </summary>
 		private void mtdEnclosureImageSelected(object sender, MouseEventArgs e)
 		{
-			if (ប.SelectedItems.Count > 0)
+			if (listView1.SelectedItems.Count > 0)
 			{
-				ListViewItem aLVitem = ប.Items[ᢋ];
+				ListViewItem aLVitem = listView1.Items[AnimalIndex];
 
-				if (aLVitem.Name == "Amphibian" && AmphList.Items[ᢘ].EnclosurePicturePath != null  && AmphList.Items[ᢘ].EnclosurePicturePath != string.Empty)
+				if (aLVitem.Name == "Amphibian" && AmphList.Items[row].EnclosurePicturePath != null  && AmphList.Items[row].EnclosurePicturePath != string.Empty)
 				{
-					Process.Start((string)AmphList.Items[ᢘ].EnclosurePicturePath);
+					Process.Start((string)AmphList.Items[row].EnclosurePicturePath);
 				}
-				if (aLVitem.Name == "Invertebrate" && InvList.Items[ᢘ].EnclosurePicturePath != null  && InvList.Items[ᢘ].EnclosurePicturePath != string.Empty)
+				if (aLVitem.Name == "Invertebrate" && InvList.Items[row].EnclosurePicturePath != null  && InvList.Items[row].EnclosurePicturePath != string.Empty)
 				{
-					Process.Start((string)InvList.Items[ᢘ].EnclosurePicturePath);
+					Process.Start((string)InvList.Items[row].EnclosurePicturePath);
 				}
-				if (aLVitem.Name == "Reptile" && RepList.Items[ᢘ].EnclosurePicturePath != null  && RepList.Items[ᢘ].EnclosurePicturePath != string.Empty)
+				if (aLVitem.Name == "Reptile" && RepList.Items[row].EnclosurePicturePath != null  && RepList.Items[row].EnclosurePicturePath != string.Empty)
 				{
-					Process.Start((string)RepList.Items[ᢘ].EnclosurePicturePath);
+					Process.Start((string)RepList.Items[row].EnclosurePicturePath);
 				}
 			}
 		}
@@ -394,23 +394,23 @@ namespace ExoticKeepersRecord
 		/// </summary>
 		private void mtdSaleSiteSelected(object sender, EventArgs e)
 		{
-			if (ប.SelectedItems.Count > 0)
+			if (listView1.SelectedItems.Count > 0)
 			{
-				ListViewItem aLVitem = ប.Items[ᢋ];
+				ListViewItem aLVitem = listView1.Items[AnimalIndex];
 
-				if (aLVitem.Name == "Amphibian" && AmphList.Items[ᢘ].SaleWebsite != null  && AmphList.Items[ᢘ].SaleWebsite != string.Empty)
+				if (aLVitem.Name == "Amphibian" && AmphList.Items[row].SaleWebsite != null  && AmphList.Items[row].SaleWebsite != string.Empty)
 				{
-					string aStrAddress = (string)AmphList.Items[ᢘ].SaleWebsite;
+					string aStrAddress = (string)AmphList.Items[row].SaleWebsite;
 					Process.Start(aStrAddress);
 				}
-				if (aLVitem.Name == "Invertebrate" && InvList.Items[ᢘ].SaleWebsite != null  && InvList.Items[ᢘ].SaleWebsite != string.Empty)
+				if (aLVitem.Name == "Invertebrate" && InvList.Items[row].SaleWebsite != null  && InvList.Items[row].SaleWebsite != string.Empty)
 				{
-					string aStrAddress = (string)InvList.Items[ᢘ].SaleWebsite;
+					string aStrAddress = (string)InvList.Items[row].SaleWebsite;
 					Process.Start(aStrAddress);
 				}
-				if (aLVitem.Name == "Reptile" && RepList.Items[ᢘ].SaleWebsite != null  && RepList.Items[ᢘ].SaleWebsite != string.Empty)
+				if (aLVitem.Name == "Reptile" && RepList.Items[row].SaleWebsite != null  && RepList.Items[row].SaleWebsite != string.Empty)
 				{
-					string aStrAddress = (string)RepList.Items[ᢘ].SaleWebsite;
+					string aStrAddress = (string)RepList.Items[row].SaleWebsite;
 					Process.Start(aStrAddress);
 				}
 			}
@@ -421,26 +421,26 @@ namespace ExoticKeepersRecord
 		/// </summary>
 		private void mtdPurchaseEmailSelected(object sender, EventArgs e)
 		{
-			if (ប.SelectedItems.Count > 0)
+			if (listView1.SelectedItems.Count > 0)
 			{
-				ListViewItem aLVitem = ប.Items[ᢋ];
+				ListViewItem aLVitem = listView1.Items[AnimalIndex];
 
-				if (aLVitem.Name == "Amphibian" && AmphList.Items[ᢘ].PurchaseEmail != null  && AmphList.Items[ᢘ].PurchaseEmail != string.Empty)
+				if (aLVitem.Name == "Amphibian" && AmphList.Items[row].PurchaseEmail != null  && AmphList.Items[row].PurchaseEmail != string.Empty)
 				{
-					string aStrEmail = (string)AmphList.Items[ᢘ].PurchaseEmail;
+					string aStrEmail = (string)AmphList.Items[row].PurchaseEmail;
 					// The "mailto:" prefix makes the shell open the default mail client with this
 					// address in the To field.
-					Process.Start("mailto:" + AmphList.Items[ᢘ].PurchaseEmail);
+					Process.Start("mailto:" + AmphList.Items[row].PurchaseEmail);
 				}
-				if (aLVitem.Name == "Invertebrate" && InvList.Items[ᢘ].PurchaseEmail != null  && InvList.Items[ᢘ].PurchaseEmail != string.Empty)
+				if (aLVitem.Name == "Invertebrate" && InvList.Items[row].PurchaseEmail != null  && InvList.Items[row].PurchaseEmail != string.Empty)
 				{
-					string aStrEmail = (string)InvList.Items[ᢘ].PurchaseEmail;
-					Process.Start("mailto:" + InvList.Items[ᢘ].PurchaseEmail);
+					string aStrEmail = (string)InvList.Items[row].PurchaseEmail;
+					Process.Start("mailto:" + InvList.Items[row].PurchaseEmail);
 				}
-				if (aLVitem.Name == "Reptile" && RepList.Items[ᢘ].PurchaseEmail != null  && RepList.Items[ᢘ].PurchaseEmail != string.Empty)
+				if (aLVitem.Name == "Reptile" && RepList.Items[row].PurchaseEmail != null  && RepList.Items[row].PurchaseEmail != string.Empty)
 				{
-					string aStrEmail = (string)RepList.Items[ᢘ].PurchaseEmail;
-					Process.Start("mailto:" + RepList.Items[ᢘ].PurchaseEmail);
+					string aStrEmail = (string)RepList.Items[row].PurchaseEmail;
+					Process.Start("mailto:" + RepList.Items[row].PurchaseEmail);
 				}
 			}
 		}
@@ -450,24 +450,24 @@ namespace ExoticKeepersRecord
 		/// </summary>
 		private void mtdSaleEmailSelected(object sender, EventArgs e)
 		{
-			if (ប.SelectedItems.Count > 0)
+			if (listView1.SelectedItems.Count > 0)
 			{
-				ListViewItem aLVitem = ប.Items[ᢋ];
+				ListViewItem aLVitem = listView1.Items[AnimalIndex];
 
-				if (aLVitem.Name == "Amphibian" && AmphList.Items[ᢘ].SaleEmail != null  && AmphList.Items[ᢘ].SaleEmail != string.Empty)
+				if (aLVitem.Name == "Amphibian" && AmphList.Items[row].SaleEmail != null  && AmphList.Items[row].SaleEmail != string.Empty)
 				{
-					string aStrEmail = (string)AmphList.Items[ᢘ].SaleEmail;
-					Process.Start("mailto:" + AmphList.Items[ᢘ].SaleEmail);
+					string aStrEmail = (string)AmphList.Items[row].SaleEmail;
+					Process.Start("mailto:" + AmphList.Items[row].SaleEmail);
 				}
-				if (aLVitem.Name == "Invertebrate" && InvList.Items[ᢘ].SaleEmail != null  && InvList.Items[ᢘ].SaleEmail != string.Empty)
+				if (aLVitem.Name == "Invertebrate" && InvList.Items[row].SaleEmail != null  && InvList.Items[row].SaleEmail != string.Empty)
 				{
-					string aStrEmail = (string)InvList.Items[ᢘ].SaleEmail;
-					Process.Start("mailto:" + InvList.Items[ᢘ].SaleEmail);
+					string aStrEmail = (string)InvList.Items[row].SaleEmail;
+					Process.Start("mailto:" + InvList.Items[row].SaleEmail);
 				}
-				if (aLVitem.Name == "Reptile" && RepList.Items[ᢘ].SaleEmail != null  && RepList.Items[ᢘ].SaleEmail != string.Empty)
+				if (aLVitem.Name == "Reptile" && RepList.Items[row].SaleEmail != null  && RepList.Items[row].SaleEmail != string.Empty)
 				{
-					string aStrEmail = (string)RepList.Items[ᢘ].SaleEmail;
-					Process.Start("mailto:" + RepList.Items[ᢘ].SaleEmail);
+					string aStrEmail = (string)RepList.Items[row].SaleEmail;
+					Process.Start("mailto:" + RepList.Items[row].SaleEmail);
 				}
 			}
 		}
@@ -480,14 +480,14 @@ namespace ExoticKeepersRecord
 			Regex regexEmail = new Regex("^[_a-zA-Z0-9-]+(\\.[_a-zA-Z0-9-]+)*@[a-zA-Z0-9-]+(\\.[a-zA-Z0-9-]+)*\\.(([0-9]{1,3})|([a-zA-Z]{2,3})|(aero|coop|info|museum|name))$");
 
 			// An empty box is accepted without a warning, so the address can be left blank.
-			if (bh.Text.Length > 0)
+			if (tbPurchaseEmail.Text.Length > 0)
 			{
-				if (!regexEmail.IsMatch(bh.Text))
+				if (!regexEmail.IsMatch(tbPurchaseEmail.Text))
 				{
 					MessageBox.Show("Email address is invalid, please re-enter");
 					// Focus returns to the box so the user can correct it. The text itself is
 					// kept, and the invalid value can still be saved.
-					bh.Focus();
+					tbPurchaseEmail.Focus();
 				}
 			}
 		}
@@ -499,12 +499,12 @@ namespace ExoticKeepersRecord
 		{
 			Regex regexEmail = new Regex("^[_a-zA-Z0-9-]+(\\.[_a-zA-Z0-9-]+)*@[a-zA-Z0-9-]+(\\.[a-zA-Z0-9-]+)*\\.(([0-9]{1,3})|([a-zA-Z]{2,3})|(aero|coop|info|museum|name))$");
 
-			if (w.Text.Length > 0)
+			if (tbSaleEmail.Text.Length > 0)
 			{
-				if (!regexEmail.IsMatch(w.Text))
+				if (!regexEmail.IsMatch(tbSaleEmail.Text))
 				{
 					MessageBox.Show("Email address is invalid, please re-enter");
-					w.Focus();
+					tbSaleEmail.Focus();
 				}
 			}
 		}
@@ -520,12 +520,12 @@ namespace ExoticKeepersRecord
 			Regex regexUrl = new Regex("^((((H|h)(T|t)|(F|f))(T|t)(P|p)((S|s)?))\\://)?(www.|[a-zA-Z0-9].)[a-zA-Z0-9\\-\\.]+\\.[a-zA-Z]{2,6}(\\:[0-9]{1,5})*(/($|[a-zA-Z0-9\\.\\,\\;\\?\\'\\\\\\+&amp;%\\$#\\=~_\\-]+))*$");
 
 			// An empty box is accepted without a warning.
-			if (bi.Text.Length > 0)
+			if (tbPurchaseWebAddress.Text.Length > 0)
 			{
-				if (!regexUrl.IsMatch(bi.Text))
+				if (!regexUrl.IsMatch(tbPurchaseWebAddress.Text))
 				{
 					MessageBox.Show("Webb address is invalid, please re-enter");
-					bi.Focus();
+					tbPurchaseWebAddress.Focus();
 				}
 			}
 		}
@@ -537,12 +537,12 @@ namespace ExoticKeepersRecord
 		{
 			Regex regexUrl = new Regex("^((((H|h)(T|t)|(F|f))(T|t)(P|p)((S|s)?))\\://)?(www.|[a-zA-Z0-9].)[a-zA-Z0-9\\-\\.]+\\.[a-zA-Z]{2,6}(\\:[0-9]{1,5})*(/($|[a-zA-Z0-9\\.\\,\\;\\?\\'\\\\\\+&amp;%\\$#\\=~_\\-]+))*$");
 
-			if (z.Text.Length > 0)
+			if (tbSaleWebsite.Text.Length > 0)
 			{
-				if (!regexUrl.IsMatch(z.Text))
+				if (!regexUrl.IsMatch(tbSaleWebsite.Text))
 				{
 					MessageBox.Show("Webb address is invalid, please re-enter");
-					z.Focus();
+					tbSaleWebsite.Focus();
 				}
 			}
 		}
@@ -554,25 +554,25 @@ namespace ExoticKeepersRecord
 		/// </summary>
 		private void mtdReportGenClicked(object sender, EventArgs e)
 		{
-			if (ប.SelectedItems.Count > 0)
+			if (listView1.SelectedItems.Count > 0)
 			{
-				ListViewItem aLVitem = ប.Items[ᢋ];
+				ListViewItem aLVitem = listView1.Items[AnimalIndex];
 
 				if (aLVitem.Name == "Amphibian")
 				{
 					// This form is given a single record, not a whole list, so the report covers
 					// only the selected animal.
-					ReportGeneratorForm reportGenForm = new ReportGeneratorForm (AmphList.Items[ᢘ]);
+					ReportGeneratorForm reportGenForm = new ReportGeneratorForm (AmphList.Items[row]);
 					reportGenForm.ShowDialog();
 				}
 				if (aLVitem.Name == "Invertebrate")
 				{
-					ReportGeneratorForm reportGenForm = new ReportGeneratorForm (InvList.Items[ᢘ]);
+					ReportGeneratorForm reportGenForm = new ReportGeneratorForm (InvList.Items[row]);
 					reportGenForm.ShowDialog();
 				}
 				if (aLVitem.Name == "Reptile")
 				{
-					ReportGeneratorForm reportGenForm = new ReportGeneratorForm (RepList.Items[ᢘ]);
+					ReportGeneratorForm reportGenForm = new ReportGeneratorForm (RepList.Items[row]);
 					reportGenForm.ShowDialog();
 				}
 			}
@@ -767,25 +767,25 @@ namespace ExoticKeepersRecord
 		/// </summary>
 		private void mtdRemoveImage(object sender, EventArgs e)
 		{
-			// As in the other picture handlers, the row comes from ᢋ and the record from ᢘ.
-			ListViewItem aLVitem = ប.Items[ᢋ];
+			// As in the other picture handlers, the row comes from AnimalIndex and the record from row.
+			ListViewItem aLVitem = listView1.Items[AnimalIndex];
 
 			if (aLVitem.Name == "Amphibian")
 			{
 				// Clearing the stored path as well as the picture box means the image stays gone
 				// after the list is reloaded.
-				AmphList.Items[ᢘ].AnimalPicturePath = string.Empty;				
-				ឣ.ImageLocation = string.Empty;
+				AmphList.Items[row].AnimalPicturePath = string.Empty;				
+				pictureBox1.ImageLocation = string.Empty;
 			}
 			if (aLVitem.Name == "Invertebrate")
 			{
-				InvList.Items[ᢘ].AnimalPicturePath = string.Empty;				
-				ឣ.ImageLocation = string.Empty;
+				InvList.Items[row].AnimalPicturePath = string.Empty;				
+				pictureBox1.ImageLocation = string.Empty;
 			}
 			if (aLVitem.Name == "Reptile")
 			{
-				RepList.Items[ᢘ].AnimalPicturePath = string.Empty;				
-				ឣ.ImageLocation = string.Empty;
+				RepList.Items[row].AnimalPicturePath = string.Empty;				
+				pictureBox1.ImageLocation = string.Empty;
 			}
 		}
 
@@ -796,7 +796,7 @@ namespace ExoticKeepersRecord
 		{
 			// Cancelling the Opening event keeps the menu from showing while no animal image is
 			// loaded.
-			if (ឣ.ImageLocation == string.Empty)
+			if (pictureBox1.ImageLocation == string.Empty)
 			{
 				e.Cancel = true;
 			}
@@ -807,22 +807,22 @@ namespace ExoticKeepersRecord
 		/// </summary>
 		private void mtdRemoveEnclosurePicture(object sender, EventArgs e)
 		{
-			ListViewItem aLVitem = ប.Items[ᢋ];
+			ListViewItem aLVitem = listView1.Items[AnimalIndex];
 
 			if (aLVitem.Name == "Amphibian")
 			{
-				AmphList.Items[ᢘ].EnclosurePicturePath = string.Empty;				
-				bm.ImageLocation = string.Empty;
+				AmphList.Items[row].EnclosurePicturePath = string.Empty;				
+				pictureBox2.ImageLocation = string.Empty;
 			}
 			if (aLVitem.Name == "Invertebrate")
 			{
-				InvList.Items[ᢘ].EnclosurePicturePath = string.Empty;				
-				bm.ImageLocation = string.Empty;
+				InvList.Items[row].EnclosurePicturePath = string.Empty;				
+				pictureBox2.ImageLocation = string.Empty;
 			}
 			if (aLVitem.Name == "Reptile")
 			{
-				RepList.Items[ᢘ].EnclosurePicturePath = string.Empty;				
-				bm.ImageLocation = string.Empty;
+				RepList.Items[row].EnclosurePicturePath = string.Empty;				
+				pictureBox2.ImageLocation = string.Empty;
 			}
 		}
 
@@ -832,8 +832,8 @@ namespace ExoticKeepersRecord
 		private void mtdRemoveEnclosurePicture(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			// Uses the same rule as the animal picture menu, but checks the enclosure picture box
-			// bm.
-			if (bm.ImageLocation == string.Empty)
+			// pictureBox2.
+			if (pictureBox2.ImageLocation == string.Empty)
 			{
 				e.Cancel = true;
 			}
@@ -846,7 +846,7 @@ namespace ExoticKeepersRecord
 		/// </summary>
 		private void mtdViewComparisonGrowthClicked(object sender, EventArgs e)
 		{
-			ListView.SelectedListViewItemCollection lvSelCol = ប.SelectedItems;
+			ListView.SelectedListViewItemCollection lvSelCol = listView1.SelectedItems;
 			// Exactly two selected rows are required. Any other count, including none, shows the
 			// message instead of opening the chart.
 			if (lvSelCol.Count == 2)
@@ -911,9 +911,9 @@ namespace ExoticKeepersRecord
 		/// then rebuilds the list. Records are matched by tag rather than by position, so each
 		/// selected row updates every record whose tag equals the row's Tag.
 		/// </summary>
-		private void mtdSelectedFedUpdate()
+		private void FeedMultiple()
 		{
-			ListView.SelectedListViewItemCollection lvSelCol = ប.SelectedItems;
+			ListView.SelectedListViewItemCollection lvSelCol = listView1.SelectedItems;
 			foreach (ListViewItem itm in lvSelCol)
 			{
 				ListViewItem aLVitem = itm;
@@ -983,6 +983,68 @@ namespace ExoticKeepersRecord
 			// processed, so a multi-select takes a single rebuild.
 			ClearMainDisplay();
 			mtdRefreshListView();
+		}
+
+		/// <summary>
+		/// Method that will relist the group that the list view shows, so changed records show
+		/// their new values.
+		/// </summary>
+		private void mtdRefreshListView()
+		{
+			if (listView1.Name == "Amphibian")
+				cbAmphibianSelected();
+			if (listView1.Name == "Invertebrate")
+				cbInvertSelected();
+			if (listView1.Name == "Reptile")
+				cbReptileSelected();
+		}
+
+		/// <summary>
+		/// Method that will display the list view again after every record of a group changed.
+		/// </summary>
+		private void mtdDisplayListView()
+		{
+			mtdRefreshListView();
+		}
+
+		/// <summary>
+		/// Method that will reload the opened record's row after the record changed, and show its
+		/// details again.
+		/// </summary>
+		private void mtdReloadEntryIntoListView(ListViewItem aLVitem)
+		{
+			mtdRefreshListView();
+			ListViewItem item = listView1.Items[AnimalIndex];
+			item.ForeColor = System.Drawing.Color.Blue;
+			item.Selected = true;
+			DisplayAnimalInformation(item);
+		}
+
+		/// <summary>
+		/// Method that will show the changed maintenance, molt, feeding or record details of the
+		/// opened record in its row and in the detail tabs.
+		/// </summary>
+		private void DisplayMaintenenceList(ListViewItem lvItem)
+		{
+			mtdReloadEntryIntoListView(lvItem);
+		}
+
+		/// <summary>
+		/// Method that will clear the main display and list the current records again.
+		/// </summary>
+		private void mtdResetMainDisplay()
+		{
+			ClearMainDisplay();
+			mtdRefreshListView();
+		}
+
+		/// <summary>
+		/// Method that will load every record list from its file and list them again.
+		/// </summary>
+		private void LoadAllData()
+		{
+			SetupRecordLists();
+			mtdResetMainDisplay();
 		}
 	}
 }

@@ -13,14 +13,14 @@ namespace ExoticKeepersRecord
 
     public partial class MainForm : BaseFormGradient
     {
-        private void MainForm_ListViewColumnClick(ColumnClickEventArgs e)
+        private void listView1_ColumnClick(ColumnClickEventArgs e)
         {
             AmphibianClass.AmphibianComparer TC;
             InvertebrateClass.InvertebrateComparer ITC;
             ReptileClass.ReptileComparer RTC;
             #region Amphibian List Sorting
 
-            if (this.lstMain.Name == "Amphibian")
+            if (this.listView1.Name == "Amphibian")
             {
                 TC = new AmphibianClass.AmphibianComparer();
 
@@ -129,7 +129,7 @@ namespace ExoticKeepersRecord
             #endregion
             #region Invertebrate List Sorting
 
-            if (this.lstMain.Name == "Invertebrate")
+            if (this.listView1.Name == "Invertebrate")
             {
                 ITC = new InvertebrateClass.InvertebrateComparer();
 
@@ -240,7 +240,7 @@ namespace ExoticKeepersRecord
             #endregion
             #region Reptile List Sorting
 
-            if (this.lstMain.Name == "Reptile")
+            if (this.listView1.Name == "Reptile")
             {
                 RTC = new ReptileClass.ReptileComparer();
 
@@ -352,41 +352,41 @@ namespace ExoticKeepersRecord
         public void ClearMainDisplay()
         {
             // Clear Input Boxes
-            textBox_ID.Clear();
-            textBox_ScientificName.Clear();
-            textBox_CommonName.Clear();
-            textBox_LastFed.Clear();
-            textBox_AnimalPreferredFood.Text = String.Empty;
-            textBox_LastMaintainedDate.Clear();
-            textBox_PurchaseFrom.Clear();
-            textBox_PurchaseAddress.Clear();
-            textBox_PurchasePhoneNum.Clear();
-            textBox_PurchaseWebAddress.Clear();
-            textBox_PurchaseEmail.Clear();
-            textBox_PricePaid.Clear();
-            comboBox_AnimalEnclosureType.Clear();
-            textBox_AnimalPetName.Clear();
-            comboBox_AnimalIsCaptiveBred.Clear();
-            textBox_Size.Clear();
-            comboBox_AnimalLifeSytage.Clear();
-            textBox_AnimalComments.Clear();
-            tabControl_Purchase.SelectedIndex = 0;
-            tabControl_Purchase.Enabled = false;
+            tbID.Clear();
+            tbScientificName.Clear();
+            tbCommonName.Clear();
+            tbLastFed.Clear();
+            cbPreferredFood.Text = String.Empty;
+            tbLastMaintained.Clear();
+            tbPurchasedFrom.Clear();
+            tbAddress.Clear();
+            tbPhoneNumber.Clear();
+            tbPurchaseWebAddress.Clear();
+            tbPurchaseEmail.Clear();
+            tbPricePaid.Clear();
+            tbEnclosure.Clear();
+            tbPetName.Clear();
+            tbCaptiveBred.Clear();
+            tbSize.Clear();
+            tbLifeStage.Clear();
+            tbComments.Clear();
+            tabControl2.SelectedIndex = 0;
+            tabControl2.Enabled = false;
 
             // Clear TemperamentLabel
-            lblTemperamentIcon.Visible = false;
-            lblTemperamentText.Text = string.Empty;
+            pictureBox4.Visible = false;
+            label22.Text = string.Empty;
 
             // Hide Picture
-            pictureBox_animalpicture.Visible = false;
+            pictureBox1.Visible = false;
 
             // Clear Button State
-            button_ResetInitialWeightAndSizeAndLabels.Enabled = false;
-            tabPage_SaleInfo.Enabled = false;
-            menuItem_SavePicPath.Enabled = false;
+            btnUpdate.Enabled = false;
+            tabPagePurchaseSell.Enabled = false;
+            contextMenuStrip1.Enabled = false;
         }
 
-        private void MainForm_ListViewItemClick(ListViewItem item)
+        private void DisplayAnimalInformation(ListViewItem item)
         {
             // Amphibian
             if (item.Name == "Amphibian")
@@ -395,112 +395,112 @@ namespace ExoticKeepersRecord
                 {
                     if (AmphList.Items[loopCounter].tag == (int)item.Tag)
                     {
-                        index = loopCounter;
-                        textBox_ID.Text = AmphList.Items[loopCounter].ID;
-                        textBox_ScientificName.Text = AmphList.Items[loopCounter].ScientificName;
-                        textBox_CommonName.Text = AmphList.Items[loopCounter].CommonName;
-                        textBox_AnimalPetName.Text = AmphList.Items[loopCounter].PetName;
-                        comboBox_AnimalIsCaptiveBred.Text = AmphList.Items[loopCounter].CaptiveBred;
-                        textBox_AnimalPreferredFood.Text = AmphList.Items[loopCounter].PreferredFood;
+                        row = loopCounter;
+                        tbID.Text = AmphList.Items[loopCounter].ID;
+                        tbScientificName.Text = AmphList.Items[loopCounter].ScientificName;
+                        tbCommonName.Text = AmphList.Items[loopCounter].CommonName;
+                        tbPetName.Text = AmphList.Items[loopCounter].PetName;
+                        tbCaptiveBred.Text = AmphList.Items[loopCounter].CaptiveBred;
+                        cbPreferredFood.Text = AmphList.Items[loopCounter].PreferredFood;
                         if (AmphList.Items[loopCounter].SizeHistory.Count > 0)
                         {
                             string result = AmphList.Items[loopCounter].SizeHistory[AmphList.Items[loopCounter].SizeHistory.Count - 1].ToString();
                             if (result != "")
                             {
-                                textBox_Size.Text = result;
+                                tbSize.Text = result;
                             }
                         }
                         else
                         {
-                            textBox_Size.Text = "";
+                            tbSize.Text = "";
                         }
-                        comboBox_AnimalLifeSytage.Text = AmphList.Items[loopCounter].LifeStage;
-                        textBox_AnimalComments.Text = AmphList.Items[loopCounter].Comments;
+                        tbLifeStage.Text = AmphList.Items[loopCounter].LifeStage;
+                        tbComments.Text = AmphList.Items[loopCounter].Comments;
                         if (AmphList.Items[loopCounter].AnimalPicturePath != null)
                         {
-                            pictureBox_animalpicture.ImageLocation = AmphList.Items[loopCounter].AnimalPicturePath;
+                            pictureBox1.ImageLocation = AmphList.Items[loopCounter].AnimalPicturePath;
                         }
                         else
                         {
-                            pictureBox_animalpicture.Image = null;
+                            pictureBox1.Image = null;
                         }
                         if (AmphList.Items[loopCounter].EnclosurePicturePath != null)
                         {
-                            pictureBox_Enclosure.ImageLocation = AmphList.Items[loopCounter].EnclosurePicturePath;
+                            pictureBox2.ImageLocation = AmphList.Items[loopCounter].EnclosurePicturePath;
                         }
                         else
                         {
-                            pictureBox_Enclosure.Image = null;
+                            pictureBox2.Image = null;
                         }
                         if (AmphList.Items[loopCounter].FeedingHistory.Count > 0)
                         {
                             string result2 = AmphList.Items[loopCounter].FeedingHistory[AmphList.Items[loopCounter].FeedingHistory.Count - 1].ToString();
                             if (result2 != "")
                             {
-                                textBox_LastFed.Text = ExoticParse.ParseFeedingDate(result2);
+                                tbLastFed.Text = ExoticParse.ParseFeedingDate(result2);
                             }
                         }
                         else
                         {
-                            textBox_LastFed.Text = "";
+                            tbLastFed.Text = "";
                         }
                         if (AmphList.Items[loopCounter].MaintenenceHistory.Count > 0)
                         {
-                            textBox_LastMaintainedDate.Text = AmphList.Items[loopCounter].MaintenenceHistory[AmphList.Items[loopCounter].MaintenenceHistory.Count - 1].ToString();
+                            tbLastMaintained.Text = AmphList.Items[loopCounter].MaintenenceHistory[AmphList.Items[loopCounter].MaintenenceHistory.Count - 1].ToString();
                         }
                         else
                         {
-                            textBox_LastMaintainedDate.Text = "";
+                            tbLastMaintained.Text = "";
                         }
                         cbSubstrate.Text = AmphList.Items[loopCounter].Substrate;
-                        textBox_PestIssues.Text = AmphList.Items[loopCounter].PestInfestations;
+                        tbPestInfestations.Text = AmphList.Items[loopCounter].PestInfestations;
                         nudTemperature.Value = AmphList.Items[loopCounter].Temperature;
                         nudHumidity.Value = AmphList.Items[loopCounter].Humidity;
-                        comboBox_Temperament.Text = AmphList.Items[loopCounter].Temperament;
-                        lblTemperamentLabel.Text = AmphList.Items[loopCounter].TemperamentLabel;
+                        tbTemperament.Text = AmphList.Items[loopCounter].Temperament;
+                        cbTemperamentLabel.Text = AmphList.Items[loopCounter].TemperamentLabel;
                         #region Update show TemperamentLabel=
-                        if (lblTemperamentLabel.Text != string.Empty && menuItem_ShowTemperament.Checked == true)
+                        if (cbTemperamentLabel.Text != string.Empty && displayTemperamentToolStripMenuItem.Checked == true)
                         {
-                            lblTemperamentText.Text = "Temperament - " + AmphList.Items[loopCounter].TemperamentLabel;
-                            lblTemperamentIcon.Visible = true;
+                            label22.Text = "Temperament - " + AmphList.Items[loopCounter].TemperamentLabel;
+                            pictureBox4.Visible = true;
 
-                            if (lblTemperamentLabel.Text == "Docile") { lblTemperamentIcon.Image = global::ExoticKeepersRecord.Properties.Resources.angel_32x32; }
-                            if (lblTemperamentLabel.Text == "Nervous") { lblTemperamentIcon.Image = global::ExoticKeepersRecord.Properties.Resources.nervous_32x32; }
-                            if (lblTemperamentLabel.Text == "Aggressive\\Defensive") { lblTemperamentIcon.Image = global::ExoticKeepersRecord.Properties.Resources.angry_32x32; }
-                            if (lblTemperamentLabel.Text == "Extremely Aggressive\\Defensive") { lblTemperamentIcon.Image = global::ExoticKeepersRecord.Properties.Resources.Uhh_32x32; }
+                            if (cbTemperamentLabel.Text == "Docile") { pictureBox4.Image = global::ExoticKeepersRecord.Properties.Resources.angel_32x32; }
+                            if (cbTemperamentLabel.Text == "Nervous") { pictureBox4.Image = global::ExoticKeepersRecord.Properties.Resources.nervous_32x32; }
+                            if (cbTemperamentLabel.Text == "Aggressive\\Defensive") { pictureBox4.Image = global::ExoticKeepersRecord.Properties.Resources.angry_32x32; }
+                            if (cbTemperamentLabel.Text == "Extremely Aggressive\\Defensive") { pictureBox4.Image = global::ExoticKeepersRecord.Properties.Resources.Uhh_32x32; }
                         }
                         else
                         {
-                            lblTemperamentText.Text = string.Empty;
-                            lblTemperamentIcon.Visible = false;
+                            label22.Text = string.Empty;
+                            pictureBox4.Visible = false;
                         }
                         #endregion
-                        textBox_SaleName.Text = AmphList.Items[loopCounter].SaleName;
-                        textBox_SaleAddress.Text = AmphList.Items[loopCounter].SaleAddress;
-                        textBox_SalePhone.Text = AmphList.Items[loopCounter].SalePhone;
-                        textBox_SalePurchaseDate.Text = AmphList.Items[loopCounter].SaleDate;
-                        textBox_FinalPrice.Text = AmphList.Items[loopCounter].SalePrice;
-                        textBox_SaleWebAddress.Text = AmphList.Items[loopCounter].SaleWebsite;
-                        textBox_SaleEmail.Text = AmphList.Items[loopCounter].SaleEmail;
-                        radioButton_SoldStatus.Checked = AmphList.Items[loopCounter].SaleStatus;
+                        tbSaleName.Text = AmphList.Items[loopCounter].SaleName;
+                        tbSaleAddress.Text = AmphList.Items[loopCounter].SaleAddress;
+                        tbSalePhone.Text = AmphList.Items[loopCounter].SalePhone;
+                        tbSaleDate.Text = AmphList.Items[loopCounter].SaleDate;
+                        tbSalePrice.Text = AmphList.Items[loopCounter].SalePrice;
+                        tbSaleWebsite.Text = AmphList.Items[loopCounter].SaleWebsite;
+                        tbSaleEmail.Text = AmphList.Items[loopCounter].SaleEmail;
+                        checkBoxSold.Checked = AmphList.Items[loopCounter].SaleStatus;
                         #region Update Gender Radio Buttons
-                        if (radioButton_GenderM.Tag.ToString() == AmphList.Items[loopCounter].Gender) { radioButton_GenderM.Checked = true; }
-                        else { radioButton_GenderM.Checked = false; }
-                        if (radioButton_GenderF.Tag.ToString() == AmphList.Items[loopCounter].Gender) { radioButton_GenderF.Checked = true; }
-                        else { radioButton_GenderF.Checked = false; }
-                        if (radioButton_GenderU.Tag.ToString() == AmphList.Items[loopCounter].Gender) { radioButton_GenderU.Checked = true; }
-                        else { radioButton_GenderU.Checked = false; }
+                        if (radioButton1.Tag.ToString() == AmphList.Items[loopCounter].Gender) { radioButton1.Checked = true; }
+                        else { radioButton1.Checked = false; }
+                        if (radioButton2.Tag.ToString() == AmphList.Items[loopCounter].Gender) { radioButton2.Checked = true; }
+                        else { radioButton2.Checked = false; }
+                        if (radioButton3.Tag.ToString() == AmphList.Items[loopCounter].Gender) { radioButton3.Checked = true; }
+                        else { radioButton3.Checked = false; }
                         #endregion
-                        textBox_PurchaseFrom.Text = AmphList.Items[loopCounter].PurchaseFrom;
-                        textBox_PurchaseAddress.Text = AmphList.Items[loopCounter].PurchaseAddress;
-                        textBox_PurchasePhoneNum.Text = AmphList.Items[loopCounter].PurchasePhoneNum;
-                        textBox_PurchaseDate.Text = AmphList.Items[loopCounter].PurchaseDate;
-                        textBox_PricePaid.Text = AmphList.Items[loopCounter].PricePaid;
-                        textBox_PurchaseWebAddress.Text = AmphList.Items[loopCounter].PurchaseWebAddress;
-                        textBox_PurchaseEmail.Text = AmphList.Items[loopCounter].PurchaseEmail;
-                        comboBox_AnimalEnclosureType.Text = AmphList.Items[loopCounter].EnclosureType;
+                        tbPurchasedFrom.Text = AmphList.Items[loopCounter].PurchaseFrom;
+                        tbAddress.Text = AmphList.Items[loopCounter].PurchaseAddress;
+                        tbPhoneNumber.Text = AmphList.Items[loopCounter].PurchasePhoneNum;
+                        tbPurchaseDate.Text = AmphList.Items[loopCounter].PurchaseDate;
+                        tbPricePaid.Text = AmphList.Items[loopCounter].PricePaid;
+                        tbPurchaseWebAddress.Text = AmphList.Items[loopCounter].PurchaseWebAddress;
+                        tbPurchaseEmail.Text = AmphList.Items[loopCounter].PurchaseEmail;
+                        tbEnclosure.Text = AmphList.Items[loopCounter].EnclosureType;
                     }
-                    latestListViewIndex = item.Index;
+                    AnimalIndex = item.Index;
                 }
             }
             // Invertebrate
@@ -510,112 +510,112 @@ namespace ExoticKeepersRecord
                 {
                     if (InvList.Items[loopCounter].tag == (int)item.Tag)
                     {
-                        index = loopCounter;
-                        textBox_ID.Text = InvList.Items[loopCounter].ID;
-                        textBox_ScientificName.Text = InvList.Items[loopCounter].ScientificName;
-                        textBox_CommonName.Text = InvList.Items[loopCounter].CommonName;
-                        textBox_AnimalPetName.Text = InvList.Items[loopCounter].PetName;
-                        comboBox_AnimalIsCaptiveBred.Text = InvList.Items[loopCounter].CaptiveBred;
-                        textBox_AnimalPreferredFood.Text = InvList.Items[loopCounter].PreferredFood;
+                        row = loopCounter;
+                        tbID.Text = InvList.Items[loopCounter].ID;
+                        tbScientificName.Text = InvList.Items[loopCounter].ScientificName;
+                        tbCommonName.Text = InvList.Items[loopCounter].CommonName;
+                        tbPetName.Text = InvList.Items[loopCounter].PetName;
+                        tbCaptiveBred.Text = InvList.Items[loopCounter].CaptiveBred;
+                        cbPreferredFood.Text = InvList.Items[loopCounter].PreferredFood;
                         if (InvList.Items[loopCounter].SizeHistory.Count > 0)
                         {
                             string result = InvList.Items[loopCounter].SizeHistory[InvList.Items[loopCounter].SizeHistory.Count - 1].ToString();
                             if (result != "")
                             {
-                                textBox_Size.Text = result;
+                                tbSize.Text = result;
                             }
                         }
                         else
                         {
-                            textBox_Size.Text = "";
+                            tbSize.Text = "";
                         }
-                        comboBox_AnimalLifeSytage.Text = InvList.Items[loopCounter].LifeStage;
-                        textBox_AnimalComments.Text = InvList.Items[loopCounter].Comments;
+                        tbLifeStage.Text = InvList.Items[loopCounter].LifeStage;
+                        tbComments.Text = InvList.Items[loopCounter].Comments;
                         if (InvList.Items[loopCounter].AnimalPicturePath != null)
                         {
-                            pictureBox_animalpicture.ImageLocation = InvList.Items[loopCounter].AnimalPicturePath;
+                            pictureBox1.ImageLocation = InvList.Items[loopCounter].AnimalPicturePath;
                         }
                         else
                         {
-                            pictureBox_animalpicture.Image = null;
+                            pictureBox1.Image = null;
                         }
                         if (InvList.Items[loopCounter].EnclosurePicturePath != null)
                         {
-                            pictureBox_Enclosure.ImageLocation = InvList.Items[loopCounter].EnclosurePicturePath;
+                            pictureBox2.ImageLocation = InvList.Items[loopCounter].EnclosurePicturePath;
                         }
                         else
                         {
-                            pictureBox_Enclosure.Image = null;
+                            pictureBox2.Image = null;
                         }
                         if (InvList.Items[loopCounter].FeedingHistory.Count > 0)
                         {
                             string result = InvList.Items[loopCounter].FeedingHistory[InvList.Items[loopCounter].FeedingHistory.Count - 1].ToString();
                             if (result != "")
                             {
-                                textBox_LastFed.Text = ExoticParse.ParseFeedingDate(result);
+                                tbLastFed.Text = ExoticParse.ParseFeedingDate(result);
                             }
                         }
                         else
                         {
-                            textBox_LastFed.Text = "";
+                            tbLastFed.Text = "";
                         }
                         if (InvList.Items[loopCounter].MaintenenceHistory.Count > 0)
                         {
-                            textBox_LastMaintainedDate.Text = InvList.Items[loopCounter].MaintenenceHistory[InvList.Items[loopCounter].MaintenenceHistory.Count - 1].ToString();
+                            tbLastMaintained.Text = InvList.Items[loopCounter].MaintenenceHistory[InvList.Items[loopCounter].MaintenenceHistory.Count - 1].ToString();
                         }
                         else
                         {
-                            textBox_LastMaintainedDate.Text = "";
+                            tbLastMaintained.Text = "";
                         }
                         cbSubstrate.Text = InvList.Items[loopCounter].Substrate;
-                        textBox_PestIssues.Text = InvList.Items[loopCounter].PestInfestations;
+                        tbPestInfestations.Text = InvList.Items[loopCounter].PestInfestations;
                         nudTemperature.Value = InvList.Items[loopCounter].Temperature;
                         nudHumidity.Value = InvList.Items[loopCounter].Humidity;
-                        comboBox_Temperament.Text = InvList.Items[loopCounter].Temperament;
-                        lblTemperamentLabel.Text = InvList.Items[loopCounter].TemperamentLabel;
+                        tbTemperament.Text = InvList.Items[loopCounter].Temperament;
+                        cbTemperamentLabel.Text = InvList.Items[loopCounter].TemperamentLabel;
                         #region Update show TemperamentLabel=
-                        if (lblTemperamentLabel.Text != string.Empty && menuItem_ShowTemperament.Checked == true)
+                        if (cbTemperamentLabel.Text != string.Empty && displayTemperamentToolStripMenuItem.Checked == true)
                         {
-                            lblTemperamentText.Text = "Temperament - " + InvList.Items[loopCounter].TemperamentLabel;
-                            lblTemperamentIcon.Visible = true;
+                            label22.Text = "Temperament - " + InvList.Items[loopCounter].TemperamentLabel;
+                            pictureBox4.Visible = true;
 
-                            if (lblTemperamentLabel.Text == "Docile") { lblTemperamentIcon.Image = global::ExoticKeepersRecord.Properties.Resources.angel_32x32; }
-                            if (lblTemperamentLabel.Text == "Nervous") { lblTemperamentIcon.Image = global::ExoticKeepersRecord.Properties.Resources.nervous_32x32; }
-                            if (lblTemperamentLabel.Text == "Aggressive\\Defensive") { lblTemperamentIcon.Image = global::ExoticKeepersRecord.Properties.Resources.angry_32x32; }
-                            if (lblTemperamentLabel.Text == "Extremely Aggressive\\Defensive") { lblTemperamentIcon.Image = global::ExoticKeepersRecord.Properties.Resources.Uhh_32x32; }
+                            if (cbTemperamentLabel.Text == "Docile") { pictureBox4.Image = global::ExoticKeepersRecord.Properties.Resources.angel_32x32; }
+                            if (cbTemperamentLabel.Text == "Nervous") { pictureBox4.Image = global::ExoticKeepersRecord.Properties.Resources.nervous_32x32; }
+                            if (cbTemperamentLabel.Text == "Aggressive\\Defensive") { pictureBox4.Image = global::ExoticKeepersRecord.Properties.Resources.angry_32x32; }
+                            if (cbTemperamentLabel.Text == "Extremely Aggressive\\Defensive") { pictureBox4.Image = global::ExoticKeepersRecord.Properties.Resources.Uhh_32x32; }
                         }
                         else
                         {
-                            lblTemperamentText.Text = string.Empty;
-                            lblTemperamentIcon.Visible = false;
+                            label22.Text = string.Empty;
+                            pictureBox4.Visible = false;
                         }
                         #endregion
-                        textBox_SaleName.Text = InvList.Items[loopCounter].SaleName;
-                        textBox_SaleAddress.Text = InvList.Items[loopCounter].SaleAddress;
-                        textBox_SalePhone.Text = InvList.Items[loopCounter].SalePhone;
-                        textBox_SalePurchaseDate.Text = InvList.Items[loopCounter].SaleDate;
-                        textBox_FinalPrice.Text = InvList.Items[loopCounter].SalePrice;
-                        textBox_SaleWebAddress.Text = InvList.Items[loopCounter].SaleWebsite;
-                        textBox_SaleEmail.Text = InvList.Items[loopCounter].SaleEmail;
-                        radioButton_SoldStatus.Checked = InvList.Items[loopCounter].SaleStatus;
+                        tbSaleName.Text = InvList.Items[loopCounter].SaleName;
+                        tbSaleAddress.Text = InvList.Items[loopCounter].SaleAddress;
+                        tbSalePhone.Text = InvList.Items[loopCounter].SalePhone;
+                        tbSaleDate.Text = InvList.Items[loopCounter].SaleDate;
+                        tbSalePrice.Text = InvList.Items[loopCounter].SalePrice;
+                        tbSaleWebsite.Text = InvList.Items[loopCounter].SaleWebsite;
+                        tbSaleEmail.Text = InvList.Items[loopCounter].SaleEmail;
+                        checkBoxSold.Checked = InvList.Items[loopCounter].SaleStatus;
                         #region Update Gender Radio Buttons
-                        if (radioButton_GenderM.Tag.ToString() == InvList.Items[loopCounter].Gender) { radioButton_GenderM.Checked = true; }
-                        else { radioButton_GenderM.Checked = false; }
-                        if (radioButton_GenderF.Tag.ToString() == InvList.Items[loopCounter].Gender) { radioButton_GenderF.Checked = true; }
-                        else { radioButton_GenderF.Checked = false; }
-                        if (radioButton_GenderU.Tag.ToString() == InvList.Items[loopCounter].Gender) { radioButton_GenderU.Checked = true; }
-                        else { radioButton_GenderU.Checked = false; }
+                        if (radioButton1.Tag.ToString() == InvList.Items[loopCounter].Gender) { radioButton1.Checked = true; }
+                        else { radioButton1.Checked = false; }
+                        if (radioButton2.Tag.ToString() == InvList.Items[loopCounter].Gender) { radioButton2.Checked = true; }
+                        else { radioButton2.Checked = false; }
+                        if (radioButton3.Tag.ToString() == InvList.Items[loopCounter].Gender) { radioButton3.Checked = true; }
+                        else { radioButton3.Checked = false; }
                         #endregion
-                        textBox_PurchaseFrom.Text = InvList.Items[loopCounter].PurchaseFrom;
-                        textBox_PurchaseAddress.Text = InvList.Items[loopCounter].PurchaseAddress;
-                        textBox_PurchasePhoneNum.Text = InvList.Items[loopCounter].PurchasePhoneNum;
-                        textBox_PurchaseDate.Text = InvList.Items[loopCounter].PurchaseDate;
-                        textBox_PricePaid.Text = InvList.Items[loopCounter].PricePaid;
-                        textBox_PurchaseWebAddress.Text = InvList.Items[loopCounter].PurchaseWebAddress;
-                        textBox_PurchaseEmail.Text = InvList.Items[loopCounter].PurchaseEmail;
-                        comboBox_AnimalEnclosureType.Text = InvList.Items[loopCounter].EnclosureType;
+                        tbPurchasedFrom.Text = InvList.Items[loopCounter].PurchaseFrom;
+                        tbAddress.Text = InvList.Items[loopCounter].PurchaseAddress;
+                        tbPhoneNumber.Text = InvList.Items[loopCounter].PurchasePhoneNum;
+                        tbPurchaseDate.Text = InvList.Items[loopCounter].PurchaseDate;
+                        tbPricePaid.Text = InvList.Items[loopCounter].PricePaid;
+                        tbPurchaseWebAddress.Text = InvList.Items[loopCounter].PurchaseWebAddress;
+                        tbPurchaseEmail.Text = InvList.Items[loopCounter].PurchaseEmail;
+                        tbEnclosure.Text = InvList.Items[loopCounter].EnclosureType;
                     }
-                    latestListViewIndex = item.Index;
+                    AnimalIndex = item.Index;
                 }
             }
             // Reptile
@@ -625,153 +625,153 @@ namespace ExoticKeepersRecord
                 {
                     if (RepList.Items[loopCounter].tag == (int)item.Tag)
                     {
-                        index = loopCounter;
-                        textBox_ID.Text = RepList.Items[loopCounter].ID;
-                        textBox_ScientificName.Text = RepList.Items[loopCounter].ScientificName;
-                        textBox_CommonName.Text = RepList.Items[loopCounter].CommonName;
-                        textBox_AnimalPetName.Text = RepList.Items[loopCounter].PetName;
-                        comboBox_AnimalIsCaptiveBred.Text = RepList.Items[loopCounter].CaptiveBred;
-                        textBox_AnimalPreferredFood.Text = RepList.Items[loopCounter].PreferredFood;
+                        row = loopCounter;
+                        tbID.Text = RepList.Items[loopCounter].ID;
+                        tbScientificName.Text = RepList.Items[loopCounter].ScientificName;
+                        tbCommonName.Text = RepList.Items[loopCounter].CommonName;
+                        tbPetName.Text = RepList.Items[loopCounter].PetName;
+                        tbCaptiveBred.Text = RepList.Items[loopCounter].CaptiveBred;
+                        cbPreferredFood.Text = RepList.Items[loopCounter].PreferredFood;
                         if (RepList.Items[loopCounter].SizeHistory.Count > 0)
                         {
                             string result = RepList.Items[loopCounter].SizeHistory[RepList.Items[loopCounter].SizeHistory.Count - 1].ToString();
                             if (result != "")
                             {
-                                textBox_Size.Text = result;
+                                tbSize.Text = result;
                             }
                         }
                         else
                         {
-                            textBox_Size.Text = "";
+                            tbSize.Text = "";
                         }
-                        comboBox_AnimalLifeSytage.Text = RepList.Items[loopCounter].LifeStage;
-                        textBox_AnimalComments.Text = RepList.Items[loopCounter].Comments;
+                        tbLifeStage.Text = RepList.Items[loopCounter].LifeStage;
+                        tbComments.Text = RepList.Items[loopCounter].Comments;
                         if (RepList.Items[loopCounter].AnimalPicturePath != null)
                         {
-                            pictureBox_animalpicture.ImageLocation = RepList.Items[loopCounter].AnimalPicturePath;
+                            pictureBox1.ImageLocation = RepList.Items[loopCounter].AnimalPicturePath;
                         }
                         else
                         {
-                            pictureBox_animalpicture.Image = null;
+                            pictureBox1.Image = null;
                         }
                         if (RepList.Items[loopCounter].EnclosurePicturePath != null)
                         {
-                            pictureBox_Enclosure.ImageLocation = RepList.Items[loopCounter].EnclosurePicturePath;
+                            pictureBox2.ImageLocation = RepList.Items[loopCounter].EnclosurePicturePath;
                         }
                         else
                         {
-                            pictureBox_Enclosure.Image = null;
+                            pictureBox2.Image = null;
                         }
                         if (RepList.Items[loopCounter].FeedingHistory.Count > 0)
                         {
                             string result = RepList.Items[loopCounter].FeedingHistory[RepList.Items[loopCounter].FeedingHistory.Count - 1].ToString();
                             if (result != "")
                             {
-                                textBox_LastFed.Text = ExoticParse.ParseFeedingDate(result);
+                                tbLastFed.Text = ExoticParse.ParseFeedingDate(result);
                             }
                         }
                         else
                         {
-                            textBox_LastFed.Text = "";
+                            tbLastFed.Text = "";
                         }
                         if (RepList.Items[loopCounter].MaintenenceHistory.Count > 0)
                         {
-                            textBox_LastMaintainedDate.Text = RepList.Items[loopCounter].MaintenenceHistory[RepList.Items[loopCounter].MaintenenceHistory.Count - 1].ToString();
+                            tbLastMaintained.Text = RepList.Items[loopCounter].MaintenenceHistory[RepList.Items[loopCounter].MaintenenceHistory.Count - 1].ToString();
                         }
                         else
                         {
-                            textBox_LastMaintainedDate.Text = "";
+                            tbLastMaintained.Text = "";
                         }
                         cbSubstrate.Text = RepList.Items[loopCounter].Substrate;
-                        textBox_PestIssues.Text = RepList.Items[loopCounter].PestInfestations;
+                        tbPestInfestations.Text = RepList.Items[loopCounter].PestInfestations;
                         nudTemperature.Value = RepList.Items[loopCounter].Temperature;
                         nudHumidity.Value = RepList.Items[loopCounter].Humidity;
-                        comboBox_Temperament.Text = RepList.Items[loopCounter].Temperament;
-                        lblTemperamentLabel.Text = RepList.Items[loopCounter].TemperamentLabel;
+                        tbTemperament.Text = RepList.Items[loopCounter].Temperament;
+                        cbTemperamentLabel.Text = RepList.Items[loopCounter].TemperamentLabel;
                         #region Update show TemperamentLabel
-                        if (lblTemperamentLabel.Text != string.Empty && menuItem_ShowTemperament.Checked == true)
+                        if (cbTemperamentLabel.Text != string.Empty && displayTemperamentToolStripMenuItem.Checked == true)
                         {
-                            lblTemperamentText.Text = "Temperament - " + RepList.Items[loopCounter].TemperamentLabel;
-                            lblTemperamentIcon.Visible = true;
+                            label22.Text = "Temperament - " + RepList.Items[loopCounter].TemperamentLabel;
+                            pictureBox4.Visible = true;
 
-                            if (lblTemperamentLabel.Text == "Docile") { lblTemperamentIcon.Image = global::ExoticKeepersRecord.Properties.Resources.angel_32x32; }
-                            if (lblTemperamentLabel.Text == "Nervous") { lblTemperamentIcon.Image = global::ExoticKeepersRecord.Properties.Resources.nervous_32x32; }
-                            if (lblTemperamentLabel.Text == "Aggressive\\Defensive") { lblTemperamentIcon.Image = global::ExoticKeepersRecord.Properties.Resources.angry_32x32; }
-                            if (lblTemperamentLabel.Text == "Extremely Aggressive\\Defensive") { lblTemperamentIcon.Image = global::ExoticKeepersRecord.Properties.Resources.Uhh_32x32; }
+                            if (cbTemperamentLabel.Text == "Docile") { pictureBox4.Image = global::ExoticKeepersRecord.Properties.Resources.angel_32x32; }
+                            if (cbTemperamentLabel.Text == "Nervous") { pictureBox4.Image = global::ExoticKeepersRecord.Properties.Resources.nervous_32x32; }
+                            if (cbTemperamentLabel.Text == "Aggressive\\Defensive") { pictureBox4.Image = global::ExoticKeepersRecord.Properties.Resources.angry_32x32; }
+                            if (cbTemperamentLabel.Text == "Extremely Aggressive\\Defensive") { pictureBox4.Image = global::ExoticKeepersRecord.Properties.Resources.Uhh_32x32; }
                         }
                         else
                         {
-                            lblTemperamentText.Text = string.Empty;
-                            lblTemperamentIcon.Visible = false;
+                            label22.Text = string.Empty;
+                            pictureBox4.Visible = false;
                         }
                         #endregion
-                        textBox_SaleName.Text = RepList.Items[loopCounter].SaleName;
-                        textBox_SaleAddress.Text = RepList.Items[loopCounter].SaleAddress;
-                        textBox_SalePhone.Text = RepList.Items[loopCounter].SalePhone;
-                        textBox_SalePurchaseDate.Text = RepList.Items[loopCounter].SaleDate;
-                        textBox_FinalPrice.Text = RepList.Items[loopCounter].SalePrice;
-                        textBox_SaleWebAddress.Text = RepList.Items[loopCounter].SaleWebsite;
-                        textBox_SaleEmail.Text = RepList.Items[loopCounter].SaleEmail;
-                        radioButton_SoldStatus.Checked = RepList.Items[loopCounter].SaleStatus;
+                        tbSaleName.Text = RepList.Items[loopCounter].SaleName;
+                        tbSaleAddress.Text = RepList.Items[loopCounter].SaleAddress;
+                        tbSalePhone.Text = RepList.Items[loopCounter].SalePhone;
+                        tbSaleDate.Text = RepList.Items[loopCounter].SaleDate;
+                        tbSalePrice.Text = RepList.Items[loopCounter].SalePrice;
+                        tbSaleWebsite.Text = RepList.Items[loopCounter].SaleWebsite;
+                        tbSaleEmail.Text = RepList.Items[loopCounter].SaleEmail;
+                        checkBoxSold.Checked = RepList.Items[loopCounter].SaleStatus;
                         #region Update Gender Radio Buttons
-                        if (radioButton_GenderM.Tag.ToString() == RepList.Items[loopCounter].Gender) { radioButton_GenderM.Checked = true; }
-                        else { radioButton_GenderM.Checked = false; }
-                        if (radioButton_GenderF.Tag.ToString() == RepList.Items[loopCounter].Gender) { radioButton_GenderF.Checked = true; }
-                        else { radioButton_GenderF.Checked = false; }
-                        if (radioButton_GenderU.Tag.ToString() == RepList.Items[loopCounter].Gender) { radioButton_GenderU.Checked = true; }
-                        else { radioButton_GenderU.Checked = false; }
+                        if (radioButton1.Tag.ToString() == RepList.Items[loopCounter].Gender) { radioButton1.Checked = true; }
+                        else { radioButton1.Checked = false; }
+                        if (radioButton2.Tag.ToString() == RepList.Items[loopCounter].Gender) { radioButton2.Checked = true; }
+                        else { radioButton2.Checked = false; }
+                        if (radioButton3.Tag.ToString() == RepList.Items[loopCounter].Gender) { radioButton3.Checked = true; }
+                        else { radioButton3.Checked = false; }
                         #endregion
-                        textBox_PurchaseFrom.Text = RepList.Items[loopCounter].PurchaseFrom;
-                        textBox_PurchaseAddress.Text = RepList.Items[loopCounter].PurchaseAddress;
-                        textBox_PurchasePhoneNum.Text = RepList.Items[loopCounter].PurchasePhoneNum;
-                        textBox_PurchaseDate.Text = RepList.Items[loopCounter].PurchaseDate;
-                        textBox_PricePaid.Text = RepList.Items[loopCounter].PricePaid;
-                        textBox_PurchaseWebAddress.Text = RepList.Items[loopCounter].PurchaseWebAddress;
-                        textBox_PurchaseEmail.Text = RepList.Items[loopCounter].PurchaseEmail;
-                        comboBox_AnimalEnclosureType.Text = RepList.Items[loopCounter].EnclosureType;
+                        tbPurchasedFrom.Text = RepList.Items[loopCounter].PurchaseFrom;
+                        tbAddress.Text = RepList.Items[loopCounter].PurchaseAddress;
+                        tbPhoneNumber.Text = RepList.Items[loopCounter].PurchasePhoneNum;
+                        tbPurchaseDate.Text = RepList.Items[loopCounter].PurchaseDate;
+                        tbPricePaid.Text = RepList.Items[loopCounter].PricePaid;
+                        tbPurchaseWebAddress.Text = RepList.Items[loopCounter].PurchaseWebAddress;
+                        tbPurchaseEmail.Text = RepList.Items[loopCounter].PurchaseEmail;
+                        tbEnclosure.Text = RepList.Items[loopCounter].EnclosureType;
                     }
-                    latestListViewIndex = item.Index;
+                    AnimalIndex = item.Index;
                 }
             }
         }
 
-        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void MainFormFormClosing(object sender, FormClosingEventArgs e)
         {
             // Close functions
-            SettingsSave();
+            SaveAllData();
             ListViewSaveConfiguration();
             SaveConfiguration();
         }
 
-        private void SettingsSave()
+        private void SaveAllData()
         {
             SaveAmphibianList();
             SaveInvertList();
             SaveReptileList();
-            SaveSettingsFile();
-            SaveLayoutFile();
+            SaveContactList();
+            SaveEnclosuresList();
         }
 
         private void SaveConfiguration()
         {
             MenuSettings TmpSettings = new MenuSettings(
-                this.toggleGenderToolStripMenuItem.Checked,
-                this.toggleGridLinesToolStripMenuItem.Checked,
-                this.alwaysOnTopToolStripMenuItem.Checked,
-                this.darkThemeToolStripMenuItem.Checked,
-                this.basicToolStripMenuItem.Checked,
-                this.glassToolStripMenuItem.Checked,
-                this.toolStripMenuItem_Amphibian.Checked,
-                this.toolStripMenuItem_Invertebrate.Checked,
-                this.toolStripMenuItem_Reptile.Checked,
-                this.toolStripMenuItem_Greenhouse.Checked,
-                this.toolStripMenuItem_FreshWater.Checked,
-                this.toolStripMenuItem_Marine.Checked,
-                this.toolStripTabVisibility.Checked,
-                this.sectionVisibility.Checked,
-                this.menuItem13.Checked,
-                this.toolStripMenuItem_ShowPictures.Checked,
-                this.menuItem_ShowTemperament.Checked
+                this.iDToolStripMenuItem1.Checked,
+                this.scientificNameToolStripMenuItem1.Checked,
+                this.commonNameToolStripMenuItem.Checked,
+                this.genderToolStripMenuItem.Checked,
+                this.petNameToolStripMenuItem.Checked,
+                this.captiveBredToolStripMenuItem.Checked,
+                this.sizeToolStripMenuItem.Checked,
+                this.lifeStageToolStripMenuItem.Checked,
+                this.pToolStripMenuItem.Checked,
+                this.lastFedToolStripMenuItem.Checked,
+                this.lastMaintainedToolStripMenuItem.Checked,
+                this.lastMoltToolStripMenuItem.Checked,
+                this.substrateToolStripMenuItem.Checked,
+                this.temperatureToolStripMenuItem.Checked,
+                this.humidityToolStripMenuItem.Checked,
+                this.temperamentToolStripMenuItem.Checked,
+                this.displayTemperamentToolStripMenuItem.Checked
             );
 
             // Open file for binary writing
@@ -792,7 +792,7 @@ namespace ExoticKeepersRecord
         private void ListViewSaveConfiguration()
         {
             ListViewSettings TmpListViewSettings = new ListViewSettings(
-            this.lstMain
+            this.listView1
             );
 
             // Open file for binary writing
@@ -810,33 +810,9 @@ namespace ExoticKeepersRecord
             }
         }
 
-        private void FormMain_ListViewItemClick(object sender, CancelEventArgs e)
+        private void ContextMenuStrip1Opening(object sender, CancelEventArgs e)
         {
-            if (lstMain.SelectedItems.Count > 1)
-            {
-                // Hide details items when several are selected
-                this.menuDetails.Visible = false;
-                this.tstreeBtnDetails.Visible = false;
-
-                // Hide add items
-                this.menuEditAdd.Visible = false;
-                this.tsBtnAdd.Visible = false;
-                this.tsbtnNew.Visible = false;
-
-                // Hide statusbar
-                this.StatusBarNumResults.Visible = false;
-            }
-            else
-            {
-                foreach (ToolStripItem stripitem in ToolStripMainMenu.Items)
-                {
-                    stripitem.Visible = true;
-                }
-
-                this.StatusBarNumResults.Visible = true;
-            }
-
-            if (lstMain.SelectedItems.Count == 0)
+            if (listView1.SelectedItems.Count == 0)
             {
                 e.Cancel = true;
             }

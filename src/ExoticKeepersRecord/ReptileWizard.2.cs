@@ -18,22 +18,22 @@ namespace ExoticKeepersRecord
         public ReptileWizard(MainForm MainForm)
         {
             InitializeComponent();
-            ᙪ = MainForm;
-            ᙫ = new ExoticParse();
+            mainForm = MainForm;
+            exoticParse = new ExoticParse();
         }
 
         private void ReptileWizard_Load(object sender, System.EventArgs e)
         {
             // Get new species names from rep list and load into combobox
-            for (int x = 0; x < ᙪ.RepList.listReptile.Count; x++)
+            for (int x = 0; x < mainForm.RepList.listReptile.Count; x++)
             {
                 // Entries are "SubSpecies-ScientificName". Duplicates are skipped so each kept
                 // species appears once.
-                if (!ᙀ.Items.Contains(ᙪ.RepList.Items[x].SubSpecies +
-                    "-" +  ᙪ.RepList.Items[x].ScientificName))
+                if (!comboBox.Items.Contains(mainForm.RepList.Items[x].SubSpecies +
+                    "-" +  mainForm.RepList.Items[x].ScientificName))
                 {
-                    ᙀ.Items.Add(ᙪ.RepList.Items[x].SubSpecies +
-                            "-" +  ᙪ.RepList.Items[x].ScientificName);
+                    comboBox.Items.Add(mainForm.RepList.Items[x].SubSpecies +
+                            "-" +  mainForm.RepList.Items[x].ScientificName);
                 }
             }
         }
@@ -41,22 +41,22 @@ namespace ExoticKeepersRecord
         private void wizard_AfterSwitchPages(object sender, 
             Wizard.AfterSwitchPagesEventArgs e)
         {
-            WizardPage x = ᙾ.Pages[e.NewIndex];
-            if (x == ᙒ)
+            WizardPage x = wizard.Pages[e.NewIndex];
+            if (x == wizardPage2)
             {
                 // The checkbox decides the source: unchecked means the tree, checked means the
                 // kept-species combobox.
-                if (!ᙗ.Checked)
+                if (!checkBox.Checked)
                 {// Set title label to TreeView selection
                     x.Title = xpTreeViewReptile.SelectedNode.Text +
                         " Details";
-                    ᙩ.Text = xpTreeViewReptile.SelectedNode.Text;
+                    textBox3.Text = xpTreeViewReptile.SelectedNode.Text;
                 }
                 else
                 {// Set title label to combobox selection
-                    x.Title = ᙫ.ParseSubSpeciesName(ᙀ.Text) +
+                    x.Title = exoticParse.ParseSubSpeciesName(comboBox.Text) +
                         " Details";
-                    ᙩ.Text = ᙫ.ParseScientificName(ᙀ.Text);
+                    textBox3.Text = exoticParse.ParseScientificName(comboBox.Text);
                 }
             }
         }
@@ -64,13 +64,13 @@ namespace ExoticKeepersRecord
         private void wizard_BeforeSwitchPages(object sender, 
             Wizard.BeforeSwitchPagesEventArgs e)
         {
-            WizardPage x = ᙾ.Pages[e.OldIndex];
+            WizardPage x = wizard.Pages[e.OldIndex];
             TreeNode y = xpTreeViewReptile.SelectedNode;
             // Checks run only when moving forward, so going back from a page is never blocked.
-            if (x == ᙓ && e.NewIndex > e.OldIndex)
+            if (x == wizardPage1 && e.NewIndex > e.OldIndex)
             {// Stop if no node selected in treeview
                 // or empty combobox
-                if (!ᙗ.Checked)
+                if (!checkBox.Checked)
                 {
                     // Only leaf species nodes below the root qualify. A group node with children,
                     // or the root itself, is rejected.
@@ -82,7 +82,7 @@ namespace ExoticKeepersRecord
                 }
                 else
                 {
-                    if (ᙀ.Text.Length == 0)
+                    if (comboBox.Text.Length == 0)
                     {
                         e.Cancel = true;
                         MessageBox.Show("No species selected.");
@@ -92,7 +92,7 @@ namespace ExoticKeepersRecord
 
             // Leaving the details page forward is the submit point. Declining keeps the user on
             // the details page.
-            if (x == ᙒ && e.NewIndex > e.OldIndex)
+            if (x == wizardPage2 && e.NewIndex > e.OldIndex)
             {
                 DialogResult result = MessageBox.Show("Are you ready " +
                     "to submit the new record?", "Almost done...",
@@ -106,8 +106,8 @@ namespace ExoticKeepersRecord
                 {
                     // Text is set here, before the final page shows, so it names the scientific
                     // name as it was entered.
-                    ᙑ.Description = "You have successfully added a new reptile (" +
-                        ᙩ.Text + ")." +
+                    wizardPage3.Description = "You have successfully added a new reptile (" +
+                        textBox3.Text + ")." +
                         "\nNow you are ready to enter even more useful " +
                         "information about this animal!" +
                         "\n\nHit the OK button to continue...";
@@ -118,7 +118,7 @@ namespace ExoticKeepersRecord
         private void wizard_Finish(object sender, System.EventArgs e)
         {
             string ID = "";
-            string IDstr = ᙫ.CreateIDstr(ᙩ.Text);
+            string IDstr = exoticParse.CreateIDstr(textBox3.Text);
             // Numbering continues from the highest existing number for this prefix. If the highest
             // is 0007, the next animal gets 0008.
             int tagval = GetMaxIDValue(IDstr);
@@ -127,19 +127,19 @@ namespace ExoticKeepersRecord
             string _gender = string.Empty;
             // Checks run in order, so if more than one were checked, the last one would win. With
             // none checked, gender stays empty.
-            if (ᙥ.Checked)
+            if (radioButton1.Checked)
                 _gender = "Male";
-            if (ᙤ.Checked)
+            if (radioButton2.Checked)
                 _gender = "Female";
-            if (ᙣ.Checked)
+            if (radioButton3.Checked)
                 _gender = "Unknown";
 
             // Parse out SubSpecies
-            if (xpTreeViewReptile.SelectedNode != null)
-            { // If multiple species from tree view, parse out new sub
-                // species from full species name, Else, subspecies is parent node
-                if (ᙗ.Checked)
-                    ID = ᙫ.ParseSubSpeciesName(ᙀ.Text);
+            if (checkBox.Checked || xpTreeViewReptile.SelectedNode != null)
+            { // A previous species (combobox) takes the sub species from its
+                // "SubSpecies-ScientificName" text, Else, subspecies comes from the tree
+                if (checkBox.Checked)
+                    ID = exoticParse.ParseSubSpeciesName(comboBox.Text);
                 else
                 {   // Special case for Snake. We don't want the sub-sub species name.
                     // Reaches three levels up from the selected node, so a tree item needs at
@@ -155,64 +155,65 @@ namespace ExoticKeepersRecord
             // Add records based on numeric updown selection
             string _IDcode = string.Empty;
             // A value of zero adds nothing, but the list is still saved below.
-            for (int n = 0; n < ᙚ.Value; n++)
+            for (int n = 0; n < numericUpDown.Value; n++)
             {
                 // Pre-increment gives each animal its own number, padded to four digits. Prefix
                 // "ABCDE" with tagval 7 yields "ABCDE-0008".
                 _IDcode = IDstr + "-" + (++tagval).ToString("0000");
                 
-                if (!ᙗ.Checked)
+                if (!checkBox.Checked)
                 {
-                    ᙪ.RepList.AddItem(new ReptileClass
-                        (ᙪ.RepList.Count(),
+                    mainForm.RepList.AddItem(new ReptileClass
+                        (mainForm.RepList.Count(),
                         this.xpTreeViewReptile.Tag.ToString(),
                         ID,
                         _IDcode, // IDcode string
-                        ᙩ.Text,
-                        ᙧ.Text,
+                        textBox3.Text,
+                        textBox2.Text,
                         tbPetName.Text,
                         txtSize.Text,
                         cboCaptiveBred.Text,
                         _gender,
                         cbPreferredFood.Text,
                         cbSubstrate.Text,
-                        ᙟ.Text));
+                        textBox1.Text));
                 }
                 else
                 {
-                    ᙪ.RepList.AddItem(new ReptileClass
-                        (ᙪ.RepList.Count(),
+                    mainForm.RepList.AddItem(new ReptileClass
+                        (mainForm.RepList.Count(),
                         "Reptile",
                         ID,
                         _IDcode, // IDcode string
-                        ᙩ.Text,
-                        ᙧ.Text,
+                        textBox3.Text,
+                        textBox2.Text,
                         tbPetName.Text,
                         txtSize.Text,
                         cboCaptiveBred.Text,
                         _gender,
                         cbPreferredFood.Text,
                         cbSubstrate.Text,
-                        ᙟ.Text));
+                        textBox1.Text));
                 }
 
             } // End of for loop
-            ᙪ.SaveReptileList();
+            mainForm.SaveReptileList();
 
             // Update main combo box selection to new new item
             // Have to do this after .Save
-            if (!ᙗ.Checked)
-                ᙪ.cbReptile.SelectedItem = 
-                    xpTreeViewReptile.SelectedNode.Text;
+            // The combo lists groups, so the tree path selects the group (ID), not the leaf
+            if (!checkBox.Checked)
+                mainForm.cbReptile.SelectedItem = 
+                    ID;
             else
-                ᙪ.cbReptile.SelectedItem =
-                    ᙫ.ParseSubSpeciesName(ᙀ.Text);
+                mainForm.cbReptile.SelectedItem =
+                    exoticParse.ParseSubSpeciesName(comboBox.Text);
             // Called explicitly, presumably because setting SelectedItem alone does not run the
             // selection logic.
-            ᙪ.cbReptileSelected();
+            mainForm.cbReptileSelected();
 
             // Clear Main Display tabs
-            ᙪ.ClearMainDisplay();
+            mainForm.ClearMainDisplay();
         }
 
         private void expandAllMenuItem_Click(object sender, System.EventArgs e)
@@ -231,16 +232,16 @@ namespace ExoticKeepersRecord
         {
             string IDnum;
             int maxval = 0;
-            for (int i = 0; i < ᙪ.RepList.listReptile.Count; i++)
+            for (int i = 0; i < mainForm.RepList.listReptile.Count; i++)
             {
                 // Contains matches anywhere in the ID, so a prefix that is a substring of another
                 // species' prefix also counts toward the maximum.
-                if (ᙪ.RepList.Items[i].ID.Contains(x))
+                if (mainForm.RepList.Items[i].ID.Contains(x))
                 {
                     // Assumes the ID starts with a six-character prefix and the rest is the
                     // number. An ID that contains the prefix but has non-digits after position six
                     // makes int.Parse throw.
-                    IDnum = ᙪ.RepList.Items[i].ID.Remove(0, 6);
+                    IDnum = mainForm.RepList.Items[i].ID.Remove(0, 6);
 
                     int z = int.Parse(IDnum);
                     if (maxval < z)
@@ -279,22 +280,22 @@ namespace ExoticKeepersRecord
 
         private void speciesCheckBox_CheckedChanged(object sender, System.EventArgs e)
         {
-            if (ᙗ.Checked)
+            if (checkBox.Checked)
             {
                 xpTreeViewReptile.Enabled = false;
-                ᙀ.Enabled = true;
+                comboBox.Enabled = true;
             }
             else
             {
                 xpTreeViewReptile.Enabled = true;
-                ᙀ.Enabled = false;
+                comboBox.Enabled = false;
             }
         }
 
         private void scientificNameTextBox_Leave(object sender, System.EventArgs e)
         {
             // Confirm it was typed
-            string tmp = ᙩ.Text;
+            string tmp = textBox3.Text;
             tmp = tmp.Trim();
 
             // A valid name needs at least two words and five characters after trimming. Focus is
@@ -304,7 +305,7 @@ namespace ExoticKeepersRecord
                 MessageBox.Show("Invalid scientific name, please re-enter,",
                     "Input Error",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
-                ᙩ.Focus();
+                textBox3.Focus();
             }
         }
     }
