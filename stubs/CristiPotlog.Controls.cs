@@ -82,9 +82,13 @@ namespace CristiPotlog.Controls
             }
         }
 
-        protected override void OnResize(EventArgs e)
+        /// <summary>
+        /// Keeps the buttons at the bottom right and the active page over the rest, also after
+        /// the form scales its controls.
+        /// </summary>
+        protected override void OnLayout(LayoutEventArgs e)
         {
-            base.OnResize(e);
+            base.OnLayout(e);
             int top = this.Height - (ButtonBarHeight + 23) / 2;
             this.backButton.SetBounds(this.Width - 252, top, 75, 23);
             this.nextButton.SetBounds(this.Width - 174, top, 75, 23);

@@ -126,18 +126,28 @@ namespace XPExplorerBar
     }
 
     /// <summary>
-    /// A flat button that reads as a link: image before text, no border.
+    /// A button drawn as a link: its image at the left and its text after it, over whatever is
+    /// behind it.
     /// </summary>
     public class TaskItem : Button
     {
         public TaskItem()
         {
             this.SetStyle(ControlStyles.SupportsTransparentBackColor, true);
-            this.FlatStyle = FlatStyle.Flat;
-            this.FlatAppearance.BorderSize = 0;
-            this.TextImageRelation = TextImageRelation.ImageBeforeText;
             this.ForeColor = Color.Navy;
             this.Cursor = Cursors.Hand;
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaintBackground(e);
+            int x = 0;
+            if (this.Image != null)
+            {
+                e.Graphics.DrawImage(this.Image, 0, (this.Height - 16) / 2, 16, 16);
+                x = 20;
+            }
+            TextRenderer.DrawText(e.Graphics, this.Text, this.Font, new Rectangle(x, 0, this.Width - x, this.Height), this.ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
         }
     }
 
