@@ -200,11 +200,11 @@ namespace ExoticKeepersRecord
 			}
 			// The list is saved once after every copy has been added, not once per copy.
 			this.mainForm.SaveAmphibianList();
-			// Sets the main form's selection to the species just added, so that
+			// Sets the main form's selection to the group of the species just added, so that
 			// cbAmphibianSelected works on it.
 			if (!this.prevCheckBox.Checked)
 			{
-				this.mainForm.cbAmphibian.SelectedItem = ((XPExplorerBar.XPTreeView)this.xpTreeViewAmphibian).SelectedNode.Text;
+				this.mainForm.cbAmphibian.SelectedItem = ((XPExplorerBar.XPTreeView)this.xpTreeViewAmphibian).SelectedNode.Parent.Parent.Text;
 			}
 			else
 			{

@@ -209,9 +209,9 @@ namespace ExoticKeepersRecord
             //set last added record in combobox
             if (!PrevcheckBox.Checked)
             {
-                // Only the leaf text is used here. The tree leaf text and the parsed subspecies
-                // from the combo are both expected to match entries in the main form's combo.
-                this.MainForm1.cbInvertebrate.SelectedItem = ((TreeView)xpTreeViewInvert).SelectedNode.Text;
+                // The group two levels above the leaf, like the parsed subspecies from the combo,
+                // is an entry of the main form's combo.
+                this.MainForm1.cbInvertebrate.SelectedItem = ((TreeView)xpTreeViewInvert).SelectedNode.Parent.Parent.Text;
             }
             else
             {

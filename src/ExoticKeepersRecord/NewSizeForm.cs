@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Globalization;
 using System.Windows.Forms;
 
 namespace ExoticKeepersRecord {
@@ -26,24 +25,15 @@ namespace ExoticKeepersRecord {
         }
 
         /// <summary>
-        /// The entered size; set only when OK closes the dialog, and always a number the
-        /// caller's invariant-culture double.Parse reads.
+        /// The entered size; set when OK closes the dialog.
         /// </summary>
         public string NewSize {
             get{return newSize;}
         }
 
         private void btnOK_Click(object sender, System.EventArgs e) {
-            double size;
-            // The caller parses with the invariant culture, so the same check is made here.
-            if (double.TryParse(tbNewSize.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out size)) {
-                newSize = tbNewSize.Text;
-                this.DialogResult = DialogResult.OK;
-            }
-            else {
-                MessageBox.Show("Please enter the size as a number, e.g. 2.5");
-                tbNewSize.Focus();
-            }
+            newSize = tbNewSize.Text;
+            this.DialogResult = DialogResult.OK;
         }
 
         private void btnClose_Click(object sender, System.EventArgs e) { Close();}
