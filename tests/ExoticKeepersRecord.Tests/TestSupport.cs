@@ -25,7 +25,7 @@ namespace ExoticKeepersRecord.Tests
         protected readonly string Folder = Path.Combine(Path.GetTempPath(), "EKRTests-" + Guid.NewGuid().ToString("N"));
         private readonly string oldFolder = Directory.GetCurrentDirectory();
         private readonly Timer answerer = new Timer { Interval = 50 };
-        private readonly List<KeyValuePair<Type, Action<Form>>> pending = new List<KeyValuePair<Type, Action<Form>>>();
+        private readonly List<KeyValuePair<string, Action<Form>>> pending = new List<KeyValuePair<string, Action<Form>>>();
         private Exception failure;
 
         protected ProgramTest()
@@ -36,7 +36,7 @@ namespace ExoticKeepersRecord.Tests
             answerer.Start();
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             answerer.Dispose();
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
@@ -53,7 +53,15 @@ namespace ExoticKeepersRecord.Tests
         /// </summary>
         protected void WhenShown<T>(Action<T> act) where T : Form
         {
-            pending.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => act((T)f)));
+            WhenShown(typeof(T).Name, f => act((T)f));
+        }
+
+        /// <summary>
+        /// The same for a form type that is not public, e.g. Mono's file dialog, "DialogForm".
+        /// </summary>
+        protected void WhenShown(string typeName, Action<Form> act)
+        {
+            pending.Add(new KeyValuePair<string, Action<Form>>(typeName, act));
         }
 
         private void Answerer_Tick(object sender, EventArgs e)
@@ -71,7 +79,7 @@ namespace ExoticKeepersRecord.Tests
                     form.DialogResult = Answer;
                     continue;
                 }
-                int i = pending.FindIndex(p => p.Key == form.GetType());
+                int i = pending.FindIndex(p => p.Key == form.GetType().Name);
                 if (i < 0)
                 {
                     continue;
