@@ -774,10 +774,10 @@ namespace ExoticKeepersRecord
 
                         sw.WriteLine("</BODY>");
                         sw.WriteLine("</HTML>");
-                        // The report file is opened with the shell's default handler for .htm
-                        // files.
-                        Process.Start("ExoticHTMLReport.htm");
                     }
+                    // The report file is opened with the shell's default handler for .htm
+                    // files, after the using block has flushed and closed it.
+                    Process.Start("ExoticHTMLReport.htm");
                 }
                 catch (Exception ex)
                 {
@@ -950,10 +950,9 @@ namespace ExoticKeepersRecord
 
                     sw.WriteLine("</BODY>");
                     sw.WriteLine("</HTML>");
-                    // The report is opened from within the using block, the same as in the
-                    // collection version.
-                    Process.Start("ExoticHTMLReport.htm");
                 }
+                // The report is opened after the using block has closed the file.
+                Process.Start("ExoticHTMLReport.htm");
             }
             catch (Exception ex)
             {
