@@ -139,6 +139,22 @@ namespace ExoticKeepersRecord.Tests
         }
 
         [Fact]
+        public void ALabelledTemperamentShowsItsSmileyUnlessTheSettingIsOff()
+        {
+            AddThroughWizard<AmphibianWizard>("taskItem4", "Hyla cinerea", 1, "3");
+            Amphibian(0).TemperamentLabel = "Nervous";
+            Open(0);
+            Assert.Equal("Temperament - Nervous", Field<Label>(main, "label22").Text);
+            Assert.True(Field<PictureBox>(main, "pictureBox4").Visible);
+            Assert.NotNull(Field<PictureBox>(main, "pictureBox4").Image);
+
+            ClickMenu("displayTemperamentToolStripMenuItem");
+            Open(0);
+            Assert.Equal("", Field<Label>(main, "label22").Text);
+            Assert.False(Field<PictureBox>(main, "pictureBox4").Visible);
+        }
+
+        [Fact]
         public void ApplyChangesStoresTheEditedDetails()
         {
             AddThroughWizard<AmphibianWizard>("taskItem4", "Hyla cinerea", 1, "3");
