@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using ZedGraph;
@@ -21,18 +20,9 @@ namespace ExoticKeepersRecord.Tests
             Messages.Clear();
         }
 
-        /// <summary>
-        /// Brings the button's tab to the front, as a user does, and clicks it.
-        /// </summary>
         private void ClickButton(string button)
         {
-            Button clicked = Field<Button>(main, button);
-            for (Control c = clicked; c != null; c = c.Parent)
-            {
-                if (c is TabPage)
-                    ((TabControl)c.Parent).SelectedTab = (TabPage)c;
-            }
-            clicked.PerformClick();
+            ClickOnItsTab(Field<Button>(main, button));
             CheckDialogs();
         }
 
@@ -88,7 +78,7 @@ namespace ExoticKeepersRecord.Tests
         }
 
         [Fact]
-        public void HistoryShowsAFeedingWithItsFoodAmount()
+        public void HistoryShowsAFeedingWithItsFoodAmountAndTheMolts()
         {
             WhenShown<FoodAmountForm>(food => {
                 food.cbPreferredFood.Text = "Locusts";
@@ -97,14 +87,17 @@ namespace ExoticKeepersRecord.Tests
             });
             ClickMenu("FoodAmountToolStripMenuItem");
             CheckDialogs();
-            string[] feedings = null;
+            ClickMenu("markAsMoltedToolStripMenuItem");
+            string[][] shown = null;
             WhenShown<HistoryForm>(history => {
-                feedings = Find<ListBox>(history, "lbFeeding").Items.Cast<string>().ToArray();
+                shown = new[] { "lbFeeding", "lbMolt", "lbMaintenance" }.Select(box => Find<ListBox>(history, box).Items.Cast<string>().ToArray()).ToArray();
                 history.Close();
             });
             ClickButton("btnHistory");
 
-            Assert.EndsWith(" - 4 x Locusts", feedings.Single());
+            Assert.EndsWith(" - 4 x Locusts", shown[0].Single());
+            Assert.Equal(new[] { Amphibian(0).Molt }, shown[1]);
+            Assert.Empty(shown[2]);
         }
 
         [Fact]

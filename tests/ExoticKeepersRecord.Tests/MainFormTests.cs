@@ -51,19 +51,6 @@ namespace ExoticKeepersRecord.Tests
             steps.Controls.OfType<Button>().Single(b => b.Text == text).PerformClick();
         }
 
-        private static TreeNode FindNode(TreeNodeCollection nodes, string text)
-        {
-            foreach (TreeNode node in nodes)
-            {
-                if (node.Text == text)
-                    return node;
-                TreeNode found = FindNode(node.Nodes, text);
-                if (found != null)
-                    return found;
-            }
-            return null;
-        }
-
         protected string[] Column(int column)
         {
             return list.Items.Cast<ListViewItem>().Select(i => i.SubItems[column].Text).ToArray();
@@ -251,6 +238,21 @@ namespace ExoticKeepersRecord.Tests
             Assert.Equal(new[] { "Hcine-0002" }, Column(0));
             Assert.Contains("Hcine-0002", System.IO.File.ReadAllText("AmphibianRecord.xml"));
             Assert.DoesNotContain("Hcine-0001", System.IO.File.ReadAllText("AmphibianRecord.xml"));
+        }
+
+        [Fact]
+        public void AddContactsRefusesAContactWithoutAName()
+        {
+            WhenShown<AddContacts>(add => {
+                Find<TextBox>(add, "tbWebsite").Text = "www.rw.co.uk";
+                Find<Button>(add, "btnAddContact").PerformClick();
+                add.Close();
+            });
+            Field<Button>(main, "taskItemAddContacts").PerformClick();
+            CheckDialogs();
+
+            Assert.Equal(0, main.ConList.Count());
+            Assert.Equal(new[] { "Contact name cannot be empty" }, Messages);
         }
 
         [Fact]

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using System.Xml.Serialization;
 using Xunit;
 
 namespace ExoticKeepersRecord.Tests
@@ -21,17 +20,11 @@ namespace ExoticKeepersRecord.Tests
             AmphibianList frogs = new AmphibianList();
             frogs.AddItem(new AmphibianClass(0, "Amphibian", "Frog", "Hcine-0001", "Hyla cinerea", "Green Tree Frog", "Kermit", "3", "Yes", "Male", "Crickets", "Moss", "Adult"));
             frogs.AddItem(new AmphibianClass(1, "Amphibian", "Frog", "Hcine-0002", "Hyla cinerea", "Green Tree Frog", "Jade", "4", "Yes", "Female", "Crickets", "Moss", "Adult"));
-            Write("AmphibianRecord.xml", frogs);
+            WriteRecords("AmphibianRecord.xml", frogs);
             ContactsList contacts = new ContactsList();
             contacts.AddItem(new ContactsClass("Reptile World", "www.rw.example", "sales@rw.example", "1 High St", "0123"));
-            Write("ContactsRecord.xml", contacts);
+            WriteRecords("ContactsRecord.xml", contacts);
             main = OpenMain();
-        }
-
-        private static void Write<T>(string file, T list)
-        {
-            using (TextWriter writer = new StreamWriter(file))
-                new XmlSerializer(typeof(T)).Serialize(writer, list);
         }
 
         /// <summary>
@@ -49,12 +42,7 @@ namespace ExoticKeepersRecord.Tests
             list.SelectedItems.Clear();
             jade.Selected = true;
             Fire(list, "OnClick", EventArgs.Empty);
-            Button target = Field<Button>(main, button);
-            Control page = target.Parent;
-            while (!(page is TabPage))
-                page = page.Parent;
-            ((TabControl)page.Parent).SelectedTab = (TabPage)page;
-            target.PerformClick();
+            ClickOnItsTab(Field<Button>(main, button));
             CheckDialogs();
         }
 
@@ -67,11 +55,6 @@ namespace ExoticKeepersRecord.Tests
         private AmphibianClass Frog(string id)
         {
             return main.AmphList.Items.Single(f => f.ID == id);
-        }
-
-        private static void Click(Form form, string button)
-        {
-            Find<Button>(form, button).PerformClick();
         }
 
         /// <summary>

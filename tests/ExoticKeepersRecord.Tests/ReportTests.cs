@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using System.Xml.Serialization;
 using Xunit;
 
 namespace ExoticKeepersRecord.Tests
@@ -30,10 +29,8 @@ namespace ExoticKeepersRecord.Tests
             ReptileList reptiles = new ReptileList();
             reptiles.AddItem(new ReptileClass(0, "Bearded Dragon", "vitticeps", "Pvitt-0001", "Pogona vitticeps",
                 "Central bearded dragon", "Spike", "20", "No", "Female", "Locusts", "Sand", "Juvenile"));
-            using (StreamWriter writer = new StreamWriter("AmphibianRecord.xml"))
-                new XmlSerializer(typeof(AmphibianList)).Serialize(writer, frogs);
-            using (StreamWriter writer = new StreamWriter("ReptileRecord.xml"))
-                new XmlSerializer(typeof(ReptileList)).Serialize(writer, reptiles);
+            WriteRecords("AmphibianRecord.xml", frogs);
+            WriteRecords("ReptileRecord.xml", reptiles);
             main = OpenMain();
         }
 
@@ -48,11 +45,6 @@ namespace ExoticKeepersRecord.Tests
             });
             Field<Button>(main, "taskItemGenerateReports").PerformClick();
             CheckDialogs();
-        }
-
-        private static void Click(Form form, string button)
-        {
-            Find<Button>(form, button).PerformClick();
         }
 
         private static void Tick(Form form, string checkBox, bool ticked)

@@ -1,9 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Xunit;
@@ -11,36 +8,11 @@ using Xunit;
 namespace ExoticKeepersRecord.Tests
 {
     /// <summary>
-    /// Drives ReptileWizard as a user would, on the real MainForm, in a temporary working
-    /// directory (the record files are read and written there by bare names). Each MessageBox the
-    /// wizard shows is answered Yes/OK by a timer and its text kept in messages.
+    /// Drives ReptileWizard as a user would, on the real MainForm.
     /// </summary>
-    public class ReptileWizardTests : IDisposable
+    public class ReptileWizardTests : ProgramTest
     {
-        private readonly string oldDirectory = Directory.GetCurrentDirectory();
-        private readonly string directory = Path.Combine(Path.GetTempPath(), "ReptileWizardTests-" + Guid.NewGuid().ToString("N"));
-        private readonly List<string> messages = new List<string>();
-        private readonly System.Windows.Forms.Timer answerer = new System.Windows.Forms.Timer { Interval = 100 };
         private MainForm main;
-
-        public ReptileWizardTests()
-        {
-            Directory.CreateDirectory(directory);
-            Directory.SetCurrentDirectory(directory);
-            answerer.Tick += AnswerMessageBoxes;
-            answerer.Start();
-        }
-
-        public void Dispose()
-        {
-            if (main != null)
-            {
-                main.Close();
-            }
-            answerer.Dispose();
-            Directory.SetCurrentDirectory(oldDirectory);
-            Directory.Delete(directory, true);
-        }
 
         [Theory]
         [InlineData("Pogona vitticeps", "Dragon", "Pvitt")]
@@ -96,27 +68,13 @@ namespace ExoticKeepersRecord.Tests
             {
                 wizard.xpTreeViewReptile.SelectedNode = FindNode(wizard.xpTreeViewReptile.Nodes, node);
             }
-            messages.Clear();
+            Messages.Clear();
             Click(wizard, "Next >");
 
-            Assert.Equal(new[] { "Please select a species from the list." }, messages);
+            Assert.Equal(new[] { "Please select a species from the list." }, Messages);
             Assert.True(Find<Control>(wizard, "wizardPage1").Visible);
             Assert.False(Find<Control>(wizard, "wizardPage2").Visible);
             wizard.Close();
-        }
-
-        /// <summary>
-        /// Mono shows a MessageBox as a form of an internal type that keeps its text in a private
-        /// field.
-        /// </summary>
-        private void AnswerMessageBoxes(object sender, EventArgs e)
-        {
-            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-            {
-                FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                messages.Add(text != null ? (string)text.GetValue(box) : box.Text);
-                box.DialogResult = DialogResult.Yes;
-            }
         }
 
         /// <summary>
@@ -141,37 +99,9 @@ namespace ExoticKeepersRecord.Tests
             Pump();
         }
 
-        private static void Pump()
-        {
-            for (int i = 0; i < 10; i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-        }
-
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true).Single();
-        }
-
-        private static TreeNode FindNode(TreeNodeCollection nodes, string text)
-        {
-            foreach (TreeNode node in nodes)
-            {
-                TreeNode found = node.Text == text ? node : FindNode(node.Nodes, text);
-                if (found != null)
-                {
-                    return found;
-                }
-            }
-            return null;
-        }
-
         private string[] Listed()
         {
-            ListView list = (ListView)typeof(MainForm).GetField("listView1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
-            return list.Items.Cast<ListViewItem>().Select(item => item.Text).ToArray();
+            return Field<ListView>(main, "listView1").Items.Cast<ListViewItem>().Select(item => item.Text).ToArray();
         }
 
         private static ReptileClass Record(string id, string subSpecies, string scientificName)
@@ -186,10 +116,7 @@ namespace ExoticKeepersRecord.Tests
             {
                 list.AddItem(record);
             }
-            using (TextWriter writer = new StreamWriter("ReptileRecord.xml"))
-            {
-                new XmlSerializer(typeof(ReptileList)).Serialize(writer, list);
-            }
+            WriteRecords("ReptileRecord.xml", list);
         }
 
         private static ReptileClass[] LoadRecords()

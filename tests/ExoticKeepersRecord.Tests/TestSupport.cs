@@ -133,6 +133,46 @@ namespace ExoticKeepersRecord.Tests
             }
         }
 
+        protected static void Click(Control form, string button)
+        {
+            Find<Button>(form, button).PerformClick();
+        }
+
+        /// <summary>
+        /// Brings the tab that holds the button to the front, as a user does, and clicks it.
+        /// </summary>
+        protected static void ClickOnItsTab(Button button)
+        {
+            for (Control c = button; c != null; c = c.Parent)
+            {
+                if (c is TabPage)
+                    ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+            }
+            button.PerformClick();
+        }
+
+        /// <summary>
+        /// Writes a record file as the program does, for a test that starts with records.
+        /// </summary>
+        protected static void WriteRecords<T>(string file, T list)
+        {
+            using (TextWriter writer = new StreamWriter(file))
+                new System.Xml.Serialization.XmlSerializer(typeof(T)).Serialize(writer, list);
+        }
+
+        protected static TreeNode FindNode(TreeNodeCollection nodes, string text)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                TreeNode found = node.Text == text ? node : FindNode(node.Nodes, text);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+
         protected static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();
