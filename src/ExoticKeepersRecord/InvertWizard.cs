@@ -343,7 +343,7 @@ namespace ExoticKeepersRecord
         /// <summary>
         /// Uses the display text as the key as well.
         /// </summary>
-        private static TreeNode CreateNode(string text, params TreeNode[] children)
+        internal static TreeNode CreateNode(string text, params TreeNode[] children)
         {
             return CreateNamedNode(text, text, children);
         }
@@ -1005,7 +1005,7 @@ namespace ExoticKeepersRecord
         /// Applies the shared look used by every field group on the details page. Only the title,
         /// name, position, size and tab order differ between groups.
         /// </summary>
-        private static void SetupGrouper(CodeVendor.Controls.Grouper grouper, string title, string name, Point location, Size size, int tabIndex)
+        internal static void SetupGrouper(CodeVendor.Controls.Grouper grouper, string title, string name, Point location, Size size, int tabIndex)
         {
             grouper.BackgroundColor = Color.SteelBlue;
             grouper.BackgroundGradientColor = SystemColors.Control;

@@ -5,6 +5,7 @@ using CodeVendor.Controls;
 using CristiPotlog.Controls;
 using XPExplorerBar;
 using ZedGraph;
+using static ExoticKeepersRecord.InvertWizard;
 
 namespace ExoticKeepersRecord
 {
@@ -70,16 +71,6 @@ namespace ExoticKeepersRecord
 		}
 
 		/// <summary>
-		/// Uses the display text as the key as well.
-		/// </summary>
-		private static TreeNode CreateNode(string text, params TreeNode[] children)
-		{
-			TreeNode node = new TreeNode(text, children);
-			node.Name = text;
-			return node;
-		}
-
-		/// <summary>
 		/// Builds root, then group, then genus, then species; snakes have a family level between
 		/// the group and the genus. Finish takes the group from Parent.Parent of a species, or
 		/// "Snake" when Parent.Parent.Parent is the Snake group, so every species sits at level 3
@@ -129,30 +120,6 @@ namespace ExoticKeepersRecord
 			return reptiles;
 		}
 
-		/// <summary>
-		/// Applies the shared look of the field groups on the details page.
-		/// </summary>
-		private static void SetupGrouper(CodeVendor.Controls.Grouper grouper, string title, string name, Point location, Size size, int tabIndex)
-		{
-			grouper.BackgroundColor = Color.SteelBlue;
-			grouper.BackgroundGradientColor = SystemColors.Control;
-			grouper.BackgroundGradientMode = CodeVendor.Controls.Grouper.GroupBoxGradientMode.BackwardDiagonal;
-			grouper.BorderColor = Color.Black;
-			grouper.BorderThickness = 1f;
-			grouper.CustomGroupBoxColor = Color.White;
-			grouper.GroupImage = null;
-			grouper.GroupTitle = title;
-			grouper.Location = location;
-			grouper.Name = name;
-			grouper.Padding = new Padding(20);
-			grouper.PaintGroupBox = false;
-			grouper.RoundCorners = 5;
-			grouper.ShadowColor = Color.DarkGray;
-			grouper.ShadowControl = true;
-			grouper.ShadowThickness = 2;
-			grouper.Size = size;
-			grouper.TabIndex = tabIndex;
-		}
 
 		private void InitializeComponent()
 		{
