@@ -787,6 +787,7 @@ namespace ExoticKeepersRecord
 				RepList.Items[row].AnimalPicturePath = string.Empty;				
 				pictureBox1.ImageLocation = string.Empty;
 			}
+			pictureBox1.Image = null;
 		}
 
 		/// <summary>
@@ -824,6 +825,7 @@ namespace ExoticKeepersRecord
 				RepList.Items[row].EnclosurePicturePath = string.Empty;				
 				pictureBox2.ImageLocation = string.Empty;
 			}
+			pictureBox2.Image = null;
 		}
 
 		/// <summary>

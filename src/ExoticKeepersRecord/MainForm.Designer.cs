@@ -420,7 +420,7 @@ namespace ExoticKeepersRecord
                         {
                             pictureBox1.ImageLocation = AmphList.Items[loopCounter].AnimalPicturePath;
                         }
-                        else
+                        if (string.IsNullOrEmpty(AmphList.Items[loopCounter].AnimalPicturePath))
                         {
                             pictureBox1.Image = null;
                         }
@@ -428,7 +428,7 @@ namespace ExoticKeepersRecord
                         {
                             pictureBox2.ImageLocation = AmphList.Items[loopCounter].EnclosurePicturePath;
                         }
-                        else
+                        if (string.IsNullOrEmpty(AmphList.Items[loopCounter].EnclosurePicturePath))
                         {
                             pictureBox2.Image = null;
                         }
@@ -535,7 +535,7 @@ namespace ExoticKeepersRecord
                         {
                             pictureBox1.ImageLocation = InvList.Items[loopCounter].AnimalPicturePath;
                         }
-                        else
+                        if (string.IsNullOrEmpty(InvList.Items[loopCounter].AnimalPicturePath))
                         {
                             pictureBox1.Image = null;
                         }
@@ -543,7 +543,7 @@ namespace ExoticKeepersRecord
                         {
                             pictureBox2.ImageLocation = InvList.Items[loopCounter].EnclosurePicturePath;
                         }
-                        else
+                        if (string.IsNullOrEmpty(InvList.Items[loopCounter].EnclosurePicturePath))
                         {
                             pictureBox2.Image = null;
                         }
@@ -650,7 +650,7 @@ namespace ExoticKeepersRecord
                         {
                             pictureBox1.ImageLocation = RepList.Items[loopCounter].AnimalPicturePath;
                         }
-                        else
+                        if (string.IsNullOrEmpty(RepList.Items[loopCounter].AnimalPicturePath))
                         {
                             pictureBox1.Image = null;
                         }
@@ -658,7 +658,7 @@ namespace ExoticKeepersRecord
                         {
                             pictureBox2.ImageLocation = RepList.Items[loopCounter].EnclosurePicturePath;
                         }
-                        else
+                        if (string.IsNullOrEmpty(RepList.Items[loopCounter].EnclosurePicturePath))
                         {
                             pictureBox2.Image = null;
                         }

@@ -1103,18 +1103,18 @@ namespace ExoticKeepersRecord
 
 		private void tbLoanPhone_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			// Only digits and spaces are let through, so typed characters like "+", "-" or
-			// brackets never reach the phone field.
-			if (!(Char.IsDigit(e.KeyChar) || e.KeyChar == ' '))
+			// Only digits, spaces and control keys such as Backspace are let through, so typed
+			// characters like "+", "-" or brackets never reach the phone field.
+			if (!(Char.IsDigit(e.KeyChar) || Char.IsControl(e.KeyChar) || e.KeyChar == ' '))
 			{
 				e.Handled = true; 
 			}		}
 
 		private void tbOffspringProduced_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			// The same digit-and-space filter is applied here, since the offspring count is stored
-			// as text with no later numeric check.
-			if (!(Char.IsDigit(e.KeyChar) || e.KeyChar == ' '))
+			// The same digit, space and control-key filter is applied here, since the offspring
+			// count is stored as text with no later numeric check.
+			if (!(Char.IsDigit(e.KeyChar) || Char.IsControl(e.KeyChar) || e.KeyChar == ' '))
 			{ 
 				e.Handled = true;
 			}

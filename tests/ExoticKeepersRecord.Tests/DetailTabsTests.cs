@@ -155,6 +155,21 @@ namespace ExoticKeepersRecord.Tests
             Assert.Equal(new[] { "", "" }, new[] { Amphibian(0).AnimalPicturePath, Amphibian(0).EnclosurePicturePath });
             Fire(Field<ContextMenuStrip>(main, "contextMenuStrip3"), "OnOpening", opening);
             Assert.True(opening.Cancel);
+            PictureBox[] boxes = { Field<PictureBox>(main, "pictureBox1"), Field<PictureBox>(main, "pictureBox2") };
+            Assert.Equal(new Image[2], boxes.Select(box => box.Image));
+
+            // A cleared record opened after one with pictures shows none.
+            Amphibian(1).AnimalPicturePath = Amphibian(1).EnclosurePicturePath = file;
+            Open(1);
+            for (int wait = 0; wait < 200 && boxes.Any(box => box.Image == null); wait++)
+            {
+                // ImageLocation loads the pictures asynchronously.
+                System.Threading.Thread.Sleep(10);
+                Pump();
+            }
+            Assert.DoesNotContain(null, boxes.Select(box => box.Image));
+            Open(0);
+            Assert.Equal(new Image[2], boxes.Select(box => box.Image));
         }
 
         [Fact]

@@ -74,6 +74,12 @@ namespace ExoticKeepersRecord.Tests
                 Click(form, "btnAddBreedingData");
                 Find<MaskedTextBox>(form, "tbDateBred").Text = "01022020";
                 Find<TextBox>(form, "tbOffspringProduced").Text = "12";
+                foreach (string box in new[] { "tbOffspringProduced", "tbLoanPhone" })
+                {
+                    KeyPressEventArgs backspace = new KeyPressEventArgs('\b');
+                    Fire(Find<TextBox>(form, box), "OnKeyPress", backspace);
+                    Assert.False(backspace.Handled);
+                }
                 Click(form, "btnAddBreedingData");
                 Pick(form, 0);
                 Find<TextBox>(form, "tbInformation").Text = "First clutch";
