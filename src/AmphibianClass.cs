@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Collections;
+using System.Globalization;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Windows.Forms;
@@ -210,17 +211,9 @@ public class AmphibianClass : IComparable
 			switch( comparisonMethod )
 			{
 				case AmphibianComparer.ComparisonType.ID:
-					// check for and correct null case
-					if( a2.ID != null )
-						// compare strings
-						returnValue = this.ID.CompareTo( a2.ID );
-					else
-					{
-						// show the user the null
-						MessageBox.Show( "ID null" );
-						// return the default value
-						return returnValue;
-					}
+					// The static string.Compare puts a record without an ID first, whichever side
+					// it is on.
+					returnValue = string.Compare( this.ID, a2.ID );
 					break;
 				case AmphibianComparer.ComparisonType.Scientificname:
 					// compare scientific names
@@ -240,8 +233,10 @@ public class AmphibianClass : IComparable
 					returnValue = this.CaptiveBred.CompareTo( a2.CaptiveBred );
 					break;
 				case AmphibianComparer.ComparisonType.theSize:
-					// Size is compared as text, not as a number, so "10" sorts before "9".
-					returnValue = this.Size.CompareTo( a2.Size );
+					// Sizes compare as numbers, so "9" sorts before "10"; an empty size counts as 0.
+					double.TryParse( this.Size, NumberStyles.Float, CultureInfo.InvariantCulture, out double size );
+					double.TryParse( a2.Size, NumberStyles.Float, CultureInfo.InvariantCulture, out double otherSize );
+					returnValue = size.CompareTo( otherSize );
 					break;
 				case AmphibianComparer.ComparisonType.Lifestage:
 					returnValue = this.LifeStage.CompareTo( a2.LifeStage );

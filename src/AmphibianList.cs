@@ -15,8 +15,10 @@ using ExoticKeepersRecord;
 public class AmphibianList {
 
 	/// <summary>
-	/// Serialization goes through Items; this list is also serialized as a public field.
+	/// Serialization goes through Items; the list itself is not written, so each record is
+	/// written once.
 	/// </summary>
+	[XmlIgnore]
 	public ArrayList listAmphibian;
 	private static int count;
 	public AmphibianList() {

@@ -12,6 +12,7 @@ using ExoticKeepersRecord;
 [XmlInclude(typeof(InvertebrateClass.TreatmentData))]
 public class InvertList {
 
+	[XmlIgnore]
 	public ArrayList listInvert;
 	private static int count;
 	public InvertList() {

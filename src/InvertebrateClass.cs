@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Collections;
+using System.Globalization;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Windows.Forms;
@@ -206,17 +207,9 @@ public class InvertebrateClass : IComparable
 		switch( comparisonMethod )
 		{
 			case InvertebrateComparer.ComparisonType.ID:
-				// check for and correct null case
-				if( i2.ID != null )
-					// compare strings
-					returnValue = this.ID.CompareTo( i2.ID );
-				else
-				{
-					// show the user the null
-					MessageBox.Show( "ID null" );
-					// return the default value
-					return returnValue;
-				}
+				// The static string.Compare puts a record without an ID first, whichever side it
+				// is on.
+				returnValue = string.Compare( this.ID, i2.ID );
 				break;
 			case InvertebrateComparer.ComparisonType.Scientificname:
 				// compare scientific names
@@ -236,8 +229,10 @@ public class InvertebrateClass : IComparable
 				returnValue = this.CaptiveBred.CompareTo( i2.CaptiveBred );
 				break;
 			case InvertebrateComparer.ComparisonType.theSize:
-				// Size compares as text, so "10" sorts before "9".
-				returnValue = this.Size.CompareTo( i2.Size );
+				// Sizes compare as numbers, so "9" sorts before "10"; an empty size counts as 0.
+				double.TryParse( this.Size, NumberStyles.Float, CultureInfo.InvariantCulture, out double size );
+				double.TryParse( i2.Size, NumberStyles.Float, CultureInfo.InvariantCulture, out double otherSize );
+				returnValue = size.CompareTo( otherSize );
 				break;
 			case InvertebrateComparer.ComparisonType.Lifestage:
 				returnValue = this.LifeStage.CompareTo( i2.LifeStage );

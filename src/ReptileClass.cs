@@ -84,15 +84,9 @@ public class ReptileClass : IComparable
         {
                 // if comparing id
             case ReptileComparer.ComparisonType.ID:
-                if (r2.ID != null)
-                {
-                    // Only r2's ID is checked for null. When it is null, a message box is shown on
-                    // every such comparison during the sort and -1 is returned.
-                    return ID.CompareTo(r2.ID);
-                }
-                // Returning -1 here puts this record before the one with the null ID.
-                MessageBox.Show("ID null");
-                return comparisonResult;
+                // The static string.Compare puts a record without an ID first, whichever side it
+                // is on.
+                return string.Compare(ID, r2.ID);
 
                 // if comparing scientific name
             case ReptileComparer.ComparisonType.Scientificname:
@@ -116,8 +110,10 @@ public class ReptileClass : IComparable
 
                 // if comparing size
             case ReptileComparer.ComparisonType.theSize:
-                // Size is compared as text, not as a number, so "10" sorts before "9".
-                return Size.CompareTo(r2.Size);
+                // Sizes compare as numbers, so "9" sorts before "10"; an empty size counts as 0.
+                double.TryParse(Size, NumberStyles.Float, CultureInfo.InvariantCulture, out double size);
+                double.TryParse(r2.Size, NumberStyles.Float, CultureInfo.InvariantCulture, out double otherSize);
+                return size.CompareTo(otherSize);
 
                 // if comparing life stage
             case ReptileComparer.ComparisonType.Lifestage:
@@ -158,10 +154,10 @@ public class ReptileClass : IComparable
                 
                 // if comparing temperament
             case ReptileComparer.ComparisonType.Temperament:
+                return Temperament.CompareTo(r2.Temperament);
+
                 // if comparing something else
             default:
-                // Temperament has no comparison of its own and shares the default branch, which
-                // returns -1 whichever record comes first.
                 return comparisonResult;
 
         }

@@ -15,6 +15,7 @@ using ExoticKeepersRecord;
 [XmlInclude(typeof(ReptileClass.TreatmentData))]
 public class ReptileList
 {
+  [XmlIgnore]
   public ArrayList listReptile;
   /// <summary>
   /// Static, so the counter is shared by all lists. It is reset whenever any list is constructed.

@@ -11,6 +11,7 @@ namespace ExoticKeepersRecord
 	public class ContactsList
 	{
 
+		[XmlIgnore]
 		public ArrayList listContacts;
 		public ContactsList()
 		{

@@ -12,6 +12,7 @@ namespace ExoticKeepersRecord {
         /// Must hold only EnclosuresClass items, or the Items getter fails when copying into the
         /// typed array.
         /// </summary>
+        [XmlIgnore]
         public ArrayList listEnclosures;
 
         /// <summary>

@@ -39,14 +39,15 @@ namespace ExoticKeepersRecord {
 
 		/// <summary>
 		/// Builds a short ID of at most five characters from the first letter plus the text after
-		/// the first space. "Python regius" gives "Pregius", cut to "Pregi".
+		/// the first space. "Python regius" gives "Pregius", cut to "Pregi"; a name with no space
+		/// is only cut, so "Pogona" gives "Pogon".
 		/// </summary>
 		internal string CreateIDstr(string name) {
 			string strToRemove = " ";
 			//Find the index of the ' '
 			int removeAfter = name.IndexOf(strToRemove);
-			//Remove the characters after the first one up to and including the ' '.
-			string result = name.Remove(1, removeAfter);
+			//Remove the characters after the first one up to and including the ' ', if there is one.
+			string result = name.Remove(1, Math.Max(removeAfter, 0));
 			int removeLen = result.Length;
 			if (removeLen < 5) {
 				return result;

@@ -39,6 +39,8 @@ namespace ExoticKeepersRecord
 			cbReptile.SelectedItem = "Reptiles";
 			// The record files are loaded before the initial sort so the sort works on real data.
 			SetupRecordLists();
+			// The list starts on the whole amphibian group, the first of the Collection filters.
+			cbAmphibianSelected();
 			// This sorts by the first column (ID) through the overload that takes only the event
 			// args.
 			ColumnClickEventArgs eas = new ColumnClickEventArgs(0);
@@ -78,9 +80,8 @@ namespace ExoticKeepersRecord
 			{
 				IFormatter formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
 				// Opens file "MenuSettings.config."
-				Stream stream = new FileStream("MenuSettings.config",FileMode.Open,FileAccess.Read,FileShare.Read);
-				m = (MenuSettings)formatter.Deserialize(stream);
-				stream.Close();
+				using (Stream stream = new FileStream("MenuSettings.config",FileMode.Open,FileAccess.Read,FileShare.Read))
+					m = (MenuSettings)formatter.Deserialize(stream);
 				
 				iDToolStripMenuItem1.Checked = m.menuIDChecked;
 				scientificNameToolStripMenuItem1.Checked = m.menuSciNameChecked;
@@ -114,9 +115,8 @@ namespace ExoticKeepersRecord
 			{
 				IFormatter formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
 				// Opens file "ListViewSettings.config."
-				Stream stream = new FileStream("ListViewSettings.config",FileMode.Open,FileAccess.Read,FileShare.Read);
-				c = (ListViewSettings)formatter.Deserialize(stream);
-				stream.Close(); 
+				using (Stream stream = new FileStream("ListViewSettings.config",FileMode.Open,FileAccess.Read,FileShare.Read))
+					c = (ListViewSettings)formatter.Deserialize(stream);
 				c.RestoreFormat(listView1);
 			}
 			catch{}
@@ -626,9 +626,8 @@ namespace ExoticKeepersRecord
 			{
 				// Create a new instance of the XmlSerializer class.
 				System.Xml.Serialization.XmlSerializer mySerializer = new System.Xml.Serialization.XmlSerializer(typeof(InvertList));
-				TextReader myReader = new StreamReader("InvertRecord.xml");
-				InvList = (InvertList)mySerializer.Deserialize(myReader);
-				myReader.Close();
+				using (TextReader myReader = new StreamReader("InvertRecord.xml"))
+					InvList = (InvertList)mySerializer.Deserialize(myReader);
 				UpdateListbox("Invertebrate");
 			}
 			else
@@ -662,9 +661,8 @@ namespace ExoticKeepersRecord
 			{
 				// Create a new instance of the XmlSerializer class.
 				System.Xml.Serialization.XmlSerializer mySerializer = new System.Xml.Serialization.XmlSerializer(typeof(ReptileList));
-				TextReader myReader = new StreamReader("ReptileRecord.xml");
-				RepList = (ReptileList)mySerializer.Deserialize(myReader);
-				myReader.Close();
+				using (TextReader myReader = new StreamReader("ReptileRecord.xml"))
+					RepList = (ReptileList)mySerializer.Deserialize(myReader);
 				UpdateListbox("Reptile");
 			}
 			else
@@ -698,9 +696,8 @@ namespace ExoticKeepersRecord
 			{
 				// Create a new instance of the XmlSerializer class.
 				System.Xml.Serialization.XmlSerializer mySerializer = new System.Xml.Serialization.XmlSerializer(typeof(AmphibianList));
-				TextReader myReader = new StreamReader("AmphibianRecord.xml");
-				AmphList = (AmphibianList)mySerializer.Deserialize(myReader);
-				myReader.Close();
+				using (TextReader myReader = new StreamReader("AmphibianRecord.xml"))
+					AmphList = (AmphibianList)mySerializer.Deserialize(myReader);
 				UpdateListbox("Amphibian");
 			}
 			else
@@ -734,9 +731,8 @@ namespace ExoticKeepersRecord
 			{
 				// Create a new instance of the XmlSerializer class.
 				System.Xml.Serialization.XmlSerializer mySerializer = new System.Xml.Serialization.XmlSerializer(typeof(ContactsList));
-				TextReader myReader = new StreamReader("ContactsRecord.xml");
-				ConList = (ContactsList)mySerializer.Deserialize(myReader);
-				myReader.Close();
+				using (TextReader myReader = new StreamReader("ContactsRecord.xml"))
+					ConList = (ContactsList)mySerializer.Deserialize(myReader);
 			}
 			else
 			{
@@ -768,9 +764,8 @@ namespace ExoticKeepersRecord
 			{
 				// Create a new instance of the XmlSerializer class.
 				System.Xml.Serialization.XmlSerializer mySerializer = new System.Xml.Serialization.XmlSerializer(typeof(EnclosuresList));
-				TextReader myReader = new StreamReader("EnclosuresRecord.xml");
-				EncList = (EnclosuresList)mySerializer.Deserialize(myReader);
-				myReader.Close();
+				using (TextReader myReader = new StreamReader("EnclosuresRecord.xml"))
+					EncList = (EnclosuresList)mySerializer.Deserialize(myReader);
 			}
 			else
 			{

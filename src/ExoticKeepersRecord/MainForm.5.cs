@@ -193,9 +193,10 @@ namespace ExoticKeepersRecord
 					for (int i=0; i < AmphList.listAmphibian.Count; i++)
 						if (AmphList.Items[i].tag == (int)aLVitem.Tag && AmphList.Items[i].SizeHistory.Count > 0)
 						{
-							// Removes the newest entry only. Size is not reset here, so it keeps
-							// the text of the removed entry.
+							// Removes the newest entry only. Size goes back to the entry before it,
+							// or to empty when none is left, so it stays the last chart point.
 							AmphList.Items[i].SizeHistory.RemoveAt(AmphList.Items[i].SizeHistory.Count - 1);
+							AmphList.Items[i].Size = AmphList.Items[i].SizeHistory.Count > 0 ? Convert.ToString(AmphList.Items[i].SizeHistory[AmphList.Items[i].SizeHistory.Count - 1], CultureInfo.InvariantCulture) : string.Empty;
 							mtdReloadEntryIntoListView(aLVitem);
 							return;
 						}
@@ -207,6 +208,7 @@ namespace ExoticKeepersRecord
 						if (InvList.Items[i].tag == (int)aLVitem.Tag && InvList.Items[i].SizeHistory.Count > 0)
 						{
 							InvList.Items[i].SizeHistory.RemoveAt(InvList.Items[i].SizeHistory.Count - 1);
+							InvList.Items[i].Size = InvList.Items[i].SizeHistory.Count > 0 ? Convert.ToString(InvList.Items[i].SizeHistory[InvList.Items[i].SizeHistory.Count - 1], CultureInfo.InvariantCulture) : string.Empty;
 							mtdReloadEntryIntoListView(aLVitem);
 							return;
 						}
@@ -217,6 +219,7 @@ namespace ExoticKeepersRecord
 						if (RepList.Items[i].tag == (int)aLVitem.Tag && RepList.Items[i].SizeHistory.Count > 0)
 						{
 							RepList.Items[i].SizeHistory.RemoveAt(RepList.Items[i].SizeHistory.Count - 1);
+							RepList.Items[i].Size = RepList.Items[i].SizeHistory.Count > 0 ? Convert.ToString(RepList.Items[i].SizeHistory[RepList.Items[i].SizeHistory.Count - 1], CultureInfo.InvariantCulture) : string.Empty;
 							mtdReloadEntryIntoListView(aLVitem);
 							return;
 						}

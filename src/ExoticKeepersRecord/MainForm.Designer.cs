@@ -125,6 +125,8 @@ namespace ExoticKeepersRecord
                     default:
                         break;
                 }
+
+                this.ClearMainDisplay();
             }
             #endregion
             #region Invertebrate List Sorting
@@ -345,6 +347,8 @@ namespace ExoticKeepersRecord
                     default:
                         break;
                 }
+
+                this.ClearMainDisplay();
             }
             #endregion
         }

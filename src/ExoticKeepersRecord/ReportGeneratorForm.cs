@@ -613,11 +613,11 @@ namespace ExoticKeepersRecord
                 // The output is written to the current working directory under a fixed name. Each
                 // run overwrites the previous report, and the custom HTML report shares the same
                 // file.
-                FileStream fs = new FileStream("ExoticHTMLReport.htm", 
-                                                FileMode.Create, 
-                                                FileAccess.Write);
+                FileStream fs = null;
                 try
                 {
+                    // Opened inside the try, so a report file that cannot be written is reported too.
+                    fs = new FileStream("ExoticHTMLReport.htm", FileMode.Create, FileAccess.Write);
                     using (StreamWriter sw = new StreamWriter(fs))
                     {
                         sw.WriteLine("<HTML>");
@@ -789,7 +789,8 @@ namespace ExoticKeepersRecord
                 {
                     // This runs after the writer's using block has already closed the stream.
                     // Closing a FileStream again has no effect.
-                    fs.Close();
+                    if (fs != null)
+                        fs.Close();
                 }
             }
             else
@@ -804,11 +805,10 @@ namespace ExoticKeepersRecord
         /// </summary>
         private void ClassStandardHTMLreportGeneratorCode()
         {
-            FileStream fs = new FileStream("ExoticHTMLReport.htm",
-                                                FileMode.Create,
-                                                FileAccess.Write);
+            FileStream fs = null;
             try
             {
+                fs = new FileStream("ExoticHTMLReport.htm", FileMode.Create, FileAccess.Write);
                 using (StreamWriter sw = new StreamWriter(fs))
                 {
                     sw.WriteLine("<HTML>");
@@ -960,7 +960,8 @@ namespace ExoticKeepersRecord
             }
             finally
             {
-                fs.Close();
+                if (fs != null)
+                    fs.Close();
             }
         }
 
@@ -974,11 +975,10 @@ namespace ExoticKeepersRecord
             {
                 // This uses the same fixed file name as the custom text report, so either report
                 // overwrites the other.
-                FileStream fs = new FileStream("ExoticReport.doc",
-                                               FileMode.Create,
-                                               FileAccess.Write);
+                FileStream fs = null;
                 try
                 {
+                    fs = new FileStream("ExoticReport.doc", FileMode.Create, FileAccess.Write);
                     using (StreamWriter sw = new StreamWriter(fs))
                     {
                         // The embedded \n characters add bare line feeds on top of WriteLine's
@@ -1131,7 +1131,8 @@ namespace ExoticKeepersRecord
                 }
                 finally
                 {
-                    fs.Close();
+                    if (fs != null)
+                        fs.Close();
                 }
             }
             else
@@ -1146,11 +1147,10 @@ namespace ExoticKeepersRecord
         /// </summary>
         private void ClassStandardTextreportGeneratorCode()
         {
-            FileStream fs = new FileStream("ExoticReport.doc",
-                                               FileMode.Create,
-                                               FileAccess.Write);
+            FileStream fs = null;
             try
             {
+                fs = new FileStream("ExoticReport.doc", FileMode.Create, FileAccess.Write);
                 using (StreamWriter sw = new StreamWriter(fs))
                 {
                     sw.WriteLine("\t\tExotic Keeper's Record - Reporting Engine\n\n\n");
@@ -1286,7 +1286,8 @@ namespace ExoticKeepersRecord
             }
             finally
             {
-                fs.Close();
+                if (fs != null)
+                    fs.Close();
             }
         }
 
@@ -1306,11 +1307,10 @@ namespace ExoticKeepersRecord
         {
             if (!classLaunch)
             {
-                FileStream fs = new FileStream("ExoticHTMLReport.htm",
-                                                FileMode.Create,
-                                                FileAccess.Write);
+                FileStream fs = null;
                 try
                 {
+                    fs = new FileStream("ExoticHTMLReport.htm", FileMode.Create, FileAccess.Write);
                     using (StreamWriter sw = new StreamWriter(fs))
                     {
                         sw.WriteLine("<HTML>");
@@ -1969,7 +1969,8 @@ namespace ExoticKeepersRecord
                 }
                 finally
                 {
-                    fs.Close();
+                    if (fs != null)
+                        fs.Close();
                 }
             }
             else
@@ -1984,11 +1985,10 @@ namespace ExoticKeepersRecord
         /// </summary>
         private void CustomHTMLgeneratorClassSpecific()
         {
-            FileStream fs = new FileStream("ExoticHTMLReport.htm",
-                                                FileMode.Create,
-                                                FileAccess.Write);
+            FileStream fs = null;
             try
             {
+                fs = new FileStream("ExoticHTMLReport.htm", FileMode.Create, FileAccess.Write);
                 using (StreamWriter sw = new StreamWriter(fs))
                 {
                     sw.WriteLine("<HTML>");
@@ -2593,7 +2593,8 @@ namespace ExoticKeepersRecord
             }
             finally
             {
-                fs.Close();
+                if (fs != null)
+                    fs.Close();
             }
         }
         #endregion
@@ -2752,11 +2753,10 @@ namespace ExoticKeepersRecord
         {
             if (!classLaunch)
             {
-                FileStream fs = new FileStream("ExoticReport.doc",
-                                FileMode.Create,
-                                FileAccess.Write);
+                FileStream fs = null;
                 try
                 {
+                    fs = new FileStream("ExoticReport.doc", FileMode.Create, FileAccess.Write);
                     using (StreamWriter sw = new StreamWriter(fs))
                     {
                         sw.WriteLine("\t\tExotic Keeper's Record - Reporting Engine\n\n\n");
@@ -3381,7 +3381,8 @@ namespace ExoticKeepersRecord
                 }
                 finally
                 {
-                    fs.Close();
+                    if (fs != null)
+                        fs.Close();
                 }
             }
             else
@@ -3396,11 +3397,10 @@ namespace ExoticKeepersRecord
         /// </summary>
         private void CustomTEXTgeneratorClassSpecific()
         {
-            FileStream fs = new FileStream("ExoticReport.doc",
-                                FileMode.Create,
-                                FileAccess.Write);
+            FileStream fs = null;
             try
             {
+                fs = new FileStream("ExoticReport.doc", FileMode.Create, FileAccess.Write);
                 using (StreamWriter sw = new StreamWriter(fs))
                 {
                     sw.WriteLine("\t\tExotic Keeper's Record - Reporting Engine\n\n\n");
@@ -3995,7 +3995,8 @@ namespace ExoticKeepersRecord
             }
             finally
             {
-                fs.Close();
+                if (fs != null)
+                    fs.Close();
             }
         }
         #endregion

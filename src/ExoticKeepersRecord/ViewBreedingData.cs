@@ -183,6 +183,7 @@ namespace ExoticKeepersRecord
 			this.listBox1.Size = new System.Drawing.Size(94, 108);
 			this.listBox1.TabIndex = 0;
 			this.listBox1.Click += new System.EventHandler(this.listBox1_Click);
+			this.listBox1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.listBox1_Click);
 			// 
 			// tabControl1
 			// 
@@ -646,9 +647,8 @@ namespace ExoticKeepersRecord
 			{
 
                 AmphibianClass.BreedingData breedingData = (AmphibianClass.BreedingData)m_BreedingList[i];
-				// Records with a null DateBred are not listed.
-				if(breedingData.DateBred != null)
-				this.listBox1.Items.Add(breedingData.DateBred);
+				// A record with a null DateBred still takes a row, so rows match list positions.
+				this.listBox1.Items.Add(breedingData.DateBred ?? string.Empty);
 				}
 			}
 			if (animalType == INVERTEBRATE )
@@ -658,8 +658,7 @@ namespace ExoticKeepersRecord
 				{
 
                     InvertebrateClass.BreedingData breedingData = (InvertebrateClass.BreedingData)m_BreedingList[i];
-					if(breedingData.DateBred != null)
-						this.listBox1.Items.Add(breedingData.DateBred);				
+					this.listBox1.Items.Add(breedingData.DateBred ?? string.Empty);
 				}
 			}
 			if (animalType == REPTILE)
@@ -669,8 +668,7 @@ namespace ExoticKeepersRecord
 				{
 
                     ReptileClass.BreedingData breedingData = (ReptileClass.BreedingData)m_BreedingList[i];
-					if(breedingData.DateBred != null)
-						this.listBox1.Items.Add(breedingData.DateBred);				
+					this.listBox1.Items.Add(breedingData.DateBred ?? string.Empty);
 				}
 			}
 		}
@@ -1036,6 +1034,7 @@ namespace ExoticKeepersRecord
 					m_BreedingList[selectedIndex] = breedingData;					
 					System.Windows.Forms.MessageBox.Show("Update success");
 				}
+				this.listBox1.Items[selectedIndex] = this.tbDateBred.Text;
 			}
 		}
        

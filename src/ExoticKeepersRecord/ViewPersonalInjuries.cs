@@ -70,7 +70,7 @@ namespace ExoticKeepersRecord
         }
 
         /// <summary>
-        /// The list box shows only the date of each record.
+        /// The list box shows only the date of each record, one row per record.
         /// </summary>
         private void LoadEntries(string type)
         {
@@ -80,10 +80,8 @@ namespace ExoticKeepersRecord
                 for (int i = 0; i < injuryList.Count; i++)
                 {
                     AmphibianClass.PersonalInjuryData data = (AmphibianClass.PersonalInjuryData)injuryList[i];
-                    if (data.InjuryDate != null)
-                    {
-                        listBox1.Items.Add(data.InjuryDate);
-                    }
+                    // A record without a date still takes a row, so rows match list positions.
+                    listBox1.Items.Add(data.InjuryDate ?? string.Empty);
                 }
             }
             if (type == InvertebrateType)
@@ -92,10 +90,7 @@ namespace ExoticKeepersRecord
                 for (int i = 0; i < injuryList.Count; i++)
                 {
                     InvertebrateClass.PersonalInjuryData data = (InvertebrateClass.PersonalInjuryData)injuryList[i];
-                    if (data.InjuryDate != null)
-                    {
-                        listBox1.Items.Add(data.InjuryDate);
-                    }
+                    listBox1.Items.Add(data.InjuryDate ?? string.Empty);
                 }
             }
             if (type == ReptileType)
@@ -104,10 +99,7 @@ namespace ExoticKeepersRecord
                 for (int i = 0; i < injuryList.Count; i++)
                 {
                     ReptileClass.PersonalInjuryData data = (ReptileClass.PersonalInjuryData)injuryList[i];
-                    if (data.InjuryDate != null)
-                    {
-                        listBox1.Items.Add(data.InjuryDate);
-                    }
+                    listBox1.Items.Add(data.InjuryDate ?? string.Empty);
                 }
             }
         }
@@ -342,6 +334,7 @@ namespace ExoticKeepersRecord
                     injuryList[index] = data;
                     MessageBox.Show("Update success");
                 }
+                listBox1.Items[index] = tbDate.Text;
             }
         }
 
@@ -463,6 +456,7 @@ namespace ExoticKeepersRecord
             listBox1.Size = new System.Drawing.Size(94, 108);
             listBox1.TabIndex = 0;
             listBox1.Click += new System.EventHandler(listBox1_Click);
+            listBox1.KeyUp += new System.Windows.Forms.KeyEventHandler(listBox1_Click);
             btnDelete.Image = (System.Drawing.Image)resources.GetObject("btnDelete.Image");
             btnDelete.Location = new System.Drawing.Point(6, 129);
             btnDelete.Name = "btnDelete";

@@ -111,18 +111,45 @@ namespace ExoticKeepersRecord.Tests
         [Fact]
         public void AColumnClickSortsTheListAndClickingARowShowsItsDetails()
         {
-            AddThroughWizard<AmphibianWizard>("taskItem4", "Hyla gratiosa", 1, "3");
-            AddThroughWizard<AmphibianWizard>("taskItem4", "Bufo marinus", 1, "7");
+            AddThroughWizard<AmphibianWizard>("taskItem4", "Hyla gratiosa", 1, "10");
+            AddThroughWizard<AmphibianWizard>("taskItem4", "Bufo marinus", 1, "9");
             Choose("cbAmphibian", "Amphibians");
             Assert.Equal(new[] { "Hyla gratiosa", "Bufo marinus" }, Column(1));
+            Open(0);
 
             Fire(list, "OnColumnClick", new ColumnClickEventArgs(1));
             Assert.Equal(new[] { "Bufo marinus", "Hyla gratiosa" }, Column(1));
+            // The sort moves the records, so the opened one is closed, not left on another animal.
+            Assert.False(Field<TabControl>(main, "tabControl2").Enabled);
+            Fire(list, "OnColumnClick", new ColumnClickEventArgs(6));
+            Assert.Equal(new[] { "9", "10" }, Column(6));
 
             Open(1);
-            Assert.Equal(new[] { "Hgrat-0001", "Hyla gratiosa", "Pet Hyla gratiosa", "3" },
+            Assert.Equal(new[] { "Hgrat-0001", "Hyla gratiosa", "Pet Hyla gratiosa", "10" },
                 new[] { "tbID", "tbScientificName", "tbPetName", "tbSize" }.Select(n => Field<TextBox>(main, n).Text));
             Assert.True(Field<TabControl>(main, "tabControl2").Enabled);
+        }
+
+        [Fact]
+        public void SortingById_PutsARecordWithoutAnIdFirst_AndByTemperament_FollowsTheTemperaments()
+        {
+            main.RepList.AddItem(Reptile(null, "shy"));
+            main.RepList.AddItem(Reptile("Pvitt-0002", "calm"));
+            main.RepList.AddItem(Reptile("Pvitt-0001", "bold"));
+            Choose("cbReptile", "Reptiles");
+
+            Fire(list, "OnColumnClick", new ColumnClickEventArgs(0));
+            Assert.Equal(new[] { null, "Pvitt-0001", "Pvitt-0002" }, main.RepList.Items.Select(r => r.ID));
+            Fire(list, "OnColumnClick", new ColumnClickEventArgs(15));
+            Assert.Equal(new[] { "bold", "calm", "shy" }, main.RepList.Items.Select(r => r.Temperament));
+            Assert.Empty(Messages);
+        }
+
+        private static ReptileClass Reptile(string id, string temperament)
+        {
+            ReptileClass reptile = new ReptileClass(0, "Reptile", "Dragon", id, "Pogona vitticeps", "", "", "", "", "", "", "", "");
+            reptile.Temperament = temperament;
+            return reptile;
         }
 
         [Fact]
@@ -220,6 +247,7 @@ namespace ExoticKeepersRecord.Tests
 
             ClickMenu("removeLastSizeEntryToolStripMenuItem");
             Assert.Equal(new object[] { 3.0 }, Amphibian(0).SizeHistory.ToArray());
+            Assert.Equal("3", Amphibian(0).Size);
             Assert.Equal("3", Column(6)[0]);
         }
 

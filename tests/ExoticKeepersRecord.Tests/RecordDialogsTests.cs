@@ -173,6 +173,34 @@ namespace ExoticKeepersRecord.Tests
         }
 
         [Fact]
+        public void InjuryRows_OpenTheirOwnRecord_WithoutADateBeforeThem_AndWhenPickedWithTheArrowKeys()
+        {
+            // The program starts on the amphibians, sorted by ID.
+            Assert.Equal(new[] { "Hcine-0001", "Hcine-0002" }, Field<ListView>(main, "listView1").Items.Cast<ListViewItem>().Select(i => i.Text));
+            AmphibianClass jade = Frog("Hcine-0002");
+            jade.PersonalInjuryArray.Add(new AmphibianClass.PersonalInjuryData { IncidentDescription = "Undated" });
+            jade.PersonalInjuryArray.Add(new AmphibianClass.PersonalInjuryData { InjuryDate = "03/04/2021", IncidentDescription = "Bitten" });
+            jade.PersonalInjuryArray.Add(new AmphibianClass.PersonalInjuryData { InjuryDate = "05/06/2021", IncidentDescription = "Scratched" });
+            string shown = null;
+            WhenShown<ViewPersonalInjuries>(form => {
+                ListBox entries = Find<ListBox>(form, "listBox1");
+                Pick(form, entries.Items.IndexOf("03/04/2021"));
+                shown = Find<TextBox>(form, "tbIncidentDescription").Text;
+                entries.SelectedIndex = entries.Items.IndexOf("05/06/2021");
+                Fire(entries, "OnKeyUp", new KeyEventArgs(Keys.Down));
+                Find<TextBox>(form, "tbMedicalTreatment").Text = "Plaster";
+                Click(form, "btnApplyChanges");
+                Click(form, "btnClose");
+            });
+            OpenJadeAndClick("btnPersonalInjury");
+
+            Assert.Equal("Bitten", shown);
+            AmphibianClass.PersonalInjuryData[] kept = jade.PersonalInjuryArray.Cast<AmphibianClass.PersonalInjuryData>().ToArray();
+            Assert.Equal(new[] { "Undated", "Bitten", "Scratched" }, kept.Select(d => d.IncidentDescription));
+            Assert.Equal(new[] { null, null, "Plaster" }, kept.Select(d => d.MedicalTreatment));
+        }
+
+        [Fact]
         public void EmptyDates_AreRefusedWithTheFormsOwnMessage()
         {
             WhenShown<ViewBreedingData>(form => {

@@ -1,4 +1,6 @@
 using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
 using System.Xml.Serialization;
 using Xunit;
 
@@ -47,6 +49,8 @@ namespace ExoticKeepersRecord.Tests
 
             main = OpenMain();
             Assert.Equal(saved, Xml(main.ConList));
+            // Each contact is written to the file once.
+            Assert.Single(Regex.Matches(File.ReadAllText("ContactsRecord.xml"), "Gecko Farm").Cast<Match>());
         }
     }
 }

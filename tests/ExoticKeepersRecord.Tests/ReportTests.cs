@@ -73,6 +73,14 @@ namespace ExoticKeepersRecord.Tests
         }
 
         [Fact]
+        public void AReportFileThatCannotBeWrittenIsShownAsAMessage()
+        {
+            Directory.CreateDirectory("ExoticReport.doc");
+            GenerateReports(form => Click(form, "btnStandardTextreport"));
+            Assert.Contains("ExoticReport.doc", Messages.Single());
+        }
+
+        [Fact]
         public void ViewReportWritesTheReportsOfTheOpenedAnimalOnly()
         {
             ComboBox reptiles = Field<ComboBox>(main, "cbReptile");

@@ -58,6 +58,19 @@ namespace ExoticKeepersRecord.Tests
             Assert.Equal(new[] { "Pvitt-0001", "Pvitt-0002", "Pvitt-0003" }, Listed().OrderBy(id => id));
         }
 
+        [Fact]
+        public void AOneWordName_GetsItsIdFromItsFirstFiveLetters()
+        {
+            ReptileWizard wizard = OpenWizard();
+            wizard.xpTreeViewReptile.SelectedNode = FindNode(wizard.xpTreeViewReptile.Nodes, "Pogona vitticeps");
+            Click(wizard, "Next >");
+            Find<TextBox>(wizard, "textBox3").Text = "Pogona";
+            Click(wizard, "Next >");
+            Click(wizard, "OK");
+
+            Assert.Equal("Pogon-0001", LoadRecords().Single().ID);
+        }
+
         [Theory]
         [InlineData(null)]
         [InlineData("Pogona")]
