@@ -24,30 +24,28 @@ namespace ExoticKeepersRecord {
 			try {
 				string myDocumentPath =
 				Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-				DirectoryInfo source = new DirectoryInfo(myDocumentPath + "\\EKR Backup");
-				DirectoryInfo destination = new DirectoryInfo(Application.StartupPath);
-				// Despite the names, "source" is the backup folder and the copy target here, while
-				// "destination" is the program folder being read.
-				string strDestination = source.ToString();
+				DirectoryInfo backupFolder = new DirectoryInfo(myDocumentPath + "\\EKR Backup");
+				DirectoryInfo programFolder = new DirectoryInfo(Application.StartupPath);
+				string strDestination = backupFolder.ToString();
 				string[] myFiles = Directory.GetFiles(Application.StartupPath, "*.xml");
 
-				if (MessageBox.Show("Records will be backed up to: " + "\n" + "'" + strDestination.ToString() +
+				if (MessageBox.Show("Records will be backed up to: " + "\n" + "'" + strDestination +
 					"'" + "\n" + "Please do not modify the contents of this folder.", "Backup Records",
 					MessageBoxButtons.OKCancel) == DialogResult.OK) {
 					// Saving first makes the on-disk XML match the open records before they are
 					// copied.
 					SaveAllData();
 
-					if (source.Exists) {
+					if (backupFolder.Exists) {
 						// The old backup is deleted outright, so files no longer in the program
 						// folder do not linger in it.
-						source.Delete(true);
-						source = Directory.CreateDirectory(source.ToString());
+						backupFolder.Delete(true);
+						backupFolder = Directory.CreateDirectory(backupFolder.ToString());
 					} else {
-						source = Directory.CreateDirectory(source.ToString());
+						backupFolder = Directory.CreateDirectory(backupFolder.ToString());
 					}
 
-					foreach (FileInfo fileinfo in destination.GetFiles("*.xml")) {
+					foreach (FileInfo fileinfo in programFolder.GetFiles("*.xml")) {
 						fileinfo.CopyTo(Path.Combine(strDestination, fileinfo.Name), true);
 					}
 

@@ -384,8 +384,8 @@ namespace ExoticKeepersRecord
 	        this.cbAmphibian.Name = "cbAmphibian";
 	        this.cbAmphibian.Size = new System.Drawing.Size(121, 21);
 	        this.cbAmphibian.TabIndex = 0;
-	        this.cbAmphibian.DropDownClosed += new System.EventHandler(this.listBoxAmphibian_SelectedIndexChanged);
-	        this.cbAmphibian.DropDown += new System.EventHandler(this.ListViewInvert_Click);
+	        this.cbAmphibian.DropDownClosed += new System.EventHandler(this.cbAmphibian_DropDownClosed);
+	        this.cbAmphibian.DropDown += new System.EventHandler(this.cbAmphibian_DropDown);
 	        // 
 	        // cbInvertebrate
 	        // 
@@ -397,8 +397,8 @@ namespace ExoticKeepersRecord
 	        this.cbInvertebrate.Name = "cbInvertebrate";
 	        this.cbInvertebrate.Size = new System.Drawing.Size(121, 21);
 	        this.cbInvertebrate.TabIndex = 1;
-	        this.cbInvertebrate.DropDownClosed += new System.EventHandler(this.listBoxInvert_SelectedIndexChanged);
-	        this.cbInvertebrate.DropDown += new System.EventHandler(this.ListViewAmphibian_Click);
+	        this.cbInvertebrate.DropDownClosed += new System.EventHandler(this.cbInvertebrate_DropDownClosed);
+	        this.cbInvertebrate.DropDown += new System.EventHandler(this.cbInvertebrate_DropDown);
 	        // 
 	        // cbReptile
 	        // 
@@ -410,8 +410,8 @@ namespace ExoticKeepersRecord
 	        this.cbReptile.Name = "cbReptile";
 	        this.cbReptile.Size = new System.Drawing.Size(121, 21);
 	        this.cbReptile.TabIndex = 2;
-	        this.cbReptile.DropDownClosed += new System.EventHandler(this.listBoxReptile_SelectedIndexChanged);
-	        this.cbReptile.DropDown += new System.EventHandler(this.ListViewReptile_Click);
+	        this.cbReptile.DropDownClosed += new System.EventHandler(this.cbReptile_DropDownClosed);
+	        this.cbReptile.DropDown += new System.EventHandler(this.cbReptile_DropDown);
 	        // 
 	        // expando2
 	        // 
@@ -444,7 +444,7 @@ namespace ExoticKeepersRecord
 	        this.taskItemGenerateReports.Text = "Generate Reports";
 	        this.taskItemGenerateReports.TextAlign = System.Drawing.ContentAlignment.TopLeft;
 	        this.taskItemGenerateReports.UseVisualStyleBackColor = false;
-	        this.taskItemGenerateReports.Click += new System.EventHandler(this.mtdReportClicked);
+	        this.taskItemGenerateReports.Click += new System.EventHandler(this.GenerateReportsClicked);
 	        // 
 	        // taskItemAddEnclosures
 	        // 
@@ -459,7 +459,7 @@ namespace ExoticKeepersRecord
 	        this.taskItemAddEnclosures.Text = "Add Enclosures";
 	        this.taskItemAddEnclosures.TextAlign = System.Drawing.ContentAlignment.TopLeft;
 	        this.taskItemAddEnclosures.UseVisualStyleBackColor = false;
-	        this.taskItemAddEnclosures.Click += new System.EventHandler(this.mtdAddEnclosuresClicked);
+	        this.taskItemAddEnclosures.Click += new System.EventHandler(this.AddEnclosuresClicked);
 	        // 
 	        // taskItemAddContacts
 	        // 
@@ -475,7 +475,7 @@ namespace ExoticKeepersRecord
 	        this.taskItemAddContacts.Text = "Add Contacts";
 	        this.taskItemAddContacts.TextAlign = System.Drawing.ContentAlignment.TopLeft;
 	        this.taskItemAddContacts.UseVisualStyleBackColor = false;
-	        this.taskItemAddContacts.Click += new System.EventHandler(this.mtdAddContactsClicked);
+	        this.taskItemAddContacts.Click += new System.EventHandler(this.AddContactsClicked);
 	        // 
 	        // tabControl1
 	        // 
@@ -517,7 +517,7 @@ namespace ExoticKeepersRecord
 	        this.btnCompareGrowth.Text = "       Compare Growth";
 	        this.tooltip.SetToolTip(this.btnCompareGrowth, "Compare growth rates for 2 animals of your choice");
 	        this.btnCompareGrowth.UseVisualStyleBackColor = true;
-	        this.btnCompareGrowth.Click += new System.EventHandler(this.mtdViewComparisonGrowthClicked);
+	        this.btnCompareGrowth.Click += new System.EventHandler(this.CompareGrowthClicked);
 	        // 
 	        // pictureBox4
 	        // 
@@ -599,9 +599,9 @@ namespace ExoticKeepersRecord
 	        this.listView1.TabIndex = 4;
 	        this.listView1.UseCompatibleStateImageBehavior = false;
 	        this.listView1.View = System.Windows.Forms.View.Details;
-	        this.listView1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.lvAnimal_MouseDown);
+	        this.listView1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.listView1_MouseUp);
 	        this.listView1.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.listView1_ColumnClick);
-	        this.listView1.Click += new System.EventHandler(this.buttonViewEdit_Click);
+	        this.listView1.Click += new System.EventHandler(this.listView1_Click);
 	        // 
 	        // columnHeader1
 	        // 
@@ -748,14 +748,14 @@ namespace ExoticKeepersRecord
 	        this.addNewSizeToolStripMenuItem1.Name = "addNewSizeToolStripMenuItem1";
 	        this.addNewSizeToolStripMenuItem1.Size = new System.Drawing.Size(198, 22);
 	        this.addNewSizeToolStripMenuItem1.Text = "Add New Size";
-	        this.addNewSizeToolStripMenuItem1.Click += new System.EventHandler(this.mtdNewSizeSelectedItem);
+	        this.addNewSizeToolStripMenuItem1.Click += new System.EventHandler(this.AddNewSizeClicked);
 	        // 
 	        // removeLastSizeEntryToolStripMenuItem
 	        // 
 	        this.removeLastSizeEntryToolStripMenuItem.Name = "removeLastSizeEntryToolStripMenuItem";
 	        this.removeLastSizeEntryToolStripMenuItem.Size = new System.Drawing.Size(198, 22);
 	        this.removeLastSizeEntryToolStripMenuItem.Text = "Remove Last Size Entry";
-	        this.removeLastSizeEntryToolStripMenuItem.Click += new System.EventHandler(this.mtdRevertSizeSelectedItem);
+	        this.removeLastSizeEntryToolStripMenuItem.Click += new System.EventHandler(this.RemoveLastSizeClicked);
 	        // 
 	        // deleteAnimalToolStripMenuItem
 	        // 
@@ -769,7 +769,7 @@ namespace ExoticKeepersRecord
 	        this.viewReportToolStripMenuItem.Name = "viewReportToolStripMenuItem";
 	        this.viewReportToolStripMenuItem.Size = new System.Drawing.Size(153, 22);
 	        this.viewReportToolStripMenuItem.Text = "View Report";
-	        this.viewReportToolStripMenuItem.Click += new System.EventHandler(this.mtdReportGenClicked);
+	        this.viewReportToolStripMenuItem.Click += new System.EventHandler(this.ViewRecordReportClicked);
 	        // 
 	        // imageList2
 	        // 
@@ -840,7 +840,7 @@ namespace ExoticKeepersRecord
 	        this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 	        this.pictureBox1.TabIndex = 4;
 	        this.pictureBox1.TabStop = false;
-	        this.pictureBox1.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.mtdAnimalImageSelected);
+	        this.pictureBox1.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.AnimalPictureDoubleClick);
 	        // 
 	        // contextMenuStrip2
 	        // 
@@ -848,14 +848,14 @@ namespace ExoticKeepersRecord
 	            this.clearImageToolStripMenuItem});
 	        this.contextMenuStrip2.Name = "contextMenuStrip2";
 	        this.contextMenuStrip2.Size = new System.Drawing.Size(144, 26);
-	        this.contextMenuStrip2.Opening += new System.ComponentModel.CancelEventHandler(this.mtdRemoveAnimalPicture);
+	        this.contextMenuStrip2.Opening += new System.ComponentModel.CancelEventHandler(this.AnimalPictureMenuOpening);
 	        // 
 	        // clearImageToolStripMenuItem
 	        // 
 	        this.clearImageToolStripMenuItem.Name = "clearImageToolStripMenuItem";
 	        this.clearImageToolStripMenuItem.Size = new System.Drawing.Size(143, 22);
 	        this.clearImageToolStripMenuItem.Text = "Clear Image";
-	        this.clearImageToolStripMenuItem.Click += new System.EventHandler(this.mtdRemoveImage);
+	        this.clearImageToolStripMenuItem.Click += new System.EventHandler(this.RemoveAnimalPictureClicked);
 	        // 
 	        // btnPersonalInjury
 	        // 
@@ -1221,7 +1221,7 @@ namespace ExoticKeepersRecord
 	        this.pictureBox2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 	        this.pictureBox2.TabIndex = 15;
 	        this.pictureBox2.TabStop = false;
-	        this.pictureBox2.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.mtdEnclosureImageSelected);
+	        this.pictureBox2.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.EnclosurePictureDoubleClick);
 	        // 
 	        // contextMenuStrip3
 	        // 
@@ -1229,14 +1229,14 @@ namespace ExoticKeepersRecord
 	            this.clearImageToolStripMenuItem1});
 	        this.contextMenuStrip3.Name = "contextMenuStrip3";
 	        this.contextMenuStrip3.Size = new System.Drawing.Size(144, 26);
-	        this.contextMenuStrip3.Opening += new System.ComponentModel.CancelEventHandler(this.mtdRemoveEnclosurePicture);
+	        this.contextMenuStrip3.Opening += new System.ComponentModel.CancelEventHandler(this.EnclosurePictureMenuOpening);
 	        // 
 	        // clearImageToolStripMenuItem1
 	        // 
 	        this.clearImageToolStripMenuItem1.Name = "clearImageToolStripMenuItem1";
 	        this.clearImageToolStripMenuItem1.Size = new System.Drawing.Size(143, 22);
 	        this.clearImageToolStripMenuItem1.Text = "Clear Image";
-	        this.clearImageToolStripMenuItem1.Click += new System.EventHandler(this.mtdRemoveEnclosurePicture);
+	        this.clearImageToolStripMenuItem1.Click += new System.EventHandler(this.RemoveEnclosurePictureClicked);
 	        // 
 	        // btnAddEnclosurePictures
 	        // 
@@ -1490,7 +1490,7 @@ namespace ExoticKeepersRecord
 	        this.btnGrowthChart.TabIndex = 1;
 	        this.btnGrowthChart.Text = "Growth &Chart";
 	        this.btnGrowthChart.UseVisualStyleBackColor = true;
-	        this.btnGrowthChart.Click += new System.EventHandler(this.mtdViewGrowthSelectedItem);
+	        this.btnGrowthChart.Click += new System.EventHandler(this.ViewGrowthChartClicked);
 	        // 
 	        // groupBox31
 	        // 
@@ -1644,7 +1644,7 @@ namespace ExoticKeepersRecord
 	        this.btnPurchaseSendEmail.TabIndex = 6;
 	        this.tooltip.SetToolTip(this.btnPurchaseSendEmail, "Email");
 	        this.btnPurchaseSendEmail.UseVisualStyleBackColor = true;
-	        this.btnPurchaseSendEmail.Click += new System.EventHandler(this.mtdPurchaseEmailSelected);
+	        this.btnPurchaseSendEmail.Click += new System.EventHandler(this.SendPurchaseEmailClicked);
 	        // 
 	        // btnVisitPurchaseWebsite
 	        // 
@@ -1656,7 +1656,7 @@ namespace ExoticKeepersRecord
 	        this.btnVisitPurchaseWebsite.TabIndex = 5;
 	        this.tooltip.SetToolTip(this.btnVisitPurchaseWebsite, "Visit Website");
 	        this.btnVisitPurchaseWebsite.UseVisualStyleBackColor = true;
-	        this.btnVisitPurchaseWebsite.Click += new System.EventHandler(this.mtdPurchaseSiteSelected);
+	        this.btnVisitPurchaseWebsite.Click += new System.EventHandler(this.VisitPurchaseWebsiteClicked);
 	        // 
 	        // tbPurchaseEmail
 	        // 
@@ -1664,7 +1664,7 @@ namespace ExoticKeepersRecord
 	        this.tbPurchaseEmail.Name = "tbPurchaseEmail";
 	        this.tbPurchaseEmail.Size = new System.Drawing.Size(166, 20);
 	        this.tbPurchaseEmail.TabIndex = 18;
-	        this.tbPurchaseEmail.Leave += new System.EventHandler(this.mtdPurchaseEmailValidation);
+	        this.tbPurchaseEmail.Leave += new System.EventHandler(this.ValidatePurchaseEmail);
 	        // 
 	        // tbPurchaseWebAddress
 	        // 
@@ -1672,7 +1672,7 @@ namespace ExoticKeepersRecord
 	        this.tbPurchaseWebAddress.Name = "tbPurchaseWebAddress";
 	        this.tbPurchaseWebAddress.Size = new System.Drawing.Size(166, 20);
 	        this.tbPurchaseWebAddress.TabIndex = 16;
-	        this.tbPurchaseWebAddress.Leave += new System.EventHandler(this.mtdPurchaseWebValidation);
+	        this.tbPurchaseWebAddress.Leave += new System.EventHandler(this.ValidatePurchaseWebsite);
 	        // 
 	        // tbPurchaseDate
 	        // 
@@ -1735,7 +1735,7 @@ namespace ExoticKeepersRecord
 	        this.tbPricePaid.Name = "tbPricePaid";
 	        this.tbPricePaid.Size = new System.Drawing.Size(100, 20);
 	        this.tbPricePaid.TabIndex = 13;
-	        this.tbPricePaid.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.mtdWeightKeyPress);
+	        this.tbPricePaid.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.PricePaidKeyPress);
 	        // 
 	        // label3
 	        // 
@@ -1833,7 +1833,7 @@ namespace ExoticKeepersRecord
 	        this.btnSaleSendEmail.TabIndex = 6;
 	        this.tooltip.SetToolTip(this.btnSaleSendEmail, "Email");
 	        this.btnSaleSendEmail.UseVisualStyleBackColor = true;
-	        this.btnSaleSendEmail.Click += new System.EventHandler(this.mtdSaleEmailSelected);
+	        this.btnSaleSendEmail.Click += new System.EventHandler(this.SendSaleEmailClicked);
 	        // 
 	        // btnVisitSaleWebsite
 	        // 
@@ -1845,7 +1845,7 @@ namespace ExoticKeepersRecord
 	        this.btnVisitSaleWebsite.TabIndex = 5;
 	        this.tooltip.SetToolTip(this.btnVisitSaleWebsite, "Visit Website");
 	        this.btnVisitSaleWebsite.UseVisualStyleBackColor = true;
-	        this.btnVisitSaleWebsite.Click += new System.EventHandler(this.mtdSaleSiteSelected);
+	        this.btnVisitSaleWebsite.Click += new System.EventHandler(this.VisitSaleWebsiteClicked);
 	        // 
 	        // tbSaleDate
 	        // 
@@ -1917,7 +1917,7 @@ namespace ExoticKeepersRecord
 	        this.tbSalePrice.Name = "tbSalePrice";
 	        this.tbSalePrice.Size = new System.Drawing.Size(100, 20);
 	        this.tbSalePrice.TabIndex = 13;
-	        this.tbSalePrice.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.mtdCurSizeKeyPress);
+	        this.tbSalePrice.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.SalePriceKeyPress);
 	        // 
 	        // label12
 	        // 
@@ -1943,7 +1943,7 @@ namespace ExoticKeepersRecord
 	        this.tbSaleEmail.Name = "tbSaleEmail";
 	        this.tbSaleEmail.Size = new System.Drawing.Size(166, 20);
 	        this.tbSaleEmail.TabIndex = 17;
-	        this.tbSaleEmail.Leave += new System.EventHandler(this.mtdSaleEmailValidation);
+	        this.tbSaleEmail.Leave += new System.EventHandler(this.ValidateSaleEmail);
 	        // 
 	        // tbSalePhone
 	        // 
@@ -1973,7 +1973,7 @@ namespace ExoticKeepersRecord
 	        this.tbSaleWebsite.Name = "tbSaleWebsite";
 	        this.tbSaleWebsite.Size = new System.Drawing.Size(166, 20);
 	        this.tbSaleWebsite.TabIndex = 15;
-	        this.tbSaleWebsite.Leave += new System.EventHandler(this.mtdSaleWebValidation);
+	        this.tbSaleWebsite.Leave += new System.EventHandler(this.ValidateSaleWebsite);
 	        // 
 	        // menuStrip1
 	        // 
@@ -2026,7 +2026,7 @@ namespace ExoticKeepersRecord
 	        this.exitToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.E | System.Windows.Forms.Keys.Control)));
 	        this.exitToolStripMenuItem.Size = new System.Drawing.Size(141, 22);
 	        this.exitToolStripMenuItem.Text = "Exit";
-	        this.exitToolStripMenuItem.Click += new System.EventHandler(this.mtdExitIsClicked);
+	        this.exitToolStripMenuItem.Click += new System.EventHandler(this.ExitClicked);
 	        // 
 	        // optionsToolStripMenuItem
 	        // 
@@ -2068,7 +2068,7 @@ namespace ExoticKeepersRecord
 	        this.iDToolStripMenuItem1.Name = "iDToolStripMenuItem1";
 	        this.iDToolStripMenuItem1.Size = new System.Drawing.Size(160, 22);
 	        this.iDToolStripMenuItem1.Text = "ID";
-	        this.iDToolStripMenuItem1.Click += new System.EventHandler(this.ClearSCIName_CheckedChanged);
+	        this.iDToolStripMenuItem1.Click += new System.EventHandler(this.ToggleIdColumn);
 	        // 
 	        // scientificNameToolStripMenuItem1
 	        // 
@@ -2078,7 +2078,7 @@ namespace ExoticKeepersRecord
 	        this.scientificNameToolStripMenuItem1.Name = "scientificNameToolStripMenuItem1";
 	        this.scientificNameToolStripMenuItem1.Size = new System.Drawing.Size(160, 22);
 	        this.scientificNameToolStripMenuItem1.Text = "Scientific Name";
-	        this.scientificNameToolStripMenuItem1.Click += new System.EventHandler(this.ClearCommonName_CheckedChanged);
+	        this.scientificNameToolStripMenuItem1.Click += new System.EventHandler(this.ToggleScientificNameColumn);
 	        // 
 	        // commonNameToolStripMenuItem
 	        // 
@@ -2088,7 +2088,7 @@ namespace ExoticKeepersRecord
 	        this.commonNameToolStripMenuItem.Name = "commonNameToolStripMenuItem";
 	        this.commonNameToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.commonNameToolStripMenuItem.Text = "Common Name";
-	        this.commonNameToolStripMenuItem.Click += new System.EventHandler(this.ClearClass_CheckedChanged);
+	        this.commonNameToolStripMenuItem.Click += new System.EventHandler(this.ToggleCommonNameColumn);
 	        // 
 	        // genderToolStripMenuItem
 	        // 
@@ -2098,7 +2098,7 @@ namespace ExoticKeepersRecord
 	        this.genderToolStripMenuItem.Name = "genderToolStripMenuItem";
 	        this.genderToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.genderToolStripMenuItem.Text = "Gender";
-	        this.genderToolStripMenuItem.Click += new System.EventHandler(this.ClearAge_CheckedChanged);
+	        this.genderToolStripMenuItem.Click += new System.EventHandler(this.ToggleGenderColumn);
 	        // 
 	        // petNameToolStripMenuItem
 	        // 
@@ -2108,7 +2108,7 @@ namespace ExoticKeepersRecord
 	        this.petNameToolStripMenuItem.Name = "petNameToolStripMenuItem";
 	        this.petNameToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.petNameToolStripMenuItem.Text = "Pet Name";
-	        this.petNameToolStripMenuItem.Click += new System.EventHandler(this.ClearGender_CheckedChanged);
+	        this.petNameToolStripMenuItem.Click += new System.EventHandler(this.TogglePetNameColumn);
 	        // 
 	        // captiveBredToolStripMenuItem
 	        // 
@@ -2118,7 +2118,7 @@ namespace ExoticKeepersRecord
 	        this.captiveBredToolStripMenuItem.Name = "captiveBredToolStripMenuItem";
 	        this.captiveBredToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.captiveBredToolStripMenuItem.Text = "Captive Bred";
-	        this.captiveBredToolStripMenuItem.Click += new System.EventHandler(this.ClearSize_CheckedChanged);
+	        this.captiveBredToolStripMenuItem.Click += new System.EventHandler(this.ToggleCaptiveBredColumn);
 	        // 
 	        // sizeToolStripMenuItem
 	        // 
@@ -2128,7 +2128,7 @@ namespace ExoticKeepersRecord
 	        this.sizeToolStripMenuItem.Name = "sizeToolStripMenuItem";
 	        this.sizeToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.sizeToolStripMenuItem.Text = "Size";
-	        this.sizeToolStripMenuItem.Click += new System.EventHandler(this.ClearLifeStage_CheckedChanged);
+	        this.sizeToolStripMenuItem.Click += new System.EventHandler(this.ToggleSizeColumn);
 	        // 
 	        // lifeStageToolStripMenuItem
 	        // 
@@ -2138,7 +2138,7 @@ namespace ExoticKeepersRecord
 	        this.lifeStageToolStripMenuItem.Name = "lifeStageToolStripMenuItem";
 	        this.lifeStageToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.lifeStageToolStripMenuItem.Text = "Life Stage";
-	        this.lifeStageToolStripMenuItem.Click += new System.EventHandler(this.ClearLastFed_CheckedChanged);
+	        this.lifeStageToolStripMenuItem.Click += new System.EventHandler(this.ToggleLifeStageColumn);
 	        // 
 	        // pToolStripMenuItem
 	        // 
@@ -2148,7 +2148,7 @@ namespace ExoticKeepersRecord
 	        this.pToolStripMenuItem.Name = "pToolStripMenuItem";
 	        this.pToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.pToolStripMenuItem.Text = "Preferred Food";
-	        this.pToolStripMenuItem.Click += new System.EventHandler(this.ClearBreed_CheckedChanged);
+	        this.pToolStripMenuItem.Click += new System.EventHandler(this.TogglePreferredFoodColumn);
 	        // 
 	        // lastFedToolStripMenuItem
 	        // 
@@ -2158,7 +2158,7 @@ namespace ExoticKeepersRecord
 	        this.lastFedToolStripMenuItem.Name = "lastFedToolStripMenuItem";
 	        this.lastFedToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.lastFedToolStripMenuItem.Text = "Last Fed";
-	        this.lastFedToolStripMenuItem.Click += new System.EventHandler(this.ClearMedication_CheckedChanged);
+	        this.lastFedToolStripMenuItem.Click += new System.EventHandler(this.ToggleLastFedColumn);
 	        // 
 	        // lastMaintainedToolStripMenuItem
 	        // 
@@ -2168,7 +2168,7 @@ namespace ExoticKeepersRecord
 	        this.lastMaintainedToolStripMenuItem.Name = "lastMaintainedToolStripMenuItem";
 	        this.lastMaintainedToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.lastMaintainedToolStripMenuItem.Text = "Last Maintained";
-	        this.lastMaintainedToolStripMenuItem.Click += new System.EventHandler(this.ClearSubstrate_CheckedChanged);
+	        this.lastMaintainedToolStripMenuItem.Click += new System.EventHandler(this.ToggleLastMaintainedColumn);
 	        // 
 	        // lastMoltToolStripMenuItem
 	        // 
@@ -2178,7 +2178,7 @@ namespace ExoticKeepersRecord
 	        this.lastMoltToolStripMenuItem.Name = "lastMoltToolStripMenuItem";
 	        this.lastMoltToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.lastMoltToolStripMenuItem.Text = "Last Molt";
-	        this.lastMoltToolStripMenuItem.Click += new System.EventHandler(this.ClearPest_CheckedChanged);
+	        this.lastMoltToolStripMenuItem.Click += new System.EventHandler(this.ToggleLastMoltColumn);
 	        // 
 	        // substrateToolStripMenuItem
 	        // 
@@ -2188,7 +2188,7 @@ namespace ExoticKeepersRecord
 	        this.substrateToolStripMenuItem.Name = "substrateToolStripMenuItem";
 	        this.substrateToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.substrateToolStripMenuItem.Text = "Substrate";
-	        this.substrateToolStripMenuItem.Click += new System.EventHandler(this.ClearMaint_CheckedChanged);
+	        this.substrateToolStripMenuItem.Click += new System.EventHandler(this.ToggleSubstrateColumn);
 	        // 
 	        // temperatureToolStripMenuItem
 	        // 
@@ -2198,7 +2198,7 @@ namespace ExoticKeepersRecord
 	        this.temperatureToolStripMenuItem.Name = "temperatureToolStripMenuItem";
 	        this.temperatureToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.temperatureToolStripMenuItem.Text = "Temperature";
-	        this.temperatureToolStripMenuItem.Click += new System.EventHandler(this.mtdSelectLastMoltItem);
+	        this.temperatureToolStripMenuItem.Click += new System.EventHandler(this.ToggleTemperatureColumn);
 	        // 
 	        // humidityToolStripMenuItem
 	        // 
@@ -2208,7 +2208,7 @@ namespace ExoticKeepersRecord
 	        this.humidityToolStripMenuItem.Name = "humidityToolStripMenuItem";
 	        this.humidityToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.humidityToolStripMenuItem.Text = "Humidity";
-	        this.humidityToolStripMenuItem.Click += new System.EventHandler(this.mtdSelectHomeEnviItem);
+	        this.humidityToolStripMenuItem.Click += new System.EventHandler(this.ToggleHumidityColumn);
 	        // 
 	        // temperamentToolStripMenuItem
 	        // 
@@ -2218,7 +2218,7 @@ namespace ExoticKeepersRecord
 	        this.temperamentToolStripMenuItem.Name = "temperamentToolStripMenuItem";
 	        this.temperamentToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
 	        this.temperamentToolStripMenuItem.Text = "Temperament";
-	        this.temperamentToolStripMenuItem.Click += new System.EventHandler(this.mtdAllNotesSelectedItem);
+	        this.temperamentToolStripMenuItem.Click += new System.EventHandler(this.ToggleTemperamentColumn);
 	        // 
 	        // displayTemperamentToolStripMenuItem
 	        // 
@@ -2253,14 +2253,14 @@ namespace ExoticKeepersRecord
 	        this.AmphMarkAllFedToolStripMenuItem.Name = "AmphMarkAllFedToolStripMenuItem";
 	        this.AmphMarkAllFedToolStripMenuItem.Size = new System.Drawing.Size(177, 22);
 	        this.AmphMarkAllFedToolStripMenuItem.Text = "Mark All Fed";
-	        this.AmphMarkAllFedToolStripMenuItem.Click += new System.EventHandler(this.mtdAllAmphibiansFedClicked);
+	        this.AmphMarkAllFedToolStripMenuItem.Click += new System.EventHandler(this.AllAmphibiansFedClicked);
 	        // 
 	        // AmphMarkAllMaintainedToolStripMenuItem
 	        // 
 	        this.AmphMarkAllMaintainedToolStripMenuItem.Name = "AmphMarkAllMaintainedToolStripMenuItem";
 	        this.AmphMarkAllMaintainedToolStripMenuItem.Size = new System.Drawing.Size(177, 22);
 	        this.AmphMarkAllMaintainedToolStripMenuItem.Text = "Mark All Maintained";
-	        this.AmphMarkAllMaintainedToolStripMenuItem.Click += new System.EventHandler(this.mtdAllAmphibiansServicedClicked);
+	        this.AmphMarkAllMaintainedToolStripMenuItem.Click += new System.EventHandler(this.AllAmphibiansServicedClicked);
 	        // 
 	        // invertebratesToolStripMenuItem
 	        // 
@@ -2276,14 +2276,14 @@ namespace ExoticKeepersRecord
 	        this.InvMarkAllFedToolStripMenuItem1.Name = "InvMarkAllFedToolStripMenuItem1";
 	        this.InvMarkAllFedToolStripMenuItem1.Size = new System.Drawing.Size(177, 22);
 	        this.InvMarkAllFedToolStripMenuItem1.Text = "Mark All Fed";
-	        this.InvMarkAllFedToolStripMenuItem1.Click += new System.EventHandler(this.mtdAllInvertsFedClicked);
+	        this.InvMarkAllFedToolStripMenuItem1.Click += new System.EventHandler(this.AllInvertsFedClicked);
 	        // 
 	        // InvMarkAllMaintainedToolStripMenuItem1
 	        // 
 	        this.InvMarkAllMaintainedToolStripMenuItem1.Name = "InvMarkAllMaintainedToolStripMenuItem1";
 	        this.InvMarkAllMaintainedToolStripMenuItem1.Size = new System.Drawing.Size(177, 22);
 	        this.InvMarkAllMaintainedToolStripMenuItem1.Text = "Mark All Maintained";
-	        this.InvMarkAllMaintainedToolStripMenuItem1.Click += new System.EventHandler(this.mtdAllInvertsServicedClicked);
+	        this.InvMarkAllMaintainedToolStripMenuItem1.Click += new System.EventHandler(this.AllInvertsServicedClicked);
 	        // 
 	        // reptilesToolStripMenuItem
 	        // 
@@ -2299,14 +2299,14 @@ namespace ExoticKeepersRecord
 	        this.RepMarkAllFedToolStripMenuItem2.Name = "RepMarkAllFedToolStripMenuItem2";
 	        this.RepMarkAllFedToolStripMenuItem2.Size = new System.Drawing.Size(177, 22);
 	        this.RepMarkAllFedToolStripMenuItem2.Text = "Mark All Fed";
-	        this.RepMarkAllFedToolStripMenuItem2.Click += new System.EventHandler(this.mtdAllReptilesFedClicked);
+	        this.RepMarkAllFedToolStripMenuItem2.Click += new System.EventHandler(this.AllReptilesFedClicked);
 	        // 
 	        // RepMarkAllMaintainedToolStripMenuItem2
 	        // 
 	        this.RepMarkAllMaintainedToolStripMenuItem2.Name = "RepMarkAllMaintainedToolStripMenuItem2";
 	        this.RepMarkAllMaintainedToolStripMenuItem2.Size = new System.Drawing.Size(177, 22);
 	        this.RepMarkAllMaintainedToolStripMenuItem2.Text = "Mark All Maintained";
-	        this.RepMarkAllMaintainedToolStripMenuItem2.Click += new System.EventHandler(this.mtdAllReptilesServicedClicked);
+	        this.RepMarkAllMaintainedToolStripMenuItem2.Click += new System.EventHandler(this.AllReptilesServicedClicked);
 	        // 
 	        // helpToolStripMenuItem
 	        // 
@@ -2321,7 +2321,7 @@ namespace ExoticKeepersRecord
 	        this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
 	        this.aboutToolStripMenuItem.Size = new System.Drawing.Size(114, 22);
 	        this.aboutToolStripMenuItem.Text = "About";
-	        this.aboutToolStripMenuItem.Click += new System.EventHandler(this.mtdHelpClicked);
+	        this.aboutToolStripMenuItem.Click += new System.EventHandler(this.AboutClicked);
 	        // 
 	        // MainForm
 	        // 

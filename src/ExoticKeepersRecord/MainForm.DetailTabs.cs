@@ -146,7 +146,8 @@ namespace ExoticKeepersRecord
 						return;
 						
 					// Sub-item order is name, web address, email, address, phone. The sale picker
-					// maps the same order onto tbSaleName, 26, 27, 22 and 23.
+					// maps the same order onto tbSaleName, tbSaleWebsite, tbSaleEmail, tbSaleAddress and
+					// tbSalePhone.
 					tbPurchasedFrom.Text        = dispCon.lvItem.SubItems[0].Text;
 					tbPurchaseWebAddress.Text  = dispCon.lvItem.SubItems[1].Text;
 					tbPurchaseEmail.Text       = dispCon.lvItem.SubItems[2].Text;
@@ -362,7 +363,7 @@ namespace ExoticKeepersRecord
 			MessageBox.Show("The record has been successfully updated.", "Update Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
 		}
 
-		private void lvAnimal_MouseDown(object sender, MouseEventArgs e)
+		private void listView1_MouseUp(object sender, MouseEventArgs e)
 		{
 			// Clicking where no item is selected empties the detail panel and clears the row
 			// colours.
@@ -809,7 +810,7 @@ namespace ExoticKeepersRecord
 			}
 		}
 
-		private void ClearSCIName_CheckedChanged(object sender, EventArgs e)
+		private void ToggleIdColumn(object sender, EventArgs e)
 		{
 			if (iDToolStripMenuItem1.Checked)
 			{
@@ -823,7 +824,7 @@ namespace ExoticKeepersRecord
 			}
 		}
 
-		private void ClearCommonName_CheckedChanged(object sender, EventArgs e)
+		private void ToggleScientificNameColumn(object sender, EventArgs e)
 		{
 			if (scientificNameToolStripMenuItem1.Checked)
 			{
@@ -835,7 +836,7 @@ namespace ExoticKeepersRecord
 			}
 		}
 
-		private void ClearClass_CheckedChanged(object sender, EventArgs e)
+		private void ToggleCommonNameColumn(object sender, EventArgs e)
 		{
 			if (commonNameToolStripMenuItem.Checked)
 			{
@@ -847,7 +848,7 @@ namespace ExoticKeepersRecord
 			}
 		}
 
-		private void ClearAge_CheckedChanged(object sender, EventArgs e)
+		private void ToggleGenderColumn(object sender, EventArgs e)
 		{
 			if (genderToolStripMenuItem.Checked)
 			{
@@ -859,7 +860,7 @@ namespace ExoticKeepersRecord
 			}
 		}
 
-		private void ClearGender_CheckedChanged(object sender, EventArgs e)
+		private void TogglePetNameColumn(object sender, EventArgs e)
 		{
 			if (petNameToolStripMenuItem.Checked)
 			{
@@ -871,7 +872,7 @@ namespace ExoticKeepersRecord
 			}
 		}
 
-		private void ClearSize_CheckedChanged(object sender, EventArgs e)
+		private void ToggleCaptiveBredColumn(object sender, EventArgs e)
 		{
 			if (captiveBredToolStripMenuItem.Checked)
 			{
@@ -883,7 +884,7 @@ namespace ExoticKeepersRecord
 			}
 		}
 
-		private void ClearLifeStage_CheckedChanged(object sender, EventArgs e)
+		private void ToggleSizeColumn(object sender, EventArgs e)
 		{
 			if (sizeToolStripMenuItem.Checked)
 			{
@@ -895,7 +896,7 @@ namespace ExoticKeepersRecord
 			}
 		}
 
-		private void ClearLastFed_CheckedChanged(object sender, EventArgs e)
+		private void ToggleLifeStageColumn(object sender, EventArgs e)
 		{
 			if (lifeStageToolStripMenuItem.Checked)
 			{
@@ -907,7 +908,7 @@ namespace ExoticKeepersRecord
 			}
 		}
 
-		private void ClearBreed_CheckedChanged(object sender, EventArgs e)
+		private void TogglePreferredFoodColumn(object sender, EventArgs e)
 		{
 			if (pToolStripMenuItem.Checked)
 			{
@@ -919,7 +920,7 @@ namespace ExoticKeepersRecord
 			}
 		}
 
-		private void ClearMedication_CheckedChanged(object sender, EventArgs e)
+		private void ToggleLastFedColumn(object sender, EventArgs e)
 		{
 			if (lastFedToolStripMenuItem.Checked)
 			{
@@ -931,7 +932,7 @@ namespace ExoticKeepersRecord
 			}
 		}
 
-		private void ClearSubstrate_CheckedChanged(object sender, EventArgs e)
+		private void ToggleLastMaintainedColumn(object sender, EventArgs e)
 		{
 			if (lastMaintainedToolStripMenuItem.Checked)
 			{
@@ -943,7 +944,7 @@ namespace ExoticKeepersRecord
 			}
 		}
 
-		private void ClearPest_CheckedChanged(object sender, EventArgs e)
+		private void ToggleLastMoltColumn(object sender, EventArgs e)
 		{
 			if (lastMoltToolStripMenuItem.Checked)
 			{
@@ -955,7 +956,7 @@ namespace ExoticKeepersRecord
 			}
 		}
 
-		private void ClearMaint_CheckedChanged(object sender, EventArgs e)
+		private void ToggleSubstrateColumn(object sender, EventArgs e)
 		{
 			if (substrateToolStripMenuItem.Checked)
 			{

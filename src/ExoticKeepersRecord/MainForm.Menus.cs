@@ -18,9 +18,9 @@ namespace ExoticKeepersRecord
 	public partial class MainForm : GradientForms.BaseFormGradient
 	{
 		/// <summary>
-		/// Method that will display the LastMolt column.
+		/// Method that will display the Temperature column.
 		/// </summary>
-		private void mtdSelectLastMoltItem(object sender, EventArgs e)
+		private void ToggleTemperatureColumn(object sender, EventArgs e)
 		{
 			// Width 0 hides column 13 without removing it, so column indexes stay fixed. The
 			// indexes used here assume the column order set elsewhere in the form.
@@ -35,9 +35,9 @@ namespace ExoticKeepersRecord
 		}
 
 		/// <summary>
-		/// Method that will display the HomeEnvironment column.
+		/// Method that will display the Humidity column.
 		/// </summary>
-		private void mtdSelectHomeEnviItem(object sender, EventArgs e)
+		private void ToggleHumidityColumn(object sender, EventArgs e)
 		{
 			if (humidityToolStripMenuItem.Checked)
 			{
@@ -50,11 +50,11 @@ namespace ExoticKeepersRecord
 		}
 
 		/// <summary>
-		/// Method that will display the Notes column.
+		/// Method that will display the Temperament column.
 		/// </summary>
-		private void mtdAllNotesSelectedItem(object sender, EventArgs e)
+		private void ToggleTemperamentColumn(object sender, EventArgs e)
 		{
-			// The Notes column is shown at 185, wider than the other optional columns at 80.
+			// The Temperament column is shown at 185, wider than the other optional columns at 80.
 			if (temperamentToolStripMenuItem.Checked)
 			{
 				listView1.Columns[15].Width = 185;
@@ -68,7 +68,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Method that will close the form thus closing the entire application.
 		/// </summary>
-		private void mtdExitIsClicked(object sender, EventArgs e)
+		private void ExitClicked(object sender, EventArgs e)
 		{
 			// Closing the main form ends the application.
 			Close();
@@ -77,7 +77,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Method that will display the growth chart of the selected record.
 		/// </summary>
-		private void mtdViewGrowthSelectedItem(object sender, EventArgs e)
+		private void ViewGrowthChartClicked(object sender, EventArgs e)
 		{
 			// Only AnimalIndex is consulted, not the current selection, so this uses whichever row AnimalIndex names
 			// when the menu is opened. The record is then taken from the list at position row.
@@ -107,7 +107,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Method that will insert an entry into the SizeHistory List object.
 		/// </summary>
-		private void mtdNewSizeSelectedItem(object sender, EventArgs e)
+		private void AddNewSizeClicked(object sender, EventArgs e)
 		{
 			if (listView1.SelectedItems.Count > 0)
 			{
@@ -139,7 +139,7 @@ namespace ExoticKeepersRecord
 								// number. The two are written together so the current size matches
 								// the last chart point.
 								AmphList.Items[i].Size = newSizeForm.NewSize;
-								mtdReloadEntryIntoListView(aLVitem);
+								ReloadEntryIntoListView(aLVitem);
 							}
 					}
 
@@ -150,7 +150,7 @@ namespace ExoticKeepersRecord
 							{
 								InvList.Items[i].SizeHistory.Add(double.Parse(newSizeForm.NewSize, CultureInfo.InvariantCulture));
 								InvList.Items[i].Size = newSizeForm.NewSize;
-								mtdReloadEntryIntoListView(aLVitem);
+								ReloadEntryIntoListView(aLVitem);
 							}
 					}
 					if (aLVitem.Name == "Reptile")
@@ -160,7 +160,7 @@ namespace ExoticKeepersRecord
 							{
 								RepList.Items[i].SizeHistory.Add(double.Parse(newSizeForm.NewSize, CultureInfo.InvariantCulture));
 								RepList.Items[i].Size = newSizeForm.NewSize;
-								mtdReloadEntryIntoListView(aLVitem);
+								ReloadEntryIntoListView(aLVitem);
 							}
 					}
 
@@ -174,7 +174,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Method that will remove the last entry in the SizeHistory List object.
 		/// </summary>
-		private void mtdRevertSizeSelectedItem(object sender, EventArgs e)
+		private void RemoveLastSizeClicked(object sender, EventArgs e)
 		{
 			if (listView1.SelectedItems.Count > 0)
 			{
@@ -197,7 +197,7 @@ namespace ExoticKeepersRecord
 							// or to empty when none is left, so it stays the last chart point.
 							AmphList.Items[i].SizeHistory.RemoveAt(AmphList.Items[i].SizeHistory.Count - 1);
 							AmphList.Items[i].Size = AmphList.Items[i].SizeHistory.Count > 0 ? Convert.ToString(AmphList.Items[i].SizeHistory[AmphList.Items[i].SizeHistory.Count - 1], CultureInfo.InvariantCulture) : string.Empty;
-							mtdReloadEntryIntoListView(aLVitem);
+							ReloadEntryIntoListView(aLVitem);
 							return;
 						}
 				}
@@ -209,7 +209,7 @@ namespace ExoticKeepersRecord
 						{
 							InvList.Items[i].SizeHistory.RemoveAt(InvList.Items[i].SizeHistory.Count - 1);
 							InvList.Items[i].Size = InvList.Items[i].SizeHistory.Count > 0 ? Convert.ToString(InvList.Items[i].SizeHistory[InvList.Items[i].SizeHistory.Count - 1], CultureInfo.InvariantCulture) : string.Empty;
-							mtdReloadEntryIntoListView(aLVitem);
+							ReloadEntryIntoListView(aLVitem);
 							return;
 						}
 				}
@@ -220,7 +220,7 @@ namespace ExoticKeepersRecord
 						{
 							RepList.Items[i].SizeHistory.RemoveAt(RepList.Items[i].SizeHistory.Count - 1);
 							RepList.Items[i].Size = RepList.Items[i].SizeHistory.Count > 0 ? Convert.ToString(RepList.Items[i].SizeHistory[RepList.Items[i].SizeHistory.Count - 1], CultureInfo.InvariantCulture) : string.Empty;
-							mtdReloadEntryIntoListView(aLVitem);
+							ReloadEntryIntoListView(aLVitem);
 							return;
 						}
 				}
@@ -232,7 +232,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Method that will create an instance of the AddEnclosures form to enter a new enclosureID external from another class.
 		/// </summary>
-		private void mtdAddEnclosuresClicked(object sender, EventArgs e)
+		private void AddEnclosuresClicked(object sender, EventArgs e)
 		{
 			// EncList is handed to the dialog, so enclosures added there go into the same list
 			// this form uses.
@@ -243,7 +243,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Method that will create an instance of the AddContacts form to enter a new stockistID or supplierID.
 		/// </summary>
-		private void mtdAddContactsClicked(object sender, EventArgs e)
+		private void AddContactsClicked(object sender, EventArgs e)
 		{
 			// ConList is shared with the dialog in the same way.
 			AddContacts addContacts = new AddContacts(ConList);
@@ -253,7 +253,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Method that will create an instance of the ReportGeneratorForm form, initialized for multiple class methods.
 		/// </summary>
-		private void mtdReportClicked(object sender, EventArgs e)
+		private void GenerateReportsClicked(object sender, EventArgs e)
 		{
 			// All three lists are passed, so the report can cover every record.
 			ReportGeneratorForm reportGenForm = new ReportGeneratorForm(AmphList, InvList, RepList);
@@ -265,7 +265,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Method that will launch the purchase website if the URL is not empty or null.
 		/// </summary>
-		private void mtdPurchaseSiteSelected(object sender, EventArgs e)
+		private void VisitPurchaseWebsiteClicked(object sender, EventArgs e)
 		{
 			if (listView1.SelectedItems.Count > 0)
 			{
@@ -275,26 +275,23 @@ namespace ExoticKeepersRecord
 				// hands it to the shell, so the registered handler decides how it opens.
 				if (aLVitem.Name == "Amphibian" && AmphList.Items[row].PurchaseWebAddress != null  && AmphList.Items[row].PurchaseWebAddress != string.Empty)
 				{
-					string aStrAddress = (string)AmphList.Items[row].PurchaseWebAddress;
 					// A value the shell cannot resolve makes Process.Start throw, and this method
 					// does not catch it.
-					Process.Start(aStrAddress);
+					Process.Start(AmphList.Items[row].PurchaseWebAddress);
 				}
 				if (aLVitem.Name == "Invertebrate" && InvList.Items[row].PurchaseWebAddress != null  && InvList.Items[row].PurchaseWebAddress != string.Empty)
 				{
-					string aStrAddress = (string)InvList.Items[row].PurchaseWebAddress;
-					Process.Start(aStrAddress);
+					Process.Start(InvList.Items[row].PurchaseWebAddress);
 				}
 				if (aLVitem.Name == "Reptile" && RepList.Items[row].PurchaseWebAddress != null  && RepList.Items[row].PurchaseWebAddress != string.Empty)
 				{
-					string aStrAddress = (string)RepList.Items[row].PurchaseWebAddress;
-					Process.Start(aStrAddress);
+					Process.Start(RepList.Items[row].PurchaseWebAddress);
 				}
 			}
 		}
 
-		// Method to perform pre-release tests before the txtWeight TextChanged event is run.
-		private void mtdWeightKeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+		// Lets only digits, control keys and one '.' into tbPricePaid.
+		private void PricePaidKeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			pricePaidText = tbPricePaid.Text;
 			// A second decimal point is rejected when the box already holds one. The text is
@@ -314,8 +311,8 @@ namespace ExoticKeepersRecord
 			}
 		}
 
-		// Method to perform pre-release tests before the txtCurSizeState TextChanged event is run.
-		private void mtdCurSizeKeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+		// Lets only digits, control keys and one '.' into tbSalePrice.
+		private void SalePriceKeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			salePriceText = tbSalePrice.Text;
 			if (salePriceText.Contains(".") && e.KeyChar =='.')
@@ -334,17 +331,17 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Method that will reset the main directory display and re-populate it with the latest details.
 		/// </summary>
-		private void mtdResetButtonClicked(object sender, EventArgs e)
+		private void ResetButtonClicked(object sender, EventArgs e)
 		{
 			// Rebuilds the main display from the current lists.
-			mtdResetMainDisplay();
+			ResetMainDisplay();
 		}
 
 		/// <summary>
 		/// Method that will launch an image viewer displaying the selected record's picture available at the specified path/URL.
 		/// Double clicking the picturebox will attempt to open it in an image viewer too.
 		/// </summary>
-		private void mtdAnimalImageSelected(object sender, MouseEventArgs e)
+		private void AnimalPictureDoubleClick(object sender, MouseEventArgs e)
 		{
 			if (listView1.SelectedItems.Count > 0)
 			{
@@ -354,15 +351,15 @@ namespace ExoticKeepersRecord
 				// them.
 				if (aLVitem.Name == "Amphibian" && AmphList.Items[row].AnimalPicturePath != null  && AmphList.Items[row].AnimalPicturePath != string.Empty)
 				{
-					Process.Start((string)AmphList.Items[row].AnimalPicturePath);
+					Process.Start(AmphList.Items[row].AnimalPicturePath);
 				}
 				if (aLVitem.Name == "Invertebrate" && InvList.Items[row].AnimalPicturePath != null  && InvList.Items[row].AnimalPicturePath != string.Empty)
 				{
-					Process.Start((string)InvList.Items[row].AnimalPicturePath);
+					Process.Start(InvList.Items[row].AnimalPicturePath);
 				}
 				if (aLVitem.Name == "Reptile" && RepList.Items[row].AnimalPicturePath != null  && RepList.Items[row].AnimalPicturePath != string.Empty)
 				{
-					Process.Start((string)RepList.Items[row].AnimalPicturePath);
+					Process.Start(RepList.Items[row].AnimalPicturePath);
 				}
 			}
 		}
@@ -371,7 +368,7 @@ namespace ExoticKeepersRecord
 		/// Method that will launch an image viewer displaying the selected record's picture available at the specified path/URL.
 		/// Double clicking the picturebox will attempt to open it in an image viewer too.
 		/// </summary>
-		private void mtdEnclosureImageSelected(object sender, MouseEventArgs e)
+		private void EnclosurePictureDoubleClick(object sender, MouseEventArgs e)
 		{
 			if (listView1.SelectedItems.Count > 0)
 			{
@@ -379,15 +376,15 @@ namespace ExoticKeepersRecord
 
 				if (aLVitem.Name == "Amphibian" && AmphList.Items[row].EnclosurePicturePath != null  && AmphList.Items[row].EnclosurePicturePath != string.Empty)
 				{
-					Process.Start((string)AmphList.Items[row].EnclosurePicturePath);
+					Process.Start(AmphList.Items[row].EnclosurePicturePath);
 				}
 				if (aLVitem.Name == "Invertebrate" && InvList.Items[row].EnclosurePicturePath != null  && InvList.Items[row].EnclosurePicturePath != string.Empty)
 				{
-					Process.Start((string)InvList.Items[row].EnclosurePicturePath);
+					Process.Start(InvList.Items[row].EnclosurePicturePath);
 				}
 				if (aLVitem.Name == "Reptile" && RepList.Items[row].EnclosurePicturePath != null  && RepList.Items[row].EnclosurePicturePath != string.Empty)
 				{
-					Process.Start((string)RepList.Items[row].EnclosurePicturePath);
+					Process.Start(RepList.Items[row].EnclosurePicturePath);
 				}
 			}
 		}
@@ -395,7 +392,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Method that will launch the sale website if the URL is not empty or null.
 		/// </summary>
-		private void mtdSaleSiteSelected(object sender, EventArgs e)
+		private void VisitSaleWebsiteClicked(object sender, EventArgs e)
 		{
 			if (listView1.SelectedItems.Count > 0)
 			{
@@ -403,18 +400,15 @@ namespace ExoticKeepersRecord
 
 				if (aLVitem.Name == "Amphibian" && AmphList.Items[row].SaleWebsite != null  && AmphList.Items[row].SaleWebsite != string.Empty)
 				{
-					string aStrAddress = (string)AmphList.Items[row].SaleWebsite;
-					Process.Start(aStrAddress);
+					Process.Start(AmphList.Items[row].SaleWebsite);
 				}
 				if (aLVitem.Name == "Invertebrate" && InvList.Items[row].SaleWebsite != null  && InvList.Items[row].SaleWebsite != string.Empty)
 				{
-					string aStrAddress = (string)InvList.Items[row].SaleWebsite;
-					Process.Start(aStrAddress);
+					Process.Start(InvList.Items[row].SaleWebsite);
 				}
 				if (aLVitem.Name == "Reptile" && RepList.Items[row].SaleWebsite != null  && RepList.Items[row].SaleWebsite != string.Empty)
 				{
-					string aStrAddress = (string)RepList.Items[row].SaleWebsite;
-					Process.Start(aStrAddress);
+					Process.Start(RepList.Items[row].SaleWebsite);
 				}
 			}
 		}
@@ -422,7 +416,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Method that will open a new email with the purchase email address typed in the TO field.
 		/// </summary>
-		private void mtdPurchaseEmailSelected(object sender, EventArgs e)
+		private void SendPurchaseEmailClicked(object sender, EventArgs e)
 		{
 			if (listView1.SelectedItems.Count > 0)
 			{
@@ -430,19 +424,16 @@ namespace ExoticKeepersRecord
 
 				if (aLVitem.Name == "Amphibian" && AmphList.Items[row].PurchaseEmail != null  && AmphList.Items[row].PurchaseEmail != string.Empty)
 				{
-					string aStrEmail = (string)AmphList.Items[row].PurchaseEmail;
 					// The "mailto:" prefix makes the shell open the default mail client with this
 					// address in the To field.
 					Process.Start("mailto:" + AmphList.Items[row].PurchaseEmail);
 				}
 				if (aLVitem.Name == "Invertebrate" && InvList.Items[row].PurchaseEmail != null  && InvList.Items[row].PurchaseEmail != string.Empty)
 				{
-					string aStrEmail = (string)InvList.Items[row].PurchaseEmail;
 					Process.Start("mailto:" + InvList.Items[row].PurchaseEmail);
 				}
 				if (aLVitem.Name == "Reptile" && RepList.Items[row].PurchaseEmail != null  && RepList.Items[row].PurchaseEmail != string.Empty)
 				{
-					string aStrEmail = (string)RepList.Items[row].PurchaseEmail;
 					Process.Start("mailto:" + RepList.Items[row].PurchaseEmail);
 				}
 			}
@@ -451,7 +442,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Method that will open a new email with the sale email address typed in the TO field.
 		/// </summary>
-		private void mtdSaleEmailSelected(object sender, EventArgs e)
+		private void SendSaleEmailClicked(object sender, EventArgs e)
 		{
 			if (listView1.SelectedItems.Count > 0)
 			{
@@ -459,17 +450,14 @@ namespace ExoticKeepersRecord
 
 				if (aLVitem.Name == "Amphibian" && AmphList.Items[row].SaleEmail != null  && AmphList.Items[row].SaleEmail != string.Empty)
 				{
-					string aStrEmail = (string)AmphList.Items[row].SaleEmail;
 					Process.Start("mailto:" + AmphList.Items[row].SaleEmail);
 				}
 				if (aLVitem.Name == "Invertebrate" && InvList.Items[row].SaleEmail != null  && InvList.Items[row].SaleEmail != string.Empty)
 				{
-					string aStrEmail = (string)InvList.Items[row].SaleEmail;
 					Process.Start("mailto:" + InvList.Items[row].SaleEmail);
 				}
 				if (aLVitem.Name == "Reptile" && RepList.Items[row].SaleEmail != null  && RepList.Items[row].SaleEmail != string.Empty)
 				{
-					string aStrEmail = (string)RepList.Items[row].SaleEmail;
 					Process.Start("mailto:" + RepList.Items[row].SaleEmail);
 				}
 			}
@@ -478,7 +466,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// A mail validation method that will perform a warning if the entered email does not match the accepted format.
 		/// </summary>
-		private void mtdPurchaseEmailValidation(object sender, System.EventArgs e)
+		private void ValidatePurchaseEmail(object sender, System.EventArgs e)
 		{
 			Regex regexEmail = new Regex("^[_a-zA-Z0-9-]+(\\.[_a-zA-Z0-9-]+)*@[a-zA-Z0-9-]+(\\.[a-zA-Z0-9-]+)*\\.(([0-9]{1,3})|([a-zA-Z]{2,3})|(aero|coop|info|museum|name))$");
 
@@ -498,7 +486,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// A mail validation method that will perform a warning if the entered email does not match the accepted format.
 		/// </summary>
-		private void mtdSaleEmailValidation(object sender, System.EventArgs e)
+		private void ValidateSaleEmail(object sender, System.EventArgs e)
 		{
 			Regex regexEmail = new Regex("^[_a-zA-Z0-9-]+(\\.[_a-zA-Z0-9-]+)*@[a-zA-Z0-9-]+(\\.[a-zA-Z0-9-]+)*\\.(([0-9]{1,3})|([a-zA-Z]{2,3})|(aero|coop|info|museum|name))$");
 
@@ -515,7 +503,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// A URL validation method that will perform a warning if the entered URL does not match the accepted format.
 		/// </summary>
-		private void mtdPurchaseWebValidation(object sender, System.EventArgs e)
+		private void ValidatePurchaseWebsite(object sender, System.EventArgs e)
 		{
 			// The scheme is optional and may be http, https, ftp or ftps in any letter case. The
 			// host must end in a dot followed by 2 to 6 letters, so "example.com/page" passes
@@ -536,7 +524,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// A URL validation method that will perform a warning if the entered URL does not match the accepted format.
 		/// </summary>
-		private void mtdSaleWebValidation(object sender, System.EventArgs e)
+		private void ValidateSaleWebsite(object sender, System.EventArgs e)
 		{
 			Regex regexUrl = new Regex("^((((H|h)(T|t)|(F|f))(T|t)(P|p)((S|s)?))\\://)?(www.|[a-zA-Z0-9].)[a-zA-Z0-9\\-\\.]+\\.[a-zA-Z]{2,6}(\\:[0-9]{1,5})*(/($|[a-zA-Z0-9\\.\\,\\;\\?\\'\\\\\\+&amp;%\\$#\\=~_\\-]+))*$");
 
@@ -555,7 +543,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Method that will generate a detailed record report.
 		/// </summary>
-		private void mtdReportGenClicked(object sender, EventArgs e)
+		private void ViewRecordReportClicked(object sender, EventArgs e)
 		{
 			if (listView1.SelectedItems.Count > 0)
 			{
@@ -586,7 +574,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Method that will create feeding entries into each of the amphibian feeding records based from the preferred food entered by the user.
 		/// </summary>
-		private void mtdAllAmphibiansFedClicked(object sender, EventArgs e)
+		private void AllAmphibiansFedClicked(object sender, EventArgs e)
 		{
 			// With no amphibians, a message is shown and no records change.
 			if (AmphList.listAmphibian.Count > 0)
@@ -611,7 +599,7 @@ namespace ExoticKeepersRecord
 				// The display is cleared before it is rebuilt so the new entries show without
 				// duplicate rows.
 				ClearMainDisplay();
-				mtdDisplayListView();
+				DisplayListView();
 
 				MessageBox.Show("All amphibian feeding records are now up to date.", "Success", MessageBoxButtons.OK,MessageBoxIcon.Information);
 			}
@@ -624,7 +612,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Method that will create feeding entries into each of the invertebrate feeding records based from the preferred food entered by the user.
 		/// </summary>
-		private void mtdAllInvertsFedClicked(object sender, EventArgs e)
+		private void AllInvertsFedClicked(object sender, EventArgs e)
 		{
 			if (InvList.listInvert.Count > 0)
 			{
@@ -641,7 +629,7 @@ namespace ExoticKeepersRecord
 				}
 
 				ClearMainDisplay();
-				mtdDisplayListView();
+				DisplayListView();
 
 				MessageBox.Show("All invertebrate feeding records are now up to date.", "Success", MessageBoxButtons.OK,MessageBoxIcon.Information);
 			}
@@ -654,7 +642,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Method that will create feeding entries into each of the reptile feeding records based from the preferred food entered by the user.
 		/// </summary>
-		private void mtdAllReptilesFedClicked(object sender, EventArgs e)
+		private void AllReptilesFedClicked(object sender, EventArgs e)
 		{
 			if (RepList.listReptile.Count > 0)
 			{
@@ -671,7 +659,7 @@ namespace ExoticKeepersRecord
 				}
 
 				ClearMainDisplay();
-				mtdDisplayListView();
+				DisplayListView();
 
 				MessageBox.Show("All reptile feeding records are now up to date.", "Success", MessageBoxButtons.OK,MessageBoxIcon.Information);
 			}
@@ -684,7 +672,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Method that will create maintenance entries into each of the amphibian maintenance records.
 		/// </summary>
-		private void mtdAllAmphibiansServicedClicked(object sender, EventArgs e)
+		private void AllAmphibiansServicedClicked(object sender, EventArgs e)
 		{
 			if (AmphList.listAmphibian.Count > 0)
 			{
@@ -696,7 +684,7 @@ namespace ExoticKeepersRecord
 				}
 
 				ClearMainDisplay();
-				mtdDisplayListView();
+				DisplayListView();
 
 				MessageBox.Show("All amphibian maintenance records are now up to date.", "Success", MessageBoxButtons.OK,MessageBoxIcon.Information);
 			}
@@ -709,7 +697,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Method that will create maintenance entries into each of the invertebrate maintenance records.
 		/// </summary>
-		private void mtdAllInvertsServicedClicked(object sender, EventArgs e)
+		private void AllInvertsServicedClicked(object sender, EventArgs e)
 		{
 			if (InvList.listInvert.Count > 0)
 			{
@@ -719,7 +707,7 @@ namespace ExoticKeepersRecord
 				}
 
 				ClearMainDisplay();
-				mtdDisplayListView();
+				DisplayListView();
 
 				MessageBox.Show("All invertebrate maintenance records are now up to date.", "Success", MessageBoxButtons.OK,MessageBoxIcon.Information);
 			}
@@ -732,7 +720,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Method that will create maintenance entries into each of the reptile maintenance records.
 		/// </summary>
-		private void mtdAllReptilesServicedClicked(object sender, EventArgs e)
+		private void AllReptilesServicedClicked(object sender, EventArgs e)
 		{
 			if (RepList.listReptile.Count > 0)
 			{
@@ -742,7 +730,7 @@ namespace ExoticKeepersRecord
 				}
 
 				ClearMainDisplay();
-				mtdDisplayListView();
+				DisplayListView();
 
 				MessageBox.Show("All reptile maintenance records are now up to date.", "Success", MessageBoxButtons.OK,MessageBoxIcon.Information);
 			}
@@ -757,7 +745,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Method that will create an instance of the Help Box.
 		/// </summary>
-		private void mtdHelpClicked(object sender, EventArgs e)
+		private void AboutClicked(object sender, EventArgs e)
 		{
 			About helpWindow = new About();
 			helpWindow.ShowDialog();
@@ -768,7 +756,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Method that will remove the animal image path from the selected record if the user chooses to delete the image, it also clears the picturebox control.
 		/// </summary>
-		private void mtdRemoveImage(object sender, EventArgs e)
+		private void RemoveAnimalPictureClicked(object sender, EventArgs e)
 		{
 			// As in the other picture handlers, the row comes from AnimalIndex and the record from row.
 			ListViewItem aLVitem = listView1.Items[AnimalIndex];
@@ -796,7 +784,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Method that will prevent the "remove image" context menu appearing if there is no animal image loaded.
 		/// </summary>
-		private void mtdRemoveAnimalPicture(object sender, System.ComponentModel.CancelEventArgs e)
+		private void AnimalPictureMenuOpening(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			// Cancelling the Opening event keeps the menu from showing while no animal image is
 			// loaded.
@@ -809,7 +797,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Method that will remove the enclosure image path from the selected record if the user chooses to delete the image, it also clears the picturebox control.
 		/// </summary>
-		private void mtdRemoveEnclosurePicture(object sender, EventArgs e)
+		private void RemoveEnclosurePictureClicked(object sender, EventArgs e)
 		{
 			ListViewItem aLVitem = listView1.Items[AnimalIndex];
 
@@ -834,7 +822,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Method that will prevent the "remove image" context menu appearing if there is no enclosure image loaded.
 		/// </summary>
-		private void mtdRemoveEnclosurePicture(object sender, System.ComponentModel.CancelEventArgs e)
+		private void EnclosurePictureMenuOpening(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			// Uses the same rule as the animal picture menu, but checks the enclosure picture box
 			// pictureBox2.
@@ -849,7 +837,7 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Method that will launch the comparable growth chart ViewComparableGrowthChart().
 		/// </summary>
-		private void mtdViewComparisonGrowthClicked(object sender, EventArgs e)
+		private void CompareGrowthClicked(object sender, EventArgs e)
 		{
 			ListView.SelectedListViewItemCollection lvSelCol = listView1.SelectedItems;
 			// Exactly two selected rows are required. Any other count, including none, shows the
@@ -861,9 +849,8 @@ namespace ExoticKeepersRecord
 				// ViewComparableGrowthChart receives them in that order.
 				ArrayList lvGrowthCollection = new ArrayList();
 
-				foreach (ListViewItem itm in lvSelCol)
+				foreach (ListViewItem aLVitem in lvSelCol)
 				{
-					ListViewItem aLVitem = itm;
 
 					if (aLVitem.Name == "Amphibian")
 					{
@@ -918,10 +905,8 @@ namespace ExoticKeepersRecord
 		/// </summary>
 		private void FeedMultiple()
 		{
-			ListView.SelectedListViewItemCollection lvSelCol = listView1.SelectedItems;
-			foreach (ListViewItem itm in lvSelCol)
+			foreach (ListViewItem aLVitem in listView1.SelectedItems)
 			{
-				ListViewItem aLVitem = itm;
 				
 				if (aLVitem.Name == "Amphibian")
 				{
@@ -987,14 +972,14 @@ namespace ExoticKeepersRecord
 			// The display is cleared and refreshed once, after every selected row has been
 			// processed, so a multi-select takes a single rebuild.
 			ClearMainDisplay();
-			mtdRefreshListView();
+			RefreshListView();
 		}
 
 		/// <summary>
 		/// Method that will relist the group that the list view shows, so changed records show
 		/// their new values.
 		/// </summary>
-		private void mtdRefreshListView()
+		private void RefreshListView()
 		{
 			if (listView1.Name == "Amphibian")
 				cbAmphibianSelected();
@@ -1007,18 +992,18 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Method that will display the list view again after every record of a group changed.
 		/// </summary>
-		private void mtdDisplayListView()
+		private void DisplayListView()
 		{
-			mtdRefreshListView();
+			RefreshListView();
 		}
 
 		/// <summary>
 		/// Method that will reload the opened record's row after the record changed, and show its
 		/// details again.
 		/// </summary>
-		private void mtdReloadEntryIntoListView(ListViewItem aLVitem)
+		private void ReloadEntryIntoListView(ListViewItem aLVitem)
 		{
-			mtdRefreshListView();
+			RefreshListView();
 			ListViewItem item = listView1.Items[AnimalIndex];
 			item.ForeColor = System.Drawing.Color.Blue;
 			item.Selected = true;
@@ -1031,16 +1016,16 @@ namespace ExoticKeepersRecord
 		/// </summary>
 		private void DisplayMaintenenceList(ListViewItem lvItem)
 		{
-			mtdReloadEntryIntoListView(lvItem);
+			ReloadEntryIntoListView(lvItem);
 		}
 
 		/// <summary>
 		/// Method that will clear the main display and list the current records again.
 		/// </summary>
-		private void mtdResetMainDisplay()
+		private void ResetMainDisplay()
 		{
 			ClearMainDisplay();
-			mtdRefreshListView();
+			RefreshListView();
 		}
 
 		/// <summary>
@@ -1049,7 +1034,7 @@ namespace ExoticKeepersRecord
 		private void LoadAllData()
 		{
 			SetupRecordLists();
-			mtdResetMainDisplay();
+			ResetMainDisplay();
 		}
 	}
 }

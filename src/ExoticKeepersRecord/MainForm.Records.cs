@@ -43,10 +43,9 @@ namespace ExoticKeepersRecord
 			cbAmphibianSelected();
 			// This sorts by the first column (ID) through the overload that takes only the event
 			// args.
-			ColumnClickEventArgs eas = new ColumnClickEventArgs(0);
-			listView1_ColumnClick(eas);
+			listView1_ColumnClick(new ColumnClickEventArgs(0));
 			// The record-specific controls stay disabled until a row is opened with
-			// buttonViewEdit_Click.
+			// listView1_Click.
 			tabControl2.Enabled = false;
 			pictureBox1.Visible = false;
 			btnUpdate.Enabled = false;
@@ -193,19 +192,19 @@ namespace ExoticKeepersRecord
 		/// <summary>
 		/// Resets the other two group filters to their "all" entries.
 		/// </summary>
-		private void ListViewInvert_Click(object sender, System.EventArgs e)
+		private void cbAmphibian_DropDown(object sender, System.EventArgs e)
 		{
 			cbInvertebrate.SelectedItem = "Invertebrates";
 			cbReptile.SelectedItem = "Reptiles";
 		}
 
-		private void ListViewAmphibian_Click(object sender, System.EventArgs e)
+		private void cbInvertebrate_DropDown(object sender, System.EventArgs e)
 		{
 			cbAmphibian.SelectedItem = "Amphibians";
 			cbReptile.SelectedItem = "Reptiles";
 		}
 
-		private void ListViewReptile_Click(object sender, System.EventArgs e)
+		private void cbReptile_DropDown(object sender, System.EventArgs e)
 		{
 			cbAmphibian.SelectedItem = "Amphibians";
 			cbInvertebrate.SelectedItem = "Invertebrates";
@@ -213,19 +212,19 @@ namespace ExoticKeepersRecord
 		#endregion
 
 		#region Combo Box Handlers
-		private void listBoxInvert_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void cbInvertebrate_DropDownClosed(object sender, System.EventArgs e)
 		{
 			cbInvertSelected();
 			ClearMainDisplay();
 		}
 
-		private void listBoxReptile_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void cbReptile_DropDownClosed(object sender, System.EventArgs e)
 		{
 			cbReptileSelected();
 			ClearMainDisplay();
 		}
 		
-		private void listBoxAmphibian_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void cbAmphibian_DropDownClosed(object sender, System.EventArgs e)
 		{
 			cbAmphibianSelected();
 			ClearMainDisplay();
@@ -809,11 +808,8 @@ namespace ExoticKeepersRecord
 				bool amphibianDeleted = false;
 				bool reptileDeleted = false;
 				
-				ListView.SelectedListViewItemCollection selectedItems = listView1.SelectedItems;
-				foreach (ListViewItem item in selectedItems)
-				{	
-					ListViewItem li = item;
-
+				foreach (ListViewItem li in listView1.SelectedItems)
+				{
 					// A row's Name identifies which list it came from, and its Tag holds the
 					// record's tag value. listIndividualAnimals sets both. Rows without an int Tag
 					// would throw on the cast.
@@ -905,7 +901,7 @@ namespace ExoticKeepersRecord
 		/// opened row is shown in blue. The record controls are enabled only after a row has been
 		/// displayed.
 		/// </summary>
-		private void buttonViewEdit_Click(object sender, System.EventArgs e)
+		private void listView1_Click(object sender, System.EventArgs e)
 		{
 			if (listView1.SelectedItems.Count > 0)
 			{
