@@ -88,7 +88,7 @@ namespace ExoticKeepersRecord
 			this.btnSubmit.TabIndex = 6;
 			this.btnSubmit.Text = "   Submit";
 			this.btnSubmit.UseVisualStyleBackColor = true;
-			this.btnSubmit.Click += new System.EventHandler(this.tsSubMedSubmit_Click);
+			this.btnSubmit.Click += new System.EventHandler(this.btnSubmit_Click);
 			// 
 			// tbTreatmentDate
 			// 
@@ -150,7 +150,7 @@ namespace ExoticKeepersRecord
 			this.btnClose.TabIndex = 2;
 			this.btnClose.Text = "Close";
 			this.btnClose.UseVisualStyleBackColor = true;
-			this.btnClose.Click += new System.EventHandler(this.tsSubMedClose_Click);
+			this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
 			// 
 			// lineSeparator1
 			// 
@@ -182,11 +182,11 @@ namespace ExoticKeepersRecord
 		}
 		#endregion
 	
-		private void tsSubMedClose_Click(object sender, System.EventArgs e) {
+		private void btnClose_Click(object sender, System.EventArgs e) {
 			Close();
 		}
 
-		private void tsSubMedSubmit_Click(object sender, System.EventArgs e) {
+		private void btnSubmit_Click(object sender, System.EventArgs e) {
 			// An untouched mask "00/00/0000" reads back as "  /  /" because literals are kept and
 			// blank digits become spaces. A partly filled date passes this check and is stored as
 			// typed.

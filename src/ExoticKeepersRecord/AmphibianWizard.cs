@@ -120,9 +120,8 @@ namespace ExoticKeepersRecord
 		private void wizard1_BeforeSwitchPages(object sender, CristiPotlog.Controls.Wizard.BeforeSwitchPagesEventArgs e)
 		{
 			CristiPotlog.Controls.WizardPage page = this.wizard1.Pages[e.OldIndex];
-			// The selected node is read before the branch because both the tree path and the
-			// finish step use it.
-			TreeNode selectedNode = ((XPExplorerBar.XPTreeView)this.xpTreeViewAmphibian).SelectedNode;
+			// The selected node is read before the branch, for the tree path to check.
+			TreeNode selectedNode = this.xpTreeViewAmphibian.SelectedNode;
 			if (page == this.wizardPage1 && e.NewIndex > e.OldIndex)
 			{
 				if (!this.prevCheckBox.Checked)
@@ -190,7 +189,7 @@ namespace ExoticKeepersRecord
 					// A tree pick passed the level checks in BeforeSwitchPages, so it is a leaf at
 					// level 2 or deeper; Parent.Parent is its group node under the root, e.g.
 					// "Frog" for "Hyla cinerea".
-					this.mainForm.AmphList.AddItem(new AmphibianClass(this.mainForm.AmphList.Count(), this.xpTreeViewAmphibian.Tag.ToString(), ((XPExplorerBar.XPTreeView)this.xpTreeViewAmphibian).SelectedNode.Parent.Parent.Text, id, this.txtScientificName.Text, this.txtCommonName.Text, this.tbPetName.Text, this.txtSize.Text, this.cboCaptiveBred.Text, sex, this.cbPreferredFood.Text, this.cbSubstrate.Text, this.tbLifeStage.Text));
+					this.mainForm.AmphList.AddItem(new AmphibianClass(this.mainForm.AmphList.Count(), this.xpTreeViewAmphibian.Tag.ToString(), this.xpTreeViewAmphibian.SelectedNode.Parent.Parent.Text, id, this.txtScientificName.Text, this.txtCommonName.Text, this.tbPetName.Text, this.txtSize.Text, this.cboCaptiveBred.Text, sex, this.cbPreferredFood.Text, this.cbSubstrate.Text, this.tbLifeStage.Text));
 				}
 				else
 				{
@@ -204,7 +203,7 @@ namespace ExoticKeepersRecord
 			// cbAmphibianSelected works on it.
 			if (!this.prevCheckBox.Checked)
 			{
-				this.mainForm.cbAmphibian.SelectedItem = ((XPExplorerBar.XPTreeView)this.xpTreeViewAmphibian).SelectedNode.Parent.Parent.Text;
+				this.mainForm.cbAmphibian.SelectedItem = this.xpTreeViewAmphibian.SelectedNode.Parent.Parent.Text;
 			}
 			else
 			{
@@ -293,7 +292,7 @@ namespace ExoticKeepersRecord
 			// fails, focus goes back to the box.
 			if (text.IndexOf(" ") == -1 || text.Length < 5)
 			{
-				MessageBox.Show("Invalid scientific name, please re-enter,", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				MessageBox.Show("Invalid scientific name, please re-enter,", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				this.txtScientificName.Focus();
 			}
 		}

@@ -9,7 +9,7 @@ namespace ExoticKeepersRecord
 {
     public class InvertWizard : Form
     {
-        private MainForm MainForm1;
+        private MainForm mainForm;
         private ExoticParse parse;
         private System.ComponentModel.IContainer components;
         private CristiPotlog.Controls.Wizard wizard1;
@@ -48,7 +48,7 @@ namespace ExoticKeepersRecord
         public InvertWizard(MainForm MainForm)
         {
             InitializeComponent();
-            MainForm1 = MainForm;
+            mainForm = MainForm;
             parse = new ExoticParse();
         }
 
@@ -57,14 +57,14 @@ namespace ExoticKeepersRecord
         /// </summary>
         private void InvertWizard_Load(object sender, EventArgs e)
         {
-            for (int i = 0; i < MainForm1.InvList.listInvert.Count; i++)
+            for (int i = 0; i < mainForm.InvList.listInvert.Count; i++)
             {
                 // The combo entries use the form "SubSpecies-ScientificName". Duplicate entries
                 // are skipped here, so each species appears only once, however many records it
                 // has.
-                if (!cboPrevInverts.Items.Contains(MainForm1.InvList.Items[i].SubSpecies + "-" + MainForm1.InvList.Items[i].ScientificName))
+                if (!cboPrevInverts.Items.Contains(mainForm.InvList.Items[i].SubSpecies + "-" + mainForm.InvList.Items[i].ScientificName))
                 {
-                    cboPrevInverts.Items.Add(MainForm1.InvList.Items[i].SubSpecies + "-" + MainForm1.InvList.Items[i].ScientificName);
+                    cboPrevInverts.Items.Add(mainForm.InvList.Items[i].SubSpecies + "-" + mainForm.InvList.Items[i].ScientificName);
                 }
             }
         }
@@ -82,8 +82,8 @@ namespace ExoticKeepersRecord
                 {
                     // BeforeSwitchPages has already ensured that a leaf node is selected when
                     // moving forward on the tree path.
-                    selPage.Title = ((TreeView)xpTreeViewInvert).SelectedNode.Text + " Details";
-                    txtScientificName.Text = ((TreeView)xpTreeViewInvert).SelectedNode.Text;
+                    selPage.Title = xpTreeViewInvert.SelectedNode.Text + " Details";
+                    txtScientificName.Text = xpTreeViewInvert.SelectedNode.Text;
                 }
                 else //PrevCheck is checked
                 {
@@ -100,7 +100,7 @@ namespace ExoticKeepersRecord
         private void wizard1_BeforeSwitchPages(object sender, CristiPotlog.Controls.Wizard.BeforeSwitchPagesEventArgs e)
         {
             CristiPotlog.Controls.WizardPage CurrentPage = wizard1.Pages[e.OldIndex];
-            TreeNode selnode = ((TreeView)xpTreeViewInvert).SelectedNode;
+            TreeNode selnode = xpTreeViewInvert.SelectedNode;
             
             if (CurrentPage == wizardPage1)
             {
@@ -153,15 +153,15 @@ namespace ExoticKeepersRecord
         {
             string ID = "";
             string SubSpecies = "";
-            string ScientificNameReady = parse.CreateIDstr(txtScientificName.Text);
-            int lastCount = GrabLastID(ScientificNameReady);
+            string idPrefix = parse.CreateIDstr(txtScientificName.Text);
+            int lastCount = GetHighestIdNumber(idPrefix);
             string Sex = string.Empty;
 
             //finds which gender is checked, coverts to a string
             if (this.radioButton1.Checked) { Sex = "Male"; }
             if (this.radioButton2.Checked) { Sex = "Female"; }
             if (this.radioButton3.Checked) { Sex ="Unknown"; }
-            // SubSpecies is only filled in on this path. The tree path reads the genus straight
+            // SubSpecies is only filled in on this path. The tree path reads the group straight
             // from the tree inside the loop.
             if (this.PrevcheckBox.Checked)
             {
@@ -176,17 +176,17 @@ namespace ExoticKeepersRecord
             {
                 // The number is padded to four digits, so 12 becomes "0012". Values above 9999 are
                 // written in full and grow longer than four digits.
-                ID = ScientificNameReady + "-" + (lastCount).ToString("0000");
+                ID = idPrefix + "-" + (lastCount).ToString("0000");
 
                 if (PrevcheckBox.Checked == false)
                 {
-                    // Takes the genus from two levels above the selected leaf, so a species node
+                    // Takes the group from two levels above the selected leaf, so a species node
                     // must always sit below a genus node, which sits below a group.
                     // BeforeSwitchPages accepts only leaf nodes below the root, and each leaf in
                     // the built tree has at least two ancestors.
-                    this.MainForm1.InvList.AddItem(new InvertebrateClass(MainForm1.InvList.Count(),
-                        ((XPTreeView)xpTreeViewInvert).Tag.ToString(),
-                        ((TreeView)xpTreeViewInvert).SelectedNode.Parent.Parent.Text,
+                    this.mainForm.InvList.AddItem(new InvertebrateClass(mainForm.InvList.Count(),
+                        xpTreeViewInvert.Tag.ToString(),
+                        xpTreeViewInvert.SelectedNode.Parent.Parent.Text,
                         ID, txtScientificName.Text, txtCommonName.Text,
                         tbPetName.Text, txtSize.Text, cboCaptiveBred.Text, Sex,
                         cbPreferredFood.Text, cbSubstrate.Text, tbLifeStage.Text));
@@ -196,7 +196,7 @@ namespace ExoticKeepersRecord
                     // Records chosen from the previous-species list carry the fixed type
                     // "Invertebrate" and the subspecies parsed from the combo text, instead of
                     // values read from the tree.
-                    this.MainForm1.InvList.AddItem(new InvertebrateClass(MainForm1.InvList.Count(),
+                    this.mainForm.InvList.AddItem(new InvertebrateClass(mainForm.InvList.Count(),
                         "Invertebrate", SubSpecies, ID, txtScientificName.Text,
                         txtCommonName.Text, tbPetName.Text, txtSize.Text, cboCaptiveBred.Text, Sex,
                         cbPreferredFood.Text, cbSubstrate.Text, tbLifeStage.Text));
@@ -205,23 +205,23 @@ namespace ExoticKeepersRecord
             }
 
             //save list of records
-            this.MainForm1.SaveInvertList();
+            this.mainForm.SaveInvertList();
             //set last added record in combobox
             if (!PrevcheckBox.Checked)
             {
                 // The group two levels above the leaf, like the parsed subspecies from the combo,
                 // is an entry of the main form's combo.
-                this.MainForm1.cbInvertebrate.SelectedItem = ((TreeView)xpTreeViewInvert).SelectedNode.Parent.Parent.Text;
+                this.mainForm.cbInvertebrate.SelectedItem = xpTreeViewInvert.SelectedNode.Parent.Parent.Text;
             }
             else
             {
-                this.MainForm1.cbInvertebrate.SelectedItem = parse.ParseSubSpeciesName(cboPrevInverts.Text);
+                this.mainForm.cbInvertebrate.SelectedItem = parse.ParseSubSpeciesName(cboPrevInverts.Text);
             }
-            this.MainForm1.cbInvertSelected();
-            this.MainForm1.ClearMainDisplay();
+            this.mainForm.cbInvertSelected();
+            this.mainForm.ClearMainDisplay();
         }
 
-        private void TreeViewInvert_MouseUp(object sender, MouseEventArgs e)
+        private void xpTreeViewInvert_MouseUp(object sender, MouseEventArgs e)
         {
             //if the right mouse button is clicked
             if (e.Button == MouseButtons.Right)
@@ -232,37 +232,37 @@ namespace ExoticKeepersRecord
 
         private void expandAllToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ((TreeView)xpTreeViewInvert).ExpandAll();
+            xpTreeViewInvert.ExpandAll();
         }
 
         private void collapseAllToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ((TreeView)xpTreeViewInvert).CollapseAll();
-            ((TreeView)xpTreeViewInvert).Nodes[0].Expand(); //expands level one
+            xpTreeViewInvert.CollapseAll();
+            xpTreeViewInvert.Nodes[0].Expand(); //expands level one
         }
 
         /// <summary>
-        /// Returns the highest numeric ID suffix among records whose ID contains STR, or 0 when
-        /// none match. The next new record therefore gets that value plus one.
+        /// Returns the highest numeric ID suffix among records whose ID contains idPrefix, or 0
+        /// when none match. The next new record therefore gets that value plus one.
         /// </summary>
-        private int GrabLastID(string STR)
+        private int GetHighestIdNumber(string idPrefix)
         {
             int num = 0;
-            for (int i = 0; i < MainForm1.InvList.listInvert.Count; i++)
+            for (int i = 0; i < mainForm.InvList.listInvert.Count; i++)
             {
-                // This is a substring match, not a prefix match, so any ID that contains STR
+                // This is a substring match, not a prefix match, so any ID that contains idPrefix
                 // anywhere counts toward the highest number found.
-                if (MainForm1.InvList.Items[i].ID.Contains(STR))
+                if (mainForm.InvList.Items[i].ID.Contains(idPrefix))
                 {
                     // IDs are assumed to have exactly six characters before the numeric part, and
                     // everything after them must parse as an integer. For example, "ABCDE-0007"
                     // leaves "0007", which gives 7. Any other prefix length, or a non-digit left
                     // after the cut, makes Int32.Parse throw.
-                    string IDdisp = MainForm1.InvList.Items[i].ID.Remove(0, 6);
-                    int IDdispInt = Int32.Parse(IDdisp);
-                    if (num < IDdispInt)
+                    string numberText = mainForm.InvList.Items[i].ID.Remove(0, 6);
+                    int number = Int32.Parse(numberText);
+                    if (num < number)
                     {
-                        num = IDdispInt;
+                        num = number;
                     }
                 }
             }
@@ -278,12 +278,12 @@ namespace ExoticKeepersRecord
             if (PrevcheckBox.Checked == true)
             {
                 cboPrevInverts.Enabled = true;
-                ((TreeView)xpTreeViewInvert).Enabled = false;
+                xpTreeViewInvert.Enabled = false;
             }
             else
             {
                 cboPrevInverts.Enabled = false;
-                ((TreeView)xpTreeViewInvert).Enabled = true;
+                xpTreeViewInvert.Enabled = true;
             }
         }
 
@@ -362,7 +362,7 @@ namespace ExoticKeepersRecord
 
         /// <summary>
         /// Builds a tree of root, then group, then optional subgroup, then genus, then species. The
-        /// Finish step reads the genus from Parent.Parent of a species, so each species leaf must
+        /// Finish step reads the group from Parent.Parent of a species, so each species leaf must
         /// stay exactly two levels below its group or subgroup.
         /// </summary>
         private static TreeNode CreateInvertebrateTree()
@@ -1142,12 +1142,12 @@ namespace ExoticKeepersRecord
             this.xpTreeViewInvert.ContextMenuStrip = this.cmsInvertTree;
             this.xpTreeViewInvert.Location = new System.Drawing.Point(172, 67);
             this.xpTreeViewInvert.Name = "xpTreeViewInvert";
-            ((TreeView)this.xpTreeViewInvert).Nodes.AddRange(new System.Windows.Forms.TreeNode[] {
+            this.xpTreeViewInvert.Nodes.AddRange(new System.Windows.Forms.TreeNode[] {
                 invertebratesNode});
             this.xpTreeViewInvert.Size = new System.Drawing.Size(366, 293);
             this.xpTreeViewInvert.TabIndex = 0;
             this.xpTreeViewInvert.Tag = "Invertebrate";
-            this.xpTreeViewInvert.MouseUp += new System.Windows.Forms.MouseEventHandler(this.TreeViewInvert_MouseUp);
+            this.xpTreeViewInvert.MouseUp += new System.Windows.Forms.MouseEventHandler(this.xpTreeViewInvert_MouseUp);
             // 
             // cmsInvertTree
             // 

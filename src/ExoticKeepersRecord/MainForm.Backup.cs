@@ -49,7 +49,7 @@ namespace ExoticKeepersRecord {
 						fileinfo.CopyTo(Path.Combine(strDestination, fileinfo.Name), true);
 					}
 
-					MessageBox.Show("Backup succeeded", "Success!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+					MessageBox.Show("Backup succeeded", "Success!", MessageBoxButtons.OK, MessageBoxIcon.Information);
 				}
 			} catch (IOException ex) {
 				MessageBox.Show("Backup Failed. " + ex.Message, "Backup Failure",
@@ -81,7 +81,7 @@ namespace ExoticKeepersRecord {
 					}
 					// Reloading after the copy makes the open records reflect the restored files.
 					LoadAllData();
-					MessageBox.Show("Restore was successful.", "Success!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+					MessageBox.Show("Restore was successful.", "Success!", MessageBoxButtons.OK, MessageBoxIcon.Information);
 				}
 			} catch (IOException ex) {
 				MessageBox.Show("Restore Failed. " + "\n" + ex.Message, "Restore Failure",

@@ -117,7 +117,7 @@ namespace ExoticKeepersRecord
 
         private void wizard_Finish(object sender, System.EventArgs e)
         {
-            string ID = "";
+            string subSpecies = "";
             string IDstr = exoticParse.CreateIDstr(textBox3.Text);
             // Numbering continues from the highest existing number for this prefix. If the highest
             // is 0007, the next animal gets 0008.
@@ -139,16 +139,16 @@ namespace ExoticKeepersRecord
             { // A previous species (combobox) takes the sub species from its
                 // "SubSpecies-ScientificName" text, Else, subspecies comes from the tree
                 if (checkBox.Checked)
-                    ID = exoticParse.ParseSubSpeciesName(comboBox.Text);
+                    subSpecies = exoticParse.ParseSubSpeciesName(comboBox.Text);
                 else
                 {   // Special case for Snake. We don't want the sub-sub species name.
                     // Reaches three levels up from the selected node, so a tree item needs at
                     // least three ancestors here or this throws. Snake entries collapse to the
                     // group name instead of the nearer parent.
                     if (xpTreeViewReptile.SelectedNode.Parent.Parent.Parent.Text == "Snake")
-                        ID = "Snake";
+                        subSpecies = "Snake";
                     else // Get sub species from true parent node
-                        ID = xpTreeViewReptile.SelectedNode.Parent.Parent.Text;
+                        subSpecies = xpTreeViewReptile.SelectedNode.Parent.Parent.Text;
                 }
             }
 
@@ -166,7 +166,7 @@ namespace ExoticKeepersRecord
                     mainForm.RepList.AddItem(new ReptileClass
                         (mainForm.RepList.Count(),
                         this.xpTreeViewReptile.Tag.ToString(),
-                        ID,
+                        subSpecies,
                         _IDcode, // IDcode string
                         textBox3.Text,
                         textBox2.Text,
@@ -183,7 +183,7 @@ namespace ExoticKeepersRecord
                     mainForm.RepList.AddItem(new ReptileClass
                         (mainForm.RepList.Count(),
                         "Reptile",
-                        ID,
+                        subSpecies,
                         _IDcode, // IDcode string
                         textBox3.Text,
                         textBox2.Text,
@@ -201,14 +201,14 @@ namespace ExoticKeepersRecord
 
             // Update main combo box selection to new new item
             // Have to do this after .Save
-            // The combo lists groups, so the tree path selects the group (ID), not the leaf
+            // The combo lists groups, so the tree path selects the group (subSpecies), not the leaf
             if (!checkBox.Checked)
                 mainForm.cbReptile.SelectedItem = 
-                    ID;
+                    subSpecies;
             else
                 mainForm.cbReptile.SelectedItem =
                     exoticParse.ParseSubSpeciesName(comboBox.Text);
-            // Called explicitly, presumably because setting SelectedItem alone does not run the
+            // Called explicitly, because setting SelectedItem alone does not run the
             // selection logic.
             mainForm.cbReptileSelected();
 

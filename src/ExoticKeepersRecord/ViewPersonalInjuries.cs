@@ -266,7 +266,7 @@ namespace ExoticKeepersRecord
 
         private void ShowInsertedMessage()
         {
-            MessageBox.Show("The personal injury record record has been successfully inserted.", "New Personal Injury Record Added", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBox.Show("The personal injury record record has been successfully inserted.", "New Personal Injury Record Added", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         /// <summary>
