@@ -35,9 +35,8 @@ public class AmphibianList {
 		}
 		set {
 			if (value == null) return;
-			AmphibianClass[] list = ((AmphibianClass[]) (value));
 			listAmphibian.Clear();
-			foreach (AmphibianClass item in list) {
+			foreach (AmphibianClass item in value) {
 				listAmphibian.Add(item);
 				// Tags continue from the static counter, which only the constructor resets, so
 				// they follow the order of loading.

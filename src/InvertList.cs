@@ -29,9 +29,8 @@ public class InvertList {
 		}
 		set {
 			if (value == null) return;
-			InvertebrateClass[] list = ((InvertebrateClass[]) (value));
 			listInvert.Clear();
-			foreach (InvertebrateClass item in list) {
+			foreach (InvertebrateClass item in value) {
 				listInvert.Add(item);
 				item.tag = count++;
 			}

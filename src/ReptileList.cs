@@ -46,9 +46,8 @@ public class ReptileList
     {
       // A null value leaves the existing contents untouched.
       if (value == null) return;
-      ReptileClass[] items = (ReptileClass[])value;
       listReptile.Clear();
-      foreach(ReptileClass item in items)
+      foreach(ReptileClass item in value)
       {
         listReptile.Add(item);
         // Tags are assigned only on load. Items added through AddItem get no tag here.

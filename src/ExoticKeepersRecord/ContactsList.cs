@@ -36,9 +36,8 @@ namespace ExoticKeepersRecord
 			{
 				// A null array leaves the current list untouched.
 				if( value == null ) return;
-				ContactsClass[] tmpContactsList = (ContactsClass[])value;
 				listContacts.Clear();
-				foreach( ContactsClass item in tmpContactsList )
+				foreach( ContactsClass item in value )
 					listContacts.Add( item );
 			}
 		}

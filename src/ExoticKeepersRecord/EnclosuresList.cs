@@ -38,9 +38,8 @@ namespace ExoticKeepersRecord {
                 if (value == null) {
                     return;
                 }
-                EnclosuresClass[] items = (EnclosuresClass[])value;
                 listEnclosures.Clear();
-                foreach (EnclosuresClass item in items) {
+                foreach (EnclosuresClass item in value) {
                     listEnclosures.Add(item);
                 }
             }
